@@ -1,0 +1,12 @@
+using DBtiketTool.Entities;
+
+namespace DBtiketTool.Data.Bases
+{
+	///<summary>
+	/// This class is the base class for any <see cref="TbAkHutangProviderBase"/> implementation. It exposes methods to retrieve items based on foreign keys.
+	/// The functionality offered by this class is available for TRANSACTIONS.
+	///</summary>
+	public abstract class TbAkHutangProviderBase : TbAkHutangProviderBaseCore
+	{
+	} // end class
+} // end namespace

@@ -1,0 +1,27 @@
+#region Using Directives
+
+using DBtiketTool.Data;
+using DBtiketTool.Data.Bases;
+using DBtiketTool.Entities;
+#endregion
+
+namespace DBtiketTool.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="TbCabangProviderBase"/> implementation.
+	/// It exposes methods that can be used to access and manipulate data associated with the underlying database.
+	///</summary>
+	public abstract class TbCabangProviderBase : TbCabangProviderBaseCore
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the TbCabangProviderBase class.
+		/// </summary>
+		protected TbCabangProviderBase() : base()
+		{
+		}
+		#endregion
+	} // end class
+		
+} // end namespace

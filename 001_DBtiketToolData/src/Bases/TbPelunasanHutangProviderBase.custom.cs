@@ -1,0 +1,26 @@
+using System.Data.SqlClient;
+using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using DBtiketTool.Entities;
+using DBtiketTool.Data;
+using DBtiketTool.Data.Bases;
+
+namespace DBtiketTool.Data.Bases
+{	
+    ///<summary>
+    /// This class is the base class for any <see cref="TbPelunasanHutangProviderBase"/> implementation.
+    /// It exposes methods that manipulate instances of the <see cref="DBtiketTool.Entities.TbPelunasanHutang"/> class.
+    /// 
+    /// Lets users to manipulate <see cref="DBtiketTool.Entities.TbPelunasanHutang"/> instance object (see the Entity Layer).
+    ///</summary>
+	public abstract class TbPelunasanHutangProviderBase : TbPelunasanHutangProviderBaseCore
+	{
+		#region Constructors
+		/// <summary>
+		/// Protected so only derived provider classes can be created. Custom members for debt
+		/// repayments go in this class.
+		/// </summary>
+		protected TbPelunasanHutangProviderBase () : base() {}
+		#endregion
+	}
+}

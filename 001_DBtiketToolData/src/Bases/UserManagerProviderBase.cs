@@ -1,0 +1,18 @@
+#region using directives
+
+
+using DBtiketTool.Entities;
+using DBtiketTool.Data;
+#endregion
+
+namespace DBtiketTool.Data.Bases
+{	
+	///<summary>
+	/// The base class for implementing the Data Access Logic for UserManager objects.
+	///</summary>
+	public abstract class UserManagerProviderBase : UserManagerProviderBaseCore
+	{ 
+		#region Custom Methods
+		#endregion
+	} // end class
+} // end namespace

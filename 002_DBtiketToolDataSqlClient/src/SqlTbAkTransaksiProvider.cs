@@ -1,0 +1,32 @@
+#region Using Directives
+
+#endregion
+
+using DBtiketTool.Data.Bases;
+
+namespace DBtiketTool.Data.SqlClient
+{
+	///<summary>
+	/// This class is the SqlClient implementation of the generated Data Access Class.
+	/// 
+	///<remarks>
+	/// This and other Sql files are generated only ONCE. To generate the associated stored procedures only, please
+	/// delete this file manually. You can regenerate the stored procedures by running the generation again.
+	/// Optionally, you can also use the nettiers.config file to on/off stored procedure generation.
+	///</remarks>
+	///</summary>
+	[System.CLSCompliant(true)]
+	[System.ComponentModel.DataObject]
+	public class SqlTbAkTransaksiProvider : SqlTbAkTransaksiProviderBase
+	{
+		#region Constructor
+		/// <summary>
+		/// Create a new instance, by setting the Connection string for accessing Sql database.
+		/// </summary>
+		public SqlTbAkTransaksiProvider(string connectionString, bool useStoredProcedure, string providerInvariantName)
+			: base(connectionString, useStoredProcedure, providerInvariantName)
+		{
+		}
+		#endregion
+	}
+}

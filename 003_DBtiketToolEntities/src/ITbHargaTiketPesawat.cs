@@ -1,0 +1,34 @@
+namespace DBtiketTool.Entities
+{
+	/// <summary>
+	/// Plane fare keyed by Kode; adult, child and infant prices are separate and every amount may
+	/// be null.
+	/// </summary>
+	public interface ITbHargaTiketPesawat
+	{				
+		string Kode{get; set;}
+		string OriginalKode{get; set;}
+		string Asal{get; set;}
+		string Tujuan{get; set;}
+		string Nama{get; set;}
+		decimal? HargaDewasa{get; set;}
+		string Kelas{get; set;}
+		decimal? HargaAnak{get; set;}
+		decimal? HargaBayi{get; set;}
+		decimal? Asuransi{get; set;}
+		decimal? Komisi{get; set;}
+		decimal? KomisiAgen{get; set;}
+		decimal? Transport{get; set;}
+		decimal? Jual{get; set;}
+		string Perusahaan{get; set;}
+		string KodePesawat{get; set;}
+		
+		object Clone();
+		
+		/// <summary>
+		/// Plane ticket sales that use this fare.
+		/// </summary>
+		TList<TbJualTiketPesawat> TbJualTiketPesawatCollection{get; set;}
+
+	}
+}

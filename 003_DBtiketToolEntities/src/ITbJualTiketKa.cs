@@ -1,0 +1,40 @@
+using System;
+
+namespace DBtiketTool.Entities
+{
+	/// <summary>
+	/// Train booking header keyed by NoBooking; passenger lines sit in the detail collection.
+	/// </summary>
+	public interface ITbJualTiketKa
+	{				
+		string NoBooking{get; set;}
+		string OriginalNoBooking{get; set;}
+		string Rt{get; set;}
+		string Rw{get; set;}
+		string Dusun{get; set;}
+		string Desa{get; set;}
+		string KodePesawat{get; set;}
+		string Perusahaan{get; set;}
+		System.DateTime? TglBerangkat{get; set;}
+		System.DateTime? Jam{get; set;}
+		string BerangkatDari{get; set;}
+		System.DateTime? Tanggal{get; set;}
+		System.DateTime? JamDari{get; set;}
+		string Rombongan{get; set;}
+		decimal? GrandTotal{get; set;}
+		decimal? Diskon{get; set;}
+		decimal? Jumlah{get; set;}
+		decimal? Bayar{get; set;}
+		decimal? Sisa{get; set;}
+		System.DateTime? Tgltrans{get; set;}
+		string Kodeagen{get; set;}
+		
+		object Clone();
+		
+		/// <summary>
+		/// Passenger lines of this booking.
+		/// </summary>
+		TList<TbJualTiketKaDetil> TbJualTiketKaDetilCollection{get; set;}
+
+	}
+}

@@ -1,0 +1,20 @@
+namespace DBtiketTool.Entities
+{
+	/// <summary>
+	/// Passenger line keyed by IdDetil; NoBooking links it to its header.
+	/// </summary>
+	public interface ITbJualTiketKaDetil
+	{				
+		string IdDetil{get; set;}
+		string OriginalIdDetil{get; set;}
+		string NoBooking{get; set;}
+		string Nama{get; set;}
+		string JenisKelamin{get; set;}
+		int? Umur{get; set;}
+		string Kelas{get; set;}
+		decimal? HargaTiket{get; set;}
+		string Rombongan{get; set;}
+		
+		object Clone();
+	}
+}

@@ -1,0 +1,36 @@
+#region using
+
+using System;
+using System.Security.Cryptography;
+
+using DBtiketTool.Entities;
+using System.Xml.Serialization;
+
+#region
+
+#endregion
+
+#endregion
+
+namespace DBtiketTool.Entities
+{	
+	///<summary>
+	/// An object representation of the 'TbAkModal' table. [No description found the table]
+	///</summary>
+	[Serializable(), System.CLSCompliant(true)]	
+	public class TbAkModal : TbAkModalBase
+	{	
+		#region Constructors
+		
+		/// <summary>
+		/// Inherits all columns and behaviour from TbAkModalBase; this class adds only a public
+		/// parameterless constructor.
+		/// </summary>
+		public TbAkModal() : base() 
+		{
+		}	
+		#endregion
+	}//End Class
+	
+		
+}//End namespace

@@ -1,0 +1,132 @@
+#region using
+
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+using DBtiketTool.Entities;
+
+#region 
+
+#endregion
+
+#endregion
+
+namespace DBtiketTool.Entities
+{
+	///	<summary>
+	///	Holds the column and value of a TbAkSaldoNormal event.
+	///	</summary>
+	public class TbAkSaldoNormalEventArgs : System.EventArgs
+	{
+		/// <summary>
+		/// Set once by a constructor; the class exposes no setters, so the arguments stay fixed
+		/// after they are raised.
+		/// </summary>
+		private TbAkSaldoNormalColumn column;
+		private object value;
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="TbAkSaldoNormalEventArgs"/> class.
+		/// </summary>
+		public TbAkSaldoNormalEventArgs(TbAkSaldoNormalColumn column)
+		{
+			this.column = column;
+		}
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="TbAkSaldoNormalEventArgs"/> class.
+		/// </summary>
+		public TbAkSaldoNormalEventArgs(TbAkSaldoNormalColumn column, object value)
+		{
+			this.column = column;
+			// Value stays null when the single-argument constructor is used.
+			this.value = value;
+		}
+		
+		/// <summary>
+		/// Gets the column.
+		/// </summary>
+		public TbAkSaldoNormalColumn Column
+		{
+			get { return this.column; }
+		}
+		
+		/// <summary>
+		/// Gets the value.
+		/// </summary>
+		public object Value
+		{
+			get { return this.value; }
+		}
+	}
+
+	///	<summary>
+	///	A comparer object you can use to manage sorting a collection of TbAkSaldoNormal objects
+	///	</summary>
+	public class TbAkSaldoNormalComparer : IComparer<TbAkSaldoNormal>
+	{
+		/// <summary>
+		/// Left at the enum's default member when the parameterless constructor is used, so sorting
+		/// then uses that first column.
+		/// </summary>
+		private TbAkSaldoNormalColumn whichComparison;
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="TbAkSaldoNormalComparer"/> class.
+		/// </summary>
+		public TbAkSaldoNormalComparer() {}
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="TbAkSaldoNormalComparer"/> class.
+		/// </summary>
+		public TbAkSaldoNormalComparer(TbAkSaldoNormalColumn column)
+		{
+			this.whichComparison = column;
+		}
+		
+		///	<summary>
+		/// IComparer&lt;TbAkSaldoNormal&gt; Members
+		///	</summary>
+		public bool Equals(TbAkSaldoNormal a, TbAkSaldoNormal b)
+		{
+			// Equality means the selected column compares equal, not that the two records are the
+			// same row.
+			return this.Compare(a, b) == 0;
+		}
+		
+		///	<summary>
+		/// IComparer&lt;TbAkSaldoNormal&gt; Members
+		///	</summary>
+		public int GetHashCode(TbAkSaldoNormal entity)
+		{
+			// Delegates to the entity's own hash, which need not agree with Equals above; avoid
+			// using this comparer as a dictionary key comparer.
+			return entity.GetHashCode();
+		}
+
+		///	<summary>
+		/// Compare Method
+		///	</summary>
+		public int Compare(TbAkSaldoNormal a, TbAkSaldoNormal b)
+		{
+			// A new EntityPropertyComparer is built on every call, keyed by the column enum's
+			// name, so the enum member names must match TbAkSaldoNormal property names.
+			EntityPropertyComparer c = new EntityPropertyComparer(this.whichComparison.ToString());
+			return c.Compare(a, b);
+		}
+		
+		/// <summary>
+		/// Gets or sets the which comparison.
+		/// </summary>
+		/// <value>The which comparison.</value>
+		public TbAkSaldoNormalColumn WhichComparison
+		{
+			get { return this.whichComparison; }
+			set { this.whichComparison = value; }
+		}
+
+		
+		
+	}//End Comparer Class
+}//End Namespace

@@ -1,0 +1,36 @@
+#region using
+
+using System;
+using System.Security.Cryptography;
+
+using DBtiketTool.Entities;
+using System.Xml.Serialization;
+
+#region
+
+#endregion
+
+#endregion
+
+namespace DBtiketTool.Entities
+{	
+	///<summary>
+	/// An object representation of the 'User' table. [No description found the table]
+	///</summary>
+	[Serializable(), System.CLSCompliant(true)]	
+	public class User : UserBase
+	{	
+		#region Constructors
+		
+		/// <summary>
+		/// Inherits all columns and behaviour from UserBase; this class adds only a public
+		/// parameterless constructor.
+		/// </summary>
+		public User() : base() 
+		{
+		}	
+		#endregion
+	}//End Class
+	
+		
+}//End namespace

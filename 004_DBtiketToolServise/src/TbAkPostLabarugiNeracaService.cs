@@ -1,0 +1,24 @@
+using System;
+using DBtiketTool.Data.Common;
+using DBtiketTool.Data.Exceptions;
+using DBtiketTool.Entities;
+
+namespace DBtiketTool.Servise
+{
+	/// <summary>
+	///  Service logic for Application
+	/// </summary> 
+	[CLSCompliant(true)]
+	public class TbAkPostLabarugiNeracaService : DBtiketTool.Servise.TbAkPostLabarugiNeracaServiceBase
+	{		
+		#region Constructors
+		/// <summary>
+		/// Parameterless constructor adds no setup; all behavior comes from
+		/// TbAkPostLabarugiNeracaServiceBase.
+		/// </summary>
+		public TbAkPostLabarugiNeracaService()
+		{		
+		}
+		#endregion
+	}					
+}
