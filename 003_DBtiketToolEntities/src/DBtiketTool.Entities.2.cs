@@ -4,37 +4,6 @@ using System.Collections;
 namespace DBtiketTool.Entities{
 
 
-	/// <summary>
-	/// Carries the changed column of a business partner record and, when given, its new value;
-	/// Value is null with the one-argument constructor.
-	/// </summary>
-	public class TbRelasiBisnisEventArgs : EventArgs
-	{
-		public TbRelasiBisnisEventArgs(TbRelasiBisnisColumn column)
-		{
-			this.column = column;
-		}
-
-		public TbRelasiBisnisEventArgs(TbRelasiBisnisColumn column, object value)
-		{
-			this.column = column;
-			this.value = value;
-		}
-
-		public TbRelasiBisnisColumn Column
-		{
-			get { return column; }
-		}
-
-		public object Value
-		{
-			get { return value; }
-		}
-		TbRelasiBisnisColumn column;
-		object value;
-	} // end of class TbRelasiBisnisEventArgs
-
-
 
 	/// <summary>
 	/// Sorts business partner records by one column; Equals reports equality in that column only.

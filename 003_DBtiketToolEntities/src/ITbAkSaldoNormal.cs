@@ -5,7 +5,7 @@ namespace DBtiketTool.Entities
 	/// <summary>
 	/// Keyed by id, account, name, date and description; each key part keeps its Original value.
 	/// </summary>
-	public interface ITbAkSaldoNormal
+	public partial interface ITbAkSaldoNormal
 	{				
 		string NoId{get; set;}
 		string OriginalNoId{get; set;}

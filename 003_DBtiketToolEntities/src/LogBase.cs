@@ -25,7 +25,7 @@ namespace DBtiketTool.Entities
 	[Serializable()]
 	[CLSCompliant(true)]
 	[DataObject]
-	public abstract class LogBase : EntityBase, ILog, IEntityId<LogKey>
+	public abstract class LogBase : EntityBase, ILog, IEntityId<LogKey>, IEditableObject
 	{		
 		#region Variable Declarations
 

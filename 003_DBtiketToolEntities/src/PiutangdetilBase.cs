@@ -10,10 +10,7 @@ using System.ComponentModel.Design;
 using System.Resources;
 
 using DBtiketTool.Entities;
-using DBtiketTool.Entities.Keyword;
 using DBtiketTool.Entities.Validation;
-using DBtiketTool.Entities.Data;
-using DBtiketTool.Entities.Query;
 
 #endregion
 

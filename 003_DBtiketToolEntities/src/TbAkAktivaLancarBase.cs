@@ -1082,13 +1082,6 @@ namespace DBtiketTool.Entities
 		
 		#region IEntity Members
 		/// <summary>
-		/// Gets or sets the entity key.
-		/// </summary>
-		/// <remarks>Explicit interface member for <see cref="IEntity.EntityId"/> and <see cref="IEntityKey.EntityId"/>. </remarks>
-		[XmlIgnore, Browsable(false)]
-		object IEntityId.EntityId { get { return this.EntityId; } set { this.EntityId = value as TbAkAktivaLancarKey;  } }
-
-		/// <summary>
 		/// Gets the current entity state.
 		/// </summary>
 		/// <returns>One of the EntityState values.</returns>

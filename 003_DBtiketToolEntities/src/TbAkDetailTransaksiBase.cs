@@ -23,7 +23,7 @@ namespace DBtiketTool.Entities
 	[Serializable]
 	[System.CLSCompliant(true)]
     [DataObject]
-	public abstract class TbAkDetailTransaksiBase : EntityBase, ITbAkDetailTransaksi, IEntityId<TbAkDetailTransaksiKey>
+	public abstract class TbAkDetailTransaksiBase : EntityBase, ITbAkDetailTransaksi, IEntityId<TbAkDetailTransaksiKey>, IEditableObject
 	{		
 	
 		#region Private Data

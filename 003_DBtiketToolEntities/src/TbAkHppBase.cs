@@ -10,8 +10,6 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Xml.Serialization;
 using DBtiketTool.Entities;
-using DBtiketTool.Entities.Exceptions;
-using DBtiketTool.Entities.Linq;
 using DBtiketTool.Entities.Validation;
 #endregion
 

@@ -12,7 +12,6 @@ using System.ComponentModel.Design.Serialization;
 using System.Runtime.CompilerServices;
 
 using DBtiketTool.Entities.Validation;
-using DBtiketTool.Entities.Validation.Rules;
 using DBtiketTool.Entities;
 
 #endregion
@@ -31,7 +30,7 @@ namespace DBtiketTool.Entities
 	[Serializable, CLSCompliant(true)]
 	[System.ComponentModel.DataObject]	
 	public abstract class TbAkPendapatanBase
-		: EntityBase, ITbAkPendapatan, IEntityId<TbAkPendapatanKey>
+		: EntityBase, ITbAkPendapatan, IEntityId<TbAkPendapatanKey>, IEditableObject
 	{
 		#region Private Members
 

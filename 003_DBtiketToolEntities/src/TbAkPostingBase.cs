@@ -23,7 +23,7 @@ namespace DBtiketTool.Entities
     [CLSCompliant(true)]
 	public abstract partial class TbAkPostingBase
 		: EntityBase, ITbAkPosting
-		, IEntityId<DBtiketTool.Entities.TbAkPostingKey>
+		, IEntityId<DBtiketTool.Entities.TbAkPostingKey>, IEditableObject
 	{		
 		#region Variable Declarations
 

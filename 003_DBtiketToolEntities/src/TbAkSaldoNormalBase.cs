@@ -1066,6 +1066,16 @@ namespace DBtiketTool.Entities
 
 		#endregion
 		
+		#region IComparable Members
+		/// <summary>
+		/// Ordering is not supported; TbAkSaldoNormalComparer orders entities by a chosen column.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException();
+		}
+		#endregion
+		
 		#region Site
         /// <summary>
         /// Gets or sets the ISite instance associated with this component instance.
@@ -1490,7 +1500,7 @@ namespace DBtiketTool.Entities
     /// This interface is typically implemented in order to support stronger typed events
     /// for data binding.
     /// </remarks>
-    public interface ITbAkSaldoNormal : IEntityId<DBtiketTool.Entities.TbAkSaldoNormalKey>
+    public partial interface ITbAkSaldoNormal : IEntityId<DBtiketTool.Entities.TbAkSaldoNormalKey>
     {
         /// <summary>
         /// Occurs when a value is to be assigned to a column.

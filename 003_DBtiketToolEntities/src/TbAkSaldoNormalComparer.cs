@@ -15,53 +15,6 @@ using DBtiketTool.Entities;
 namespace DBtiketTool.Entities
 {
 	///	<summary>
-	///	Holds the column and value of a TbAkSaldoNormal event.
-	///	</summary>
-	public class TbAkSaldoNormalEventArgs : System.EventArgs
-	{
-		/// <summary>
-		/// Set once by a constructor; the class exposes no setters, so the arguments stay fixed
-		/// after they are raised.
-		/// </summary>
-		private TbAkSaldoNormalColumn column;
-		private object value;
-		
-		/// <summary>
-		/// Initializes a new instance of the <see cref="TbAkSaldoNormalEventArgs"/> class.
-		/// </summary>
-		public TbAkSaldoNormalEventArgs(TbAkSaldoNormalColumn column)
-		{
-			this.column = column;
-		}
-		
-		/// <summary>
-		/// Initializes a new instance of the <see cref="TbAkSaldoNormalEventArgs"/> class.
-		/// </summary>
-		public TbAkSaldoNormalEventArgs(TbAkSaldoNormalColumn column, object value)
-		{
-			this.column = column;
-			// Value stays null when the single-argument constructor is used.
-			this.value = value;
-		}
-		
-		/// <summary>
-		/// Gets the column.
-		/// </summary>
-		public TbAkSaldoNormalColumn Column
-		{
-			get { return this.column; }
-		}
-		
-		/// <summary>
-		/// Gets the value.
-		/// </summary>
-		public object Value
-		{
-			get { return this.value; }
-		}
-	}
-
-	///	<summary>
 	///	A comparer object you can use to manage sorting a collection of TbAkSaldoNormal objects
 	///	</summary>
 	public class TbAkSaldoNormalComparer : IComparer<TbAkSaldoNormal>

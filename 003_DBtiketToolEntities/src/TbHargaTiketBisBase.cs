@@ -12,7 +12,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 using DBtiketTool.Entities;
-using DBtiketTool.Entities.Tracking;
 using DBtiketTool.Entities.Validation;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;

@@ -24,7 +24,7 @@ namespace DBtiketTool.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[DataObject]
-	public abstract class TbHutangBase : EntityBase, ITbHutang, IEntityId<TbHutangKey>
+	public abstract class TbHutangBase : EntityBase, ITbHutang, IEntityId<TbHutangKey>, IEditableObject
 	{
 		#region TbHutangEntityData class
 

@@ -25,7 +25,7 @@ namespace DBtiketTool.Entities
 	[DataObject]
 	[Serializable]
 	public abstract class TbJualTiketKaBase
-		: EntityBase, DBtiketTool.Entities.ITbJualTiketKa, System.IComparable, IEntityId<TbJualTiketKaKey>
+		: EntityBase, DBtiketTool.Entities.ITbJualTiketKa, System.IComparable, IEntityId<TbJualTiketKaKey>, IEditableObject
 		
 	{	
 		#region Variable Declarations

@@ -15,7 +15,7 @@ namespace DBtiketTool.Entities
 	/// An object representation of the 'TbPesawat' table. [No description found]
 	///</summary>
 	[Serializable, CLSCompliant(true), DataObject]
-	public abstract partial class TbPesawatBase : EntityBase, ITbPesawat, IEntityId<TbPesawatKey>
+	public abstract partial class TbPesawatBase : EntityBase, ITbPesawat, IEntityId<TbPesawatKey>, IEditableObject
 	{
 		#region Variable Declarations
 		///<summary>
@@ -864,52 +864,5 @@ namespace DBtiketTool.Entities
 			}
 		}
 	} // end class
-	#endregion
-	
-	#region TbPesawatEventArgs class
-	/// <summary>
-	/// Provides data for the ColumnChanging and ColumnChanged events.
-	/// </summary>
-	public class TbPesawatEventArgs : EventArgs
-	{
-		private TbPesawatColumn column;
-		private object value;
-
-		/// <summary>
-		/// Initializes a new instance of the TbPesawatEventArgs class.
-		/// </summary>
-		/// <param name="column">Name of the column being changed.</param>
-		public TbPesawatEventArgs(TbPesawatColumn column)
-		{
-			this.column = column;
-		}
-
-		/// <summary>
-		/// Initializes a new instance of the TbPesawatEventArgs class.
-		/// </summary>
-		/// <param name="column">Name of the column being changed.</param>
-		/// <param name="value">The new column value.</param>
-		public TbPesawatEventArgs(TbPesawatColumn column, object value)
-		{
-			this.column = column;
-			this.value = value;
-		}
-
-		/// <summary>
-		/// Gets the name of the column being changed.
-		/// </summary>
-		public TbPesawatColumn Column
-		{
-			get {return this.column;}
-		}
-
-		/// <summary>
-		/// The new value for the column.
-		/// </summary>
-		public object Value
-		{
-			get {return this.value;}
-		}
-	}//End Class
 	#endregion
 }

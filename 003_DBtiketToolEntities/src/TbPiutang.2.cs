@@ -8,54 +8,6 @@ using DBtiketTool.Entities.Validation;
 
 namespace DBtiketTool.Entities
 {	
-	#region TbPiutangEventArgs class
-	/// <summary>
-	/// Provides data for the ColumnChanging and ColumnChanged events.
-	/// </summary>
-	public class TbPiutangEventArgs : EventArgs
-	{
-		private TbPiutangColumn column;
-		private object value;
-
-		/// <summary>
-		/// Initializes a new instance of the TbPiutangEventArgs class.
-		/// </summary>
-		/// <param name="column">Name of the column being changed.</param>
-		public TbPiutangEventArgs(TbPiutangColumn column)
-		{
-			// Value stays null with this constructor.
-			this.column = column;
-		}
-
-		/// <summary>
-		/// Initializes a new instance of the TbPiutangEventArgs class.
-		/// </summary>
-		/// <param name="column">Name of the column being changed.</param>
-		/// <param name="value">The new column value.</param>
-		public TbPiutangEventArgs(TbPiutangColumn column, object value)
-		{
-			this.column = column;
-			this.value = value;
-		}
-
-		/// <summary>
-		/// Gets the name of the column being changed.
-		/// </summary>
-		public TbPiutangColumn Column
-		{
-			get {return this.column;}
-		}
-
-		/// <summary>
-		/// The new value for the column.
-		/// </summary>
-		public object Value
-		{
-			get {return this.value;}
-		}
-	}//End Class
-	#endregion
-	
 	
 	#region TbPiutangComparer Class
 	/// <summary>

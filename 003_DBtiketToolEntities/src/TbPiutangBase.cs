@@ -1312,6 +1312,16 @@ namespace DBtiketTool.Entities
 		return propsEqual;		
 		}
 		#endregion
+		#region IComparable Members
+		/// <summary>
+		/// Ordering is not supported; TbPiutangComparer orders entities by a chosen column.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException();
+		}
+		#endregion
+		
 		#region IComponent Implementation
 		
 		

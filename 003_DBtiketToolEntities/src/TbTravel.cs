@@ -14,41 +14,13 @@ using DBtiketTool.Entities.Validation;
 
 namespace DBtiketTool.Entities
 {	
-	#region TbTravelEventArgs
-	
-	/// <summary>
-	/// Carries the column and the value sent by OnColumnChanging or OnColumnChanged; the property
-	/// setters send the old value on changing and the new one on changed.
-	/// </summary>
-	public class TbTravelEventArgs : EventArgs
-	{
-		private TbTravelColumn column;
-		private object value;
-
-		public TbTravelEventArgs(TbTravelColumn column)
-		{
-			this.column = column;
-		}
-
-		public TbTravelEventArgs(TbTravelColumn column, object value)
-		{
-			this.column = column;
-			this.value = value;
-		}
-
-		public TbTravelColumn Column { get { return column; } }
-
-		public object Value { get { return this.value; } }
-	}
-	#endregion
-
 	#region TbTravelBase Class
 	/// <summary>	
 	/// This class is the base class for any <see cref="TbTravel"/> implementation.
 	/// </summary>
 	[Serializable]
 	[DataObject, CLSCompliant(true)]
-	public abstract class TbTravelBase : EntityBase, ITbTravel, IEntityId<TbTravelKey>
+	public abstract class TbTravelBase : EntityBase, ITbTravel, IEntityId<TbTravelKey>, IEditableObject
 	{
 		#region Variables
 		/// <summary>

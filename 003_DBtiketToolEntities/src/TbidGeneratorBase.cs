@@ -17,55 +17,6 @@ using DBtiketTool.Entities.Validation;
 
 namespace DBtiketTool.Entities
 {
-	#region TbidGeneratorEventArgs
-	/// <summary>
-	/// TbidGeneratorEventArgs.
-	/// </summary>
-	public class TbidGeneratorEventArgs : System.EventArgs
-	{
-		/// <summary>
-		/// Initializes a new instance of the <see cref="TbidGeneratorEventArgs"/> class.
-		/// </summary>
-		/// <param name="column">The column.</param>
-		public TbidGeneratorEventArgs(TbidGeneratorColumn column)
-		{
-			this.column = column;
-		}
-		
-		/// <summary>
-		/// Initializes a new instance of the <see cref="TbidGeneratorEventArgs"/> class.
-		/// </summary>
-		/// <param name="column">The column.</param>
-		/// <param name="value">The value.</param>
-		public TbidGeneratorEventArgs(TbidGeneratorColumn column, object value) 
-		{
-			this.column = column;
-			this.value = value;
-		}
-
-		/// <summary>
-		/// Gets the column.
-		/// </summary>
-		/// <value>The column.</value>
-		public TbidGeneratorColumn Column
-		{
-			get { return this.column; }
-		}
-
-		/// <summary>
-		/// Gets the value.
-		/// </summary>
-		/// <value>The value.</value>
-		public object Value
-		{
-			get { return this.value; }
-		}
-				
-		private TbidGeneratorColumn column;
-		private object value;
-	}
-	#endregion TbidGeneratorEventArgs
-	
     #region TbidGeneratorKey
 	/// <summary>
 	/// TbidGenerator Primary Key Structure.

@@ -6,60 +6,6 @@ using System.Collections.Generic;
  
 namespace DBtiketTool.Entities
 {
-	#region Event Args
-	/// <summary>
-	/// Details about what TbjualPaketBase column is being changed. 
-	/// </summary>
-		
-	public  class TbjualPaketEventArgs  : EventArgs
-	{
-		/// <summary>
-		/// Means of accessing the column being changed
-		/// </summary>		
-		private TbjualPaketColumn column;
-		
-		/// <summary>
-		/// The value of the changed property.
-		/// </summary>
-		private object value;
-		
-		/// <summary>
-		/// Constructor
-		/// </summary>
-		public TbjualPaketEventArgs(TbjualPaketColumn column)
-		{
-			// Value stays null with this overload, so handlers cannot tell "no value given" from a
-			// change to null.
-			this.column = column;
-		}
-		
-		/// <summary>
-		/// Constructor
-		/// </summary>
-		public TbjualPaketEventArgs(TbjualPaketColumn column, object value)
-		{
-			this.column = column;
-			this.value = value;
-		}
-		
-		/// <summary>
-		/// Gets the <see cref="TbjualPaketColumn"/> for the changed column.
-		/// </summary>		
-		public TbjualPaketColumn Column
-		{
-			get { return column; }
-		}
-		
-		/// <summary>
-		/// Gets the value of the changed property
-		/// </summary>		
-		public object Value
-		{
-			get { return value; }
-		}
-	} 
-	#endregion Event Args
-	
 	/// <summary>
 	/// An IComparer implementation to compare two <see cref="TbjualPaket" />
 	/// </summary>

@@ -1309,6 +1309,14 @@ namespace DBtiketTool.Entities
 		
 			return equal;
 		}
+		
+		/// <summary>
+		/// Called by ValueEquals on each column that differs; clears the flag.
+		/// </summary>
+		private static void FoundInequality(out bool equal)
+		{
+			equal = false;
+		}
 		#endregion
 		
 		#region IComponent Members

@@ -118,60 +118,6 @@ namespace DBtiketTool.Entities
 		}
 		#endregion
 	}
-
-	///<summary>
-	/// Lớp <see cref="Tbtransaksiharian2EventArgs"/>
-	///</summary>
-	public class Tbtransaksiharian2EventArgs : System.EventArgs
-	{
-		#region Variable Declarations
-		private Tbtransaksiharian2Column column;
-		private Object value;
-
-		#endregion
-
-		#region Constructors
-		/// <summary>
-		/// Khởi tạo một đối tượng mới thuộc lớp <see cref="Tbtransaksiharian2EventArgs"/>
-		/// </summary>
-		/// <param name="column">Tham số <see cref="Tbtransaksiharian2Column"/>.</param>
-		public Tbtransaksiharian2EventArgs(Tbtransaksiharian2Column column) 
-		{
-			this.column = column;
-		}
-
-		/// <summary>
-		/// Khởi tạo một đối tượng mới thuộc lớp <see cref="Tbtransaksiharian2EventArgs"/>
-		/// </summary>
-		/// <param name="column">Tham số <see cref="Tbtransaksiharian2Column"/>.</param>
-		/// <param name="value">Giá trị của tham số.</param>
-		public Tbtransaksiharian2EventArgs(Tbtransaksiharian2Column column, Object value)
-		{
-			this.column = column; 
-			// Value is only set by this overload; the single-argument constructor leaves it null.
-			this.value = value;
-		}
-		#endregion
-		
-		#region Public Properties
-		/// <summary>
-		/// Lấy cột khi phát sinh sự kiện tham gia.
-		/// </summary>
-		public Tbtransaksiharian2Column Column
-		{
-			get { return this.column; }
-		}
-		
-		/// <summary>
-		/// Lấy giá trị của cột.
-		/// </summary>
-		public Object Value
-		{
-			get { return this.value; }
-		}
-		#endregion
-	}
-	
 	///<summary>
 	/// Lớp  <see cref="Tbtransaksiharian2Comparer"/> thực hiện việc so sánh giữa các đối tượng <see cref="Tbtransaksiharian2"/>.
 	///</summary>

@@ -751,6 +751,16 @@ namespace DBtiketTool.Entities
 		}
 		#endregion
 		
+		#region IComparable Members
+		/// <summary>
+		/// Ordering is not supported; TbtransaksilainComparer orders entities by a chosen column.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException();
+		}
+		#endregion
+		
 		#region IComponent Members
 		private System.ComponentModel.ISite _site = null;
 		

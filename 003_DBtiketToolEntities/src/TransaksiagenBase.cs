@@ -18,7 +18,7 @@ namespace DBtiketTool.Entities
 	[Serializable]
 	[DataObject]	
 	[CLSCompliant(true)]
-	public abstract class TransaksiagenBase : EntityBase, ITransaksiagen, IEntityId<TransaksiagenKey>
+	public abstract class TransaksiagenBase : EntityBase, ITransaksiagen, IEntityId<TransaksiagenKey>, IEditableObject
 	{ 
 		#region Variable Declarations
 

@@ -178,7 +178,7 @@ namespace DBtiketTool.Servise
 				currentProvider = ConnectionScope.Current.DataProvider;
 				// Read methods never commit. An ambient transaction opened by the caller is left
 				// for the caller to commit.
-				_tbAkPostBukuBesar = currentProvider.TbAkPostBukuBesarProvider.GetByNoAkunNoBuktiKeteranganDebetKredit(transactionManager, _noAkun, _noBukti, _keterangan, _debet, _kredit, start, pageLength, ref totalCount);
+				_tbAkPostBukuBesar = currentProvider.TbAkPostBukuBesarProvider.GetByNoAkunNoBuktiKeteranganDebetKredit(transactionManager, _noAkun, _noBukti, _keterangan, _debet, _kredit, start, pageLength, out totalCount);
 			}
 			catch (Exception ex)
 			{
@@ -230,7 +230,7 @@ namespace DBtiketTool.Servise
 			{
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
-				_tbAkPostBukuBesarCollection = currentProvider.TbAkPostBukuBesarProvider.GetAll(transactionManager, start, pageLength, ref totalCount);
+				_tbAkPostBukuBesarCollection = currentProvider.TbAkPostBukuBesarProvider.GetAll(transactionManager, start, pageLength, out totalCount);
 			}
 			catch (Exception ex)
 			{
@@ -296,7 +296,7 @@ namespace DBtiketTool.Servise
 				currentProvider = ConnectionScope.Current.DataProvider;
 				// whereClause and orderBy are passed through to the provider unchanged, without
 				// any checking in this layer.
-				_tbAkPostBukuBesarCollection =  currentProvider.TbAkPostBukuBesarProvider.GetPaged(transactionManager, whereClause, orderBy, start, pageLength, ref totalCount);
+				_tbAkPostBukuBesarCollection =  currentProvider.TbAkPostBukuBesarProvider.GetPaged(transactionManager, whereClause, orderBy, start, pageLength, out totalCount);
 			}
 			catch (Exception ex)
 			{
@@ -362,7 +362,7 @@ namespace DBtiketTool.Servise
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
 				// The where clause text reaches the provider unchanged.
-				_tbAkPostBukuBesarCollection = currentProvider.TbAkPostBukuBesarProvider.Find(transactionManager, whereClause, start, pageLength, ref totalCount);
+				_tbAkPostBukuBesarCollection = currentProvider.TbAkPostBukuBesarProvider.Find(transactionManager, whereClause, start, pageLength, out totalCount);
 			}
 			catch (Exception ex)
 			{
@@ -451,7 +451,7 @@ namespace DBtiketTool.Servise
 			{
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				currentProvider = ConnectionScope.Current.DataProvider;
-				_tbAkPostBukuBesarCollection = currentProvider.TbAkPostBukuBesarProvider.Find(transactionManager, parameters, orderBy, start, pageLength, ref count);
+				_tbAkPostBukuBesarCollection = currentProvider.TbAkPostBukuBesarProvider.Find(transactionManager, parameters, orderBy, start, pageLength, out count);
 			}
 			catch (Exception ex)
 			{

@@ -1,6 +1,4 @@
 using System;
-using DBtiketTool.Data.Common;
-using DBtiketTool.Data.Exceptions;
 using DBtiketTool.Entities;
 
 namespace DBtiketTool.Servise

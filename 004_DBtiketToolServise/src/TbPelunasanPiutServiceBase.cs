@@ -8,7 +8,6 @@ using System.Linq.Expressions;
 using DBtiketTool.Entities;
 using DBtiketTool.Data;
 using DBtiketTool.Data.Bases;
-using DBtiketTool.Data.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Security;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;

@@ -6,7 +6,6 @@ using System.Data;
 
 using DBtiketTool.Data;
 using DBtiketTool.Data.Bases;
-using DBtiketTool.Data.SqlClient;
 using DBtiketTool.Entities;
 
 #endregion

@@ -1,0 +1,22 @@
+using System;
+using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using DBtiketTool.Data;
+using DBtiketTool.Entities;
+
+namespace DBtiketTool.Data.SqlClient
+{
+	/// <summary>
+	/// SqlClient implementation of the SqlTbAkPostSaldoAwalBukuBesarProvider class.
+	/// </summary>
+	[System.ComponentModel.DataObject]
+	[CLSCompliant(true)]
+	public class SqlTbAkPostSaldoAwalBukuBesarProvider : SqlTbAkPostSaldoAwalBukuBesarProviderBase
+	{
+		/// <summary>
+		/// Creates a new instance; the arguments are handed to SqlTbAkPostSaldoAwalBukuBesarProviderBase.
+		/// </summary>
+		public SqlTbAkPostSaldoAwalBukuBesarProvider(string connectionString, bool useStoredProcedure, string providerInvariantName)
+			: base(connectionString, useStoredProcedure, providerInvariantName) {}
+	}
+}

@@ -1,0 +1,920 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Collections;
+
+using DBtiketTool.Entities;
+using DBtiketTool.Data;
+using DBtiketTool.Data.Bases;
+using System.Security.Principal;
+using Microsoft.Practices.EnterpriseLibrary.Security;
+
+namespace DBtiketTool.Servise
+{
+	/// <summary>
+	/// This class is the base class for any <see cref="TbAkPostLabarugiNeracaService"/> implementation.
+	/// It exposes methods to retrieve and persist <see cref="DBtiketTool.Entities.TbAkPostLabarugiNeraca"/> instances to/from a datasource.
+	/// </summary>
+	[CLSCompliant(true)]
+	[DataObject]
+	public class TbAkPostLabarugiNeracaServiceBase : ServiceBase<TbAkPostLabarugiNeraca, TbAkPostLabarugiNeracaKey>
+	{
+		#region Contructors
+
+        /// <summary>
+		/// Creates a new <see cref="TbAkPostLabarugiNeracaServiceBase"/> instance.
+		/// </summary>
+        public TbAkPostLabarugiNeracaServiceBase()
+        {
+        }
+
+		#endregion Contructors
+		
+		#region Default instances
+		
+		/// <summary>
+		/// Create a new <see cref="TbAkPostLabarugiNeraca"/> instance.
+		/// </summary>
+		/// <param name="_noAkun"></param>
+		/// <param name="_nama"></param>
+		/// <param name="_namaKategori"></param>
+		/// <param name="_debet"></param>
+		/// <param name="_kredit"></param>
+		/// <param name="_saldoNormal"></param>
+		/// <param name="_info"></param>
+		/// <returns>A new <see cref="TbAkPostLabarugiNeraca"/> instance.</returns>
+		public static TbAkPostLabarugiNeraca CreateTbAkPostLabarugiNeraca(System.String _noAkun, System.String _nama, System.String _namaKategori, System.Decimal? _debet, System.Decimal? _kredit, System.String _saldoNormal, System.String _info)
+		{
+			TbAkPostLabarugiNeraca item = new TbAkPostLabarugiNeraca();
+			item.NoAkun = _noAkun;
+			item.Nama = _nama;
+			item.NamaKategori = _namaKategori;
+			item.Debet = _debet;
+			item.Kredit = _kredit;
+			item.SaldoNormal = _saldoNormal;
+			item.Info = _info;
+			return item;
+		}
+				
+		private static SecurityContext<TbAkPostLabarugiNeraca> securityContext = new SecurityContext<TbAkPostLabarugiNeraca>();
+		
+		/// <summary>
+        /// Gets the security context.
+        /// </summary>
+		public static SecurityContext<TbAkPostLabarugiNeraca> SecurityContext
+		{
+			get {return securityContext;}
+		}
+		
+		#endregion Default instances
+
+		#region Get By Index Methods
+		
+		/// <summary>
+		///	Gets a <see cref="TbAkPostLabarugiNeraca"/> instance from the persistence store.
+		///	The data is retrieved based on the pre-existing values of the 
+		///	supplied key's properties.
+		///	An explanation of each parameter follows.
+		/// </summary>
+		/// <param name="key">An instance of <see cref="TbAkPostLabarugiNeracaKey"/> that must be used to get the <see cref="TbAkPostLabarugiNeraca"/>.</param>
+		/// <returns>An instance of <see cref="TbAkPostLabarugiNeraca"/> for access to TbAkPostLabarugiNeraca properties.</returns>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+        public override TbAkPostLabarugiNeraca Get(TbAkPostLabarugiNeracaKey key)
+		{
+			return GetByNoAkun(key.NoAkun);		
+		}				
+
+		/// <summary>
+		///	Gets a <see cref="TbAkPostLabarugiNeraca"/> instance from the persistence store.
+		///	The data is retrieved based on the pre-existing values of the 
+		///	supplied parameters.
+		/// </summary>
+		/// <param name="_noAkun"></param>
+		/// <returns>An instance of <see cref="TbAkPostLabarugiNeraca"/> for access to TbAkPostLabarugiNeraca properties.</returns>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual TbAkPostLabarugiNeraca GetByNoAkun(System.String _noAkun)
+		{
+			int count = -1;
+			return GetByNoAkun(_noAkun, 0, defaultMaxRecords, out count);
+		}
+
+		/// <summary>
+		///	Gets a <see cref="TbAkPostLabarugiNeraca"/> instance from the persistence store.
+		///	The data is retrieved based on the pre-existing values of the 
+		///	supplied parameters.
+		/// </summary>
+		/// <param name="_noAkun"></param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">The number of rows that the query retrieved in total (regardless of the parameter values passed in for start and pageLength).</param>
+		/// <returns> An instance of <see cref="TbAkPostLabarugiNeraca"/> for access to TbAkPostLabarugiNeraca properties.</returns>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual TbAkPostLabarugiNeraca GetByNoAkun(System.String _noAkun, int start, int pageLength, out int totalCount)
+		{
+			SecurityContext.IsAuthorized("GetByNoAkun");
+			
+			totalCount = -1;
+            
+			// get a configured DataProvider
+			TbAkPostLabarugiNeraca _tbakpostlabarugineraca = null;
+			TransactionManager _transactionManager = null;
+			NetTiersProvider _dataProvider = null;
+			try
+			{
+				_transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				_dataProvider = ConnectionScope.Current.DataProvider;
+				_tbakpostlabarugineraca = _dataProvider.TbAkPostLabarugiNeracaProvider.GetByNoAkun(_transactionManager, _noAkun, start, pageLength,out totalCount);
+			}
+			catch(Exception exp)
+			{
+				if (_transactionManager != null && _transactionManager.IsOpen) _transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return _tbakpostlabarugineraca;				
+		}
+		
+		#endregion
+		
+		#region Generic Get Methods
+		
+		/// <summary>
+		///	Gets All <see cref="TbAkPostLabarugiNeraca"/> instances from the persistence store.
+		/// </summary>        
+		public override TList<TbAkPostLabarugiNeraca> GetAll()
+		{
+			int count = -1;
+			return GetAll(0, defaultMaxRecords, out count);
+		}
+
+		/// <summary>
+		///	Gets All <see cref="TbAkPostLabarugiNeraca"/> instances from the persistence store.
+		/// </summary>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>A strong typed <see cref="TList&lt;TbAkPostLabarugiNeraca&gt;"/> of <see cref="TbAkPostLabarugiNeraca"/> instances</returns>
+		public virtual TList<TbAkPostLabarugiNeraca> GetAll(int start, int pageLength, out int totalCount)
+		{
+			SecurityContext.IsAuthorized("GetAll");
+			
+			totalCount = -1;
+			
+			// Get configured DataProvider
+			TList<TbAkPostLabarugiNeraca> _tbakpostlabarugineracaCollection = null;			
+			TransactionManager _transactionManager = null;
+			NetTiersProvider _dataProvider = null;
+			try
+			{
+				_transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				_dataProvider = ConnectionScope.Current.DataProvider;
+				_tbakpostlabarugineracaCollection = _dataProvider.TbAkPostLabarugiNeracaProvider.GetAll(_transactionManager, start, pageLength, out totalCount);	
+			}
+			catch(Exception exp)
+			{
+				if (_transactionManager != null && _transactionManager.IsOpen) _transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return _tbakpostlabarugineracaCollection;
+		}
+	
+		/// <summary>
+		///	Gets all <see cref="TbAkPostLabarugiNeraca"/> instances from the datasource.
+		/// </summary>		
+		/// <returns>A strong typed <see cref="TList&lt;TbAkPostLabarugiNeraca&gt;"/> of <see cref="TbAkPostLabarugiNeraca"/> instances.</returns>
+		public virtual TList<TbAkPostLabarugiNeraca> GetPaged(out int totalCount)
+		{
+			return GetPaged(null, null, 0, defaultMaxRecords, out totalCount);	
+		}
+		
+		/// <summary>
+		///	Gets all <see cref="TbAkPostLabarugiNeraca"/> instances from the datasource.
+		/// </summary>		
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>A strong typed <see cref="TList&lt;TbAkPostLabarugiNeraca&gt;"/> of <see cref="TbAkPostLabarugiNeraca"/> instances.</returns>
+		public virtual TList<TbAkPostLabarugiNeraca> GetPaged(int start, int pageLength, out int totalCount)
+		{
+			return GetPaged(null, null, start, pageLength, out totalCount);		
+		}
+		
+		/// <summary>
+		///	Gets All <see cref="TbAkPostLabarugiNeraca"/> instances from the persistence store.
+		/// </summary>
+		/// <param name="whereClause">Contains the text for the where clause.</param>
+		/// <param name="orderBy">Contains the text for the order by clause.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>A strong typed <see cref="TList&lt;TbAkPostLabarugiNeraca&gt;"/> of <see cref="TbAkPostLabarugiNeraca"/> instances</returns>
+		public override TList<TbAkPostLabarugiNeraca> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
+		{
+			SecurityContext.IsAuthorized("GetPaged");
+			
+			totalCount = -1;
+			
+			// Get configured DataProvider
+			TList<TbAkPostLabarugiNeraca> _tbakpostlabarugineracaCollection = null;			
+			TransactionManager _transactionManager = null;
+			NetTiersProvider _dataProvider = null;
+			try
+			{
+				_transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				_dataProvider = ConnectionScope.Current.DataProvider;
+				_tbakpostlabarugineracaCollection = _dataProvider.TbAkPostLabarugiNeracaProvider.GetPaged(_transactionManager, whereClause, orderBy, start, pageLength, out totalCount);	
+			}
+			catch(Exception exp)
+			{
+				if (_transactionManager != null && _transactionManager.IsOpen) _transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return _tbakpostlabarugineracaCollection;
+		}
+		
+		/// <summary>
+		/// Gets the total number of items in the persistence store.
+		/// </summary>
+		public int GetTotalItems(string whereClause, out int totalCount)
+		{
+			GetPaged(whereClause, null, 0, defaultMaxRecords, out totalCount);
+			return totalCount;
+		}
+	
+		#endregion
+				
+		#region Find Methods
+		/// <summary>
+		///	Returns all rows from the table that match the criteria 'WHERE <c>whereClause</c>'.
+		/// </summary>
+		/// <param name="whereClause">Contains the text for the where clause.</param>
+		/// <returns>An IDataReader object containing the results.</returns>
+		/// <remarks>
+		/// <para>The <c>Find</c> method in this class exposes the underlying <c>SELECT</c> functionality
+		/// of the database and allows any valid expression to be passed in as a predicate.</para>
+		/// </remarks>
+		public virtual TList<TbAkPostLabarugiNeraca> Find(string whereClause)
+		{
+			int count = -1;
+			return Find(whereClause, 0, defaultMaxRecords, out count);
+		}
+		
+		/// <summary>
+		///	Returns all rows from the table that match the criteria 'WHERE wherePredicate'.
+		/// </summary>
+	    /// <param name="whereClause">Contains the text for the where clause.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">The number of rows that the query retrieved in total (regardless of the parameter values passed in for start and pageLength).</param>
+		/// <returns>An IDataReader object containing the results for the page.</returns>
+		/// <remarks>
+		/// <para>Uses the underlying <c>SELECT</c> functionality of the database and allows any valid expression to be passed in as a predicate.</para>
+		/// <para>Defines a window of data (TbAkPostLabarugiNeraca objects) to work from.</para>
+		/// </remarks>	
+		public override TList<TbAkPostLabarugiNeraca> Find(string whereClause, int start, int pageLength, out int totalCount)
+		{
+			SecurityContext.IsAuthorized("Find");
+			
+			totalCount = -1;
+			
+			// Get configured DataProvider
+			TList<TbAkPostLabarugiNeraca> _tbakpostlabarugineracaCollection = null;
+			TransactionManager _transactionManager = null;
+		    NetTiersProvider _dataProvider = null;
+			try
+			{
+				_transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				_dataProvider = ConnectionScope.Current.DataProvider;
+				_tbakpostlabarugineracaCollection = _dataProvider.TbAkPostLabarugiNeracaProvider.Find(_transactionManager, whereClause, start, pageLength, out totalCount);							
+			}
+			catch(Exception exp)
+			{
+				if (_transactionManager != null && _transactionManager.IsOpen) _transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return _tbakpostlabarugineracaCollection;
+		}					
+
+		/// <summary>
+		///	Returns all rows from the table that match the search criteria provided.
+		/// </summary>
+		public virtual TList<TbAkPostLabarugiNeraca> Find(IFilterParameterCollection parameters)
+		{   
+			return Find(parameters, (string)null);
+		}
+		
+		/// <summary>
+		///	Returns all rows from the table that match the search criteria provided.
+		/// </summary>
+		public virtual TList<TbAkPostLabarugiNeraca> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
+		{
+			return Find(parameters, sortColumns.ToString());
+		}
+		
+		/// <summary>
+		///	Returns all rows from the table that match the search criteria provided.
+		/// </summary>
+		public virtual TList<TbAkPostLabarugiNeraca> Find(IFilterParameterCollection parameters, string orderBy)
+		{
+			int count = 0;
+			return Find(parameters, orderBy, 0, defaultMaxRecords, out count);
+		}
+
+		/// <summary>
+		///	Returns all rows from the table that match the search criteria provided.
+		/// </summary>
+		public virtual TList<TbAkPostLabarugiNeraca> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
+		{
+			return Find(parameters, sortColumns.ToString(), start, pageLength, out count);
+		}
+		
+		/// <summary>
+		///	Returns all rows from the table that match the search criteria provided.
+		/// </summary>
+		public virtual TList<TbAkPostLabarugiNeraca> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			SecurityContext.IsAuthorized("Find");
+			
+			count = -1;
+			
+			// Get configured DataProvider
+			TList<TbAkPostLabarugiNeraca> _tbakpostlabarugineracaCollection = null;
+			TransactionManager _transactionManager = null;
+		    NetTiersProvider _dataProvider = null;
+			try
+			{
+				_transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				_dataProvider = ConnectionScope.Current.DataProvider;
+				_tbakpostlabarugineracaCollection = _dataProvider.TbAkPostLabarugiNeracaProvider.Find(_transactionManager, parameters, orderBy, start, pageLength, out count );							
+			}
+			catch(Exception exp)
+			{
+				if (_transactionManager != null && _transactionManager.IsOpen) _transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return _tbakpostlabarugineracaCollection;
+		}
+
+		#endregion Find Methods
+		
+		#region Save methods
+
+		/// <summary>
+		///	Creates a new <see cref="TbAkPostLabarugiNeraca"/> instance and persist the <paramref name="entity"/> instance.
+		/// </summary>
+		/// <param name="entity">The <c>TbAkPostLabarugiNeraca</c> instance that must be persisted.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[DataObjectMethod(DataObjectMethodType.Insert)]
+        public override bool Insert(TbAkPostLabarugiNeraca entity)
+		{
+			SecurityContext.IsAuthorized("Insert");
+			
+			if (!entity.IsValid)
+				throw new EntityNotValidException(entity, "Insert", entity.Error);
+
+			bool success = false;
+			bool hasTransaction = false;
+			TransactionManager transactionManager = null;
+			try
+			{
+				hasTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
+				success = dataProvider.TbAkPostLabarugiNeracaProvider.Insert(transactionManager, entity);
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();					
+			}
+			catch(Exception exp)
+			{
+				if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return success;
+		}
+		
+		/// <summary>
+		///	Creates new <see cref="TbAkPostLabarugiNeraca"/> instances and persists the <paramref name="entityCollection"/> instances.
+		/// </summary>
+		/// <param name="entityCollection">The <c>TbAkPostLabarugiNeraca</c> instances that must be persisted.</param>
+		/// <returns>Returns the saved collection</returns>
+		[DataObjectMethod(DataObjectMethodType.Insert)]
+		public virtual TList<TbAkPostLabarugiNeraca> Insert(TList<TbAkPostLabarugiNeraca> entityCollection)
+		{
+			SecurityContext.IsAuthorized("Insert");
+			
+			if (!entityCollection.IsValid) // Validate all entities
+			{
+				throw new EntityNotValidException(entityCollection as IList, "Insert", DomainUtil.GetErrorsFromList<TbAkPostLabarugiNeraca>(entityCollection)); 
+			}
+		
+			bool hasTransaction = false;
+			TransactionManager transactionManager = null;
+			NetTiersProvider dataProvider = null;
+			try
+			{
+				hasTransaction = ConnectionScope.Current.HasTransaction; 
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				dataProvider = ConnectionScope.Current.DataProvider;
+				dataProvider.TbAkPostLabarugiNeracaProvider.Insert(transactionManager, entityCollection);
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();					
+			}
+			catch(Exception exp)
+			{
+				if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return entityCollection;
+		}
+		
+		#endregion
+		
+		#region Update methods
+		
+		/// <summary>
+		///	Updates an existing <see cref="TbAkPostLabarugiNeraca"/> instance and persist the <paramref name="entity"/> instance.
+		/// </summary>
+		/// <param name="entity">The <c>TbAkPostLabarugiNeraca</c> instance that must be persisted.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override bool Update(TbAkPostLabarugiNeraca entity)
+		{
+			SecurityContext.IsAuthorized("Update");
+			
+			if (!entity.IsValid)
+				throw new EntityNotValidException(entity, "Update", entity.Error);
+			
+			bool success = false;
+			bool hasTransaction = false;
+			TransactionManager transactionManager = null;
+			try
+			{
+				hasTransaction = ConnectionScope.Current.HasTransaction;			
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
+				success = dataProvider.TbAkPostLabarugiNeracaProvider.Update(transactionManager, entity);
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();					
+			}
+			catch(Exception exp)
+			{
+				if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return success;
+		}
+		
+		/// <summary>
+		///	Updates an existing <see cref="TbAkPostLabarugiNeraca"/> instance and persist the <paramref name="entityCollection"/> instances.
+		/// </summary>
+		/// <param name="entityCollection">The <c>TbAkPostLabarugiNeraca</c> instances that must be persisted.</param>
+		/// <returns>Returns the updated collection</returns>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public virtual TList<TbAkPostLabarugiNeraca> Update(TList<TbAkPostLabarugiNeraca> entityCollection)
+		{				
+			SecurityContext.IsAuthorized("Update");
+			
+			if (!entityCollection.IsValid) // Validate all entities
+			{
+				throw new EntityNotValidException(entityCollection as IList, "Update", DomainUtil.GetErrorsFromList<TbAkPostLabarugiNeraca>(entityCollection)); 
+			}
+			bool hasTransaction = false;
+			TransactionManager transactionManager = null;
+			NetTiersProvider dataProvider = null;
+			try
+			{
+				hasTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				dataProvider = ConnectionScope.Current.DataProvider;
+				dataProvider.TbAkPostLabarugiNeracaProvider.Update(transactionManager, entityCollection);
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();					
+			}
+			catch(Exception exp)
+			{
+				if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return entityCollection;
+		}
+		
+		#endregion
+		
+		#region Save methods
+
+		/// <summary>
+		///	Inserts or Updates a <see cref="TbAkPostLabarugiNeraca"/> instance and persist the <paramref name="entity"/> instance.
+		/// </summary>
+		/// <param name="entity">The <c>TbAkPostLabarugiNeraca</c> instance that must be persisted.</param>
+		/// <returns>Returns the saved entity.</returns>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+        public override TbAkPostLabarugiNeraca Save(TbAkPostLabarugiNeraca entity)
+		{
+			SecurityContext.IsAuthorized("Save");
+			
+			if (!entity.IsValid)
+				throw new EntityNotValidException(entity, "Save", entity.Error);
+
+			bool hasTransaction = false;
+			TransactionManager transactionManager = null;
+			try
+			{
+				hasTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
+				dataProvider.TbAkPostLabarugiNeracaProvider.Save(transactionManager, entity);
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();					
+			}
+			catch(Exception exp)
+			{
+				if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return entity;
+		}
+		
+		/// <summary>
+		///	Inserts or Updates new <see cref="TbAkPostLabarugiNeraca"/> instances and persists the <paramref name="entityCollection"/> instances.
+		/// </summary>
+		/// <param name="entityCollection">The <c>TbAkPostLabarugiNeraca</c> instances that must be persisted.</param>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public virtual TList<TbAkPostLabarugiNeraca> Save(TList<TbAkPostLabarugiNeraca> entityCollection)
+		{
+			SecurityContext.IsAuthorized("Save");
+			
+			if (!entityCollection.IsValid) // Validate all entities
+			{
+				throw new EntityNotValidException(entityCollection as IList, "Save", DomainUtil.GetErrorsFromList<TbAkPostLabarugiNeraca>(entityCollection)); 
+			}
+			
+			bool hasTransaction = false;
+			TransactionManager transactionManager = null;
+			NetTiersProvider dataProvider = null;
+			try
+			{
+				hasTransaction = ConnectionScope.Current.HasTransaction; 
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				dataProvider = ConnectionScope.Current.DataProvider;
+				dataProvider.TbAkPostLabarugiNeracaProvider.Save(transactionManager, entityCollection);
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();					
+			}
+			catch(Exception exp)
+			{
+				if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return entityCollection;
+		}
+		
+		#endregion
+		
+		#region Delete Methods
+
+		/// <summary>
+        /// Deletes a <see cref="TbAkPostLabarugiNeraca"/> instance from the persistence store.
+		/// </summary>
+		/// <param name="entity">An instance of <see cref="TbAkPostLabarugiNeraca"/> for deletion in the persistence store.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[DataObjectMethod(DataObjectMethodType.Delete)]
+        public override bool Delete(TbAkPostLabarugiNeraca entity)
+		{
+			SecurityContext.IsAuthorized("Delete");
+
+			if (!entity.IsValid)
+				throw new EntityNotValidException(entity, "Delete", entity.Error);
+
+			bool success = false;
+			bool hasTransaction = false;
+			TransactionManager transactionManager = null;
+			try
+			{
+				hasTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
+				success = dataProvider.TbAkPostLabarugiNeracaProvider.Delete(transactionManager, entity);
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();					
+			}
+			catch(Exception exp)
+			{
+				if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return success;
+		}
+		
+		/// <summary>
+        /// Deletes a <see cref="TbAkPostLabarugiNeraca"/> instance from the persistence store.
+		/// </summary>
+		/// <param name="entityCollection">An instance of <see cref="TbAkPostLabarugiNeraca"/> for deletion in the persistence store.</param>
+		/// <returns>Returns the deleted collection</returns>
+		[DataObjectMethod(DataObjectMethodType.Delete)]
+		public virtual TList<TbAkPostLabarugiNeraca> Delete(TList<TbAkPostLabarugiNeraca> entityCollection)
+		{
+			SecurityContext.IsAuthorized("Delete");
+
+			if (!entityCollection.IsValid) // Validate all entities
+			{
+				throw new EntityNotValidException(entityCollection as IList, "Delete", DomainUtil.GetErrorsFromList<TbAkPostLabarugiNeraca>(entityCollection)); 
+			}
+		
+			bool hasTransaction = false;
+			TransactionManager transactionManager = null;
+			NetTiersProvider dataProvider = null;
+			try
+			{
+				hasTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				dataProvider = ConnectionScope.Current.DataProvider;
+				dataProvider.TbAkPostLabarugiNeracaProvider.Delete(transactionManager, entityCollection);
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();					
+			}
+			catch(Exception exp)
+			{
+				if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return entityCollection;
+		}
+		
+		/// <summary>
+		///	Deletes a <see cref="TbAkPostLabarugiNeraca"/> instance from the persistence store.
+		/// </summary>
+        /// <param name="key">The key of the row to delete.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public bool Delete(TbAkPostLabarugiNeracaKey key)
+		{
+			return Delete(key.NoAkun);
+		}
+
+		/// <summary>
+		///	Deletes a <see cref="TbAkPostLabarugiNeraca"/> instance from the persistence store.
+		/// </summary>
+        /// <param name="_noAkun"></param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[DataObjectMethod(DataObjectMethodType.Delete)]
+		public virtual bool Delete(System.String _noAkun)
+		{
+			SecurityContext.IsAuthorized("Delete");
+
+			bool success = false;
+			bool hasTransaction = false;
+			TransactionManager transactionManager = null;
+			try
+			{
+				hasTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
+				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
+				success = dataProvider.TbAkPostLabarugiNeracaProvider.Delete(transactionManager, _noAkun);
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();					
+			}
+			catch(Exception exp)
+			{
+				if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}			
+			return success;
+		}
+
+		#endregion Delete Methods
+
+		#region DeepLoad Core Overrides
+		
+		#region Custom Overrides
+
+		/// <summary>
+		/// Deep Loads the specified <c>TbAkPostLabarugiNeraca</c> object.
+		/// </summary>
+		/// <param name="_noAkun">Part of the key of the entity to load.</param>
+		/// <returns>The selected <see cref="TbAkPostLabarugiNeraca"/> object.</returns>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual DBtiketTool.Entities.TbAkPostLabarugiNeraca DeepLoadByNoAkun(System.String _noAkun, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
+		{
+			SecurityContext.IsAuthorized("DeepLoadByNoAkun");
+
+			// Internal call
+			bool hasTransaction = ConnectionScope.Current.HasTransaction;
+			
+			// retrieve and deep load instance object
+			TbAkPostLabarugiNeraca instance = GetByNoAkun(_noAkun);
+							
+			if (instance != null)
+			{
+				// deep load object structure
+				DeepLoad(instance, deep, deepLoadType, childTypes);
+			}
+			
+			// return deep loaded instance
+			return instance;
+		}
+		
+        #region DeepLoad
+		/// <summary>
+		/// Deep Loads the <see cref="TbAkPostLabarugiNeraca"/> object.
+		/// </summary>
+		/// <param name="entity">The <c>TbAkPostLabarugiNeraca</c> instance.</param>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(TbAkPostLabarugiNeraca entity)
+		{
+			DeepLoad(entity, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);	
+		}
+
+		/// <summary>
+		/// Deep Loads the <see cref="TbAkPostLabarugiNeraca "/> object.
+		/// </summary>
+		/// <param name="entity">The <c>TbAkPostLabarugiNeraca</c> instance.</param>
+		/// <param name="deep">If True this method recursively deep load its child objects; otherwise this property has no effect.</param>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(TbAkPostLabarugiNeraca entity, bool deep)
+		{
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+		}
+
+		/// <summary>
+		/// Deep Loads the specified <see cref="TbAkPostLabarugiNeraca "/> object.
+		/// </summary>
+		/// <param name="entity">The <c>TbAkPostLabarugiNeraca</c> instance.</param>
+		/// <param name="deep">If True recursively deep load its child objects; otherwise this property has no effect.</param>
+		/// <param name="deepLoadType">Type of deep load method.</param>
+		/// <param name="childTypes">TbAkPostLabarugiNeraca Property Collection Type Array To Include or Exclude from Load</param>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(TbAkPostLabarugiNeraca entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
+		{
+			SecurityContext.IsAuthorized("DeepLoad");
+			
+			TransactionManager transactionManager = null;
+			NetTiersProvider dataProvider = null;
+			try
+			{
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				dataProvider = ConnectionScope.Current.DataProvider;
+				dataProvider.TbAkPostLabarugiNeracaProvider.DeepLoad(transactionManager, entity, deep, deepLoadType, childTypes);
+			}
+			catch(Exception exp)
+			{
+				if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+		}
+		
+		/// <summary>
+		/// Deep Loads the <see cref="TList&lt;TbAkPostLabarugiNeraca&gt;"/> object.
+		/// </summary>
+		/// <param name="entityCollection">The <c>TbAkPostLabarugiNeraca</c> instance.</param>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(TList<TbAkPostLabarugiNeraca> entityCollection)
+		{
+			DeepLoad(entityCollection, false, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);	
+		}
+
+		/// <summary>
+		/// Deep Loads the <see cref="TList&lt;TbAkPostLabarugiNeraca&gt;"/> object.
+		/// </summary>
+		/// <param name="entityCollection">The <c>TbAkPostLabarugiNeraca</c> instance.</param>
+		/// <param name="deep">If True this method recursively deep load its child objects; otherwise this property has no effect.</param>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(TList<TbAkPostLabarugiNeraca> entityCollection, bool deep)
+		{
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, System.Type.EmptyTypes);
+		}
+
+		/// <summary>
+		/// Deep Loads the specified <see cref="TList&lt;TbAkPostLabarugiNeraca&gt;"/> object.
+		/// </summary>
+		/// <param name="entityCollection">The <c>TbAkPostLabarugiNeraca</c> instance.</param>
+		/// <param name="deep">If True recursively deep load its child objects; otherwise this property has no effect.</param>
+		/// <param name="deepLoadType">Type of deep load method.</param>
+		/// <param name="childTypes">TbAkPostLabarugiNeraca Property Collection Type Array To Include or Exclude from Load</param>
+		[DataObjectMethod(DataObjectMethodType.Select, false)]
+		public override void DeepLoad(TList<TbAkPostLabarugiNeraca> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
+		{
+			SecurityContext.IsAuthorized("DeepLoad");
+			
+			TransactionManager transactionManager = null;
+			NetTiersProvider dataProvider = null;
+			try
+			{
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				dataProvider = ConnectionScope.Current.DataProvider;
+				dataProvider.TbAkPostLabarugiNeracaProvider.DeepLoad(transactionManager, entityCollection, deep, deepLoadType, childTypes);
+			}
+			catch(Exception exp)
+			{
+				if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+		}	
+		#endregion
+
+		#endregion Custom Overrides
+		#endregion
+		
+		#region DeepSave Methods
+
+		/// <summary>
+		///	Deep Save the <see cref="TbAkPostLabarugiNeraca"/> object.
+		/// </summary>
+		/// <param name="entity">The <c>TbAkPostLabarugiNeraca</c> instance.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+        public override bool DeepSave(TbAkPostLabarugiNeraca entity)
+		{		
+			return DeepSave(entity, DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
+		}
+		
+		/// <summary>
+		///	Deep Save the specified <see cref="TbAkPostLabarugiNeraca"/> object.
+		/// </summary>
+		/// <param name="entity">The <c>TbAkPostLabarugiNeraca</c> instance.</param>
+		/// <param name="deepSaveType">Type of deep save method.</param>
+		/// <param name="childTypes">TbAkPostLabarugiNeraca Property Collection Type Array To Include or Exclude from Save</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+        public override bool DeepSave(TbAkPostLabarugiNeraca entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
+		{
+			SecurityContext.IsAuthorized("DeepSave");
+			
+			if (!entity.IsValid)
+			{
+				throw new EntityNotValidException(entity, "DeepSave");	
+			}
+			
+			bool success = false;
+			bool hasTransaction = false;
+			TransactionManager transactionManager = null;
+			NetTiersProvider dataProvider = null;
+			try
+			{
+				hasTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
+				dataProvider = ConnectionScope.Current.DataProvider;
+				success = dataProvider.TbAkPostLabarugiNeracaProvider.DeepSave(transactionManager, entity, deepSaveType, childTypes);
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+			}
+			catch(Exception exp)
+			{
+				if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return success;
+		}
+
+		/// <summary>
+		///	Deep Save the <see cref="TList&lt;TbAkPostLabarugiNeraca&gt;"/> object.
+		/// </summary>
+		/// <param name="entityCollection">The <c>TbAkPostLabarugiNeraca</c> instance.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+        public virtual bool DeepSave(TList<TbAkPostLabarugiNeraca> entityCollection)
+		{		
+			return DeepSave(entityCollection, DeepSaveType.IncludeChildren, System.Type.EmptyTypes);
+		}
+		
+		/// <summary>
+		///	Deep Save the specified <see cref="TList&lt;TbAkPostLabarugiNeraca&gt;"/> object.
+		/// </summary>
+		/// <param name="entityCollection">The <c>TbAkPostLabarugiNeraca</c> instance.</param>
+		/// <param name="deepSaveType">Type of deep save method.</param>
+		/// <param name="childTypes">TbAkPostLabarugiNeraca Property Collection Type Array To Include or Exclude from Save</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+        public override bool DeepSave(TList<TbAkPostLabarugiNeraca> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
+		{
+			SecurityContext.IsAuthorized("DeepSave");
+			
+			if (!entityCollection.IsValid)
+			{
+				throw new EntityNotValidException(entityCollection as IList, "DeepSave");	
+			}
+			
+			bool success = false;
+			bool hasTransaction = false;
+			TransactionManager transactionManager = null;
+			NetTiersProvider dataProvider = null;
+			try
+			{
+				hasTransaction = ConnectionScope.Current.HasTransaction;
+				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
+				dataProvider = ConnectionScope.Current.DataProvider;
+				success = dataProvider.TbAkPostLabarugiNeracaProvider.DeepSave(transactionManager, entityCollection, deepSaveType, childTypes);
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+			}
+			catch(Exception exp)
+			{
+				if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
+				if (DomainUtil.HandleException(exp, layerExceptionPolicy)) throw;
+			}
+			return success;
+		}	
+		
+		#endregion
+
+		#region Settings
+
+		/// <summary>
+		/// The exception policy used to handle exceptions raised by the operations of this layer.
+		/// </summary>
+		private static readonly string layerExceptionPolicy = "NoneExceptionPolicy";
+		/// <summary>
+		/// If True will open transactional connection by default for all operations done via this instance
+		/// </summary>
+		private static readonly bool noTranByDefault = false;
+		/// <summary>
+		/// The default number of records to return for queries.
+		/// </summary>
+		private static readonly int defaultMaxRecords = 10000;
+
+		#endregion Settings
+	}
+}
