@@ -324,8 +324,7 @@ namespace DBtiketTool.Data.Bases
 		public abstract bool Delete(TransactionManager transactionManager, EntityKey key);
 		
 		/// <summary>
-		/// Deletes the row of every entity of the collection, and of the entities already
-		/// removed from it.
+		/// Deletes the row of every entity of the collection.
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object or null.</param>
 		/// <param name="entities">The entities to delete.</param>
@@ -338,7 +337,6 @@ namespace DBtiketTool.Data.Bases
 				if (Delete(transactionManager, entity))
 					deleted++;
 			}
-			deleted += DeleteRemovedItems(transactionManager, entities);
 			return deleted;
 		}
 		
