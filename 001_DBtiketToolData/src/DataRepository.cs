@@ -206,10 +206,10 @@ namespace DBtiketTool.Data
             {
                 // The section is looked up under "netTiersService" first and "DBtiketTool.Data"
                 // second. Either name works in configuration, and the first one found wins.
-                _section = WebConfigurationManager.GetSection("netTiersService") as NetTiersServiceSection;
+                _section = ConfigurationManager.GetSection("netTiersService") as NetTiersServiceSection;
                 if ( _section == null )
                 {
-                    _section = WebConfigurationManager.GetSection("DBtiketTool.Data") as NetTiersServiceSection;
+                    _section = ConfigurationManager.GetSection("DBtiketTool.Data") as NetTiersServiceSection;
                 }
                 
                 // Neither section name resolved, or the section is of another type. The "as" cast
@@ -241,9 +241,9 @@ namespace DBtiketTool.Data
 		{
 			get
 			{
-				// Connection strings are read from web configuration on each access. They are not
+				// Connection strings are read from configuration on each access. They are not
 				// cached here.
-				return WebConfigurationManager.ConnectionStrings;
+				return ConfigurationManager.ConnectionStrings;
 			}
 		}
 		

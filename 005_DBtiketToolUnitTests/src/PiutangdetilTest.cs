@@ -11,6 +11,7 @@ using NUnit.Framework;
 
 using DBtiketTool.Entities;
 using DBtiketTool.Data;
+using DBtiketTool.Data.Bases;
 
 #endregion
 

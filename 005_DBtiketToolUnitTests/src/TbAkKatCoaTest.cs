@@ -265,9 +265,9 @@ namespace DBtiketTool.UnitTests
 			// straight into using blocks, which C# permits because a null resource is simply not
 			// disposed.
 			TransactionManager transaction = null;
-			if (((NetTiersProviderBase)DataRepository.Provider).IsTransactionSupported)
+			if (((NetTiersProvider)DataRepository.Provider).IsTransactionSupported)
 			{
-				transaction = ((NetTiersProviderBase)DataRepository.Provider).CreateTransaction();
+				transaction = ((NetTiersProvider)DataRepository.Provider).CreateTransaction();
 				// Read-uncommitted lets queries inside this transaction see rows the same tests
 				// have inserted but not committed.
 				transaction.BeginTransaction(System.Data.IsolationLevel.ReadUncommitted);

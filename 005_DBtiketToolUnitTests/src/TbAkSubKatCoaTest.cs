@@ -10,6 +10,7 @@ using NUnit.Framework;
 using DBtiketTool.Entities;
 
 using DBtiketTool.Data;
+using DBtiketTool.Data.Bases;
 using dbTiket = DBtiketTool.Data.DataRepository;
 
 namespace DBtiketTool.UnitTests

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Configuration.Provider;
 using System.Data;
 using DBtiketTool.Data;
+using DBtiketTool.Data.Bases;
 using DBtiketTool.Entities;
 
 namespace DBtiketTool.UnitTests

@@ -145,7 +145,7 @@ namespace DBtiketTool.UnitTests
 				this.mock = CreateMockInstance( transactionManager );
 				// The mock is changed before its first Insert, so the row is saved with the
 				// updated values. The Update that follows writes those same values again.
-				this.UpdateMockInstance( transactionManager, mock);
+				UpdateMockInstance( transactionManager, mock);
 				
 				Assert.IsTrue(DataRepository.TbJualTiketKapalProvider.Insert(transactionManager, this.mock), "Insert failed");
 

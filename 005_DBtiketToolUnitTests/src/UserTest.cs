@@ -241,15 +241,15 @@ namespace DBtiketTool.UnitTests
 				int count = -1;
 				// Empty where clause and null order: first page, at most 10 rows, starting at row
 				// 0. Count is preset to -1 so the assertion fails if the provider never writes the
-				// total back through the ref argument.
-				mockCollection = DataRepository.UserProvider.Find(tm, null, "", 0, 10, ref count);
+				// total back through the out argument.
+				mockCollection = DataRepository.UserProvider.Find(tm, null, "", 0, 10, out count);
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 
 				Console.WriteLine("DataRepository.UserProvider.Find():");
 				Console.WriteLine(mockCollection);
 
 				count = -1;
-				mockCollection = DataRepository.UserProvider.GetPaged(tm, 0, 10, ref count);
+				mockCollection = DataRepository.UserProvider.GetPaged(tm, 0, 10, out count);
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue GetPaged Command.");
 				Console.WriteLine("#get paged count: " + count.ToString());
 			}
@@ -261,7 +261,7 @@ namespace DBtiketTool.UnitTests
 			{
 				int count = -1;
 				mock = CreateMockInstance(tm);
-				mockCollection = DataRepository.UserProvider.GetPaged(tm, 0, 10, ref count);
+				mockCollection = DataRepository.UserProvider.GetPaged(tm, 0, 10, out count);
 
 				DataRepository.UserProvider.DeepLoading += new EntityProviderBaseCore<User, UserKey>.DeepLoadingEventHandler(
 					delegate(object sender, DeepSessionEventArgs e)
