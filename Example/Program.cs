@@ -30,7 +30,7 @@ namespace DBtiketTool.Example
 		/// <summary>
 		/// Runs the jobs one after the other.
 		/// </summary>
-		public static int Main()
+		public static void Main()
 		{
 			NetTiersProvider provider = DataRepository.Provider;
 			Console.WriteLine("Provider: {0} ({1})", provider.Name, provider.GetType().FullName);
@@ -44,7 +44,6 @@ namespace DBtiketTool.Example
 			RolledBackTransaction();
 			DeleteRows(true);
 			Console.WriteLine("Done.");
-			return 0;
 		}
 
 		#region Cities: insert, read back, update, GetPaged, Find

@@ -20,14 +20,15 @@ namespace DBtiketTool.Entities
 	{
 		#region Xml Serialization
 		/// <summary>
-		/// Writes the entity as XML to the given file (UTF-8), replacing the file.
+		/// Writes the entity as XML to the given file (UTF-8), replacing the file. The XML is
+		/// that of the entity's own type, also when the caller holds it as IEntity.
 		/// </summary>
 		/// <typeparam name="T">The entity type.</typeparam>
 		/// <param name="entity">The entity to write.</param>
 		/// <param name="fileName">The path of the file.</param>
 		public static void SerializeXml<T>(T entity, string fileName) where T : IEntity
 		{
-			WriteXml(typeof(T), entity, fileName);
+			WriteXml(entity == null ? typeof(T) : entity.GetType(), entity, fileName);
 		}
 
 		/// <summary>

@@ -25,7 +25,7 @@ namespace DBtiketTool.Entities
 	[Serializable()]
 	[CLSCompliant(true)]
 	[DataObject]
-	public abstract class LogBase : EntityBase, ILog, IEntityId<LogKey>, IEditableObject
+	public abstract class LogBase : EntityBase, ILog, IEntityId<LogKey>, IEditableObject, System.ICloneable, ICloneableEx
 	{		
 		#region Variable Declarations
 

@@ -23,7 +23,7 @@ namespace DBtiketTool.Entities
 	[Serializable]
 	[System.CLSCompliant(true)]
     [DataObject]
-	public abstract class TbAkDetailTransaksiBase : EntityBase, ITbAkDetailTransaksi, IEntityId<TbAkDetailTransaksiKey>, IEditableObject
+	public abstract class TbAkDetailTransaksiBase : EntityBase, ITbAkDetailTransaksi, IEntityId<TbAkDetailTransaksiKey>, IEditableObject, System.ICloneable, ICloneableEx
 	{		
 	
 		#region Private Data

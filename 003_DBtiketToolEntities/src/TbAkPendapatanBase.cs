@@ -30,7 +30,7 @@ namespace DBtiketTool.Entities
 	[Serializable, CLSCompliant(true)]
 	[System.ComponentModel.DataObject]	
 	public abstract class TbAkPendapatanBase
-		: EntityBase, ITbAkPendapatan, IEntityId<TbAkPendapatanKey>, IEditableObject
+		: EntityBase, ITbAkPendapatan, IEntityId<TbAkPendapatanKey>, IEditableObject, System.ICloneable, ICloneableEx
 	{
 		#region Private Members
 

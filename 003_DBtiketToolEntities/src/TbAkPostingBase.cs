@@ -23,7 +23,7 @@ namespace DBtiketTool.Entities
     [CLSCompliant(true)]
 	public abstract partial class TbAkPostingBase
 		: EntityBase, ITbAkPosting
-		, IEntityId<DBtiketTool.Entities.TbAkPostingKey>, IEditableObject
+		, IEntityId<DBtiketTool.Entities.TbAkPostingKey>, IEditableObject, System.ICloneable, ICloneableEx
 	{		
 		#region Variable Declarations
 

@@ -24,7 +24,7 @@ namespace DBtiketTool.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[DataObject]
-	public abstract class TbHutangBase : EntityBase, ITbHutang, IEntityId<TbHutangKey>, IEditableObject
+	public abstract class TbHutangBase : EntityBase, ITbHutang, IEntityId<TbHutangKey>, IEditableObject, System.ICloneable, ICloneableEx
 	{
 		#region TbHutangEntityData class
 

@@ -25,7 +25,7 @@ namespace DBtiketTool.Entities
 	[DataObject]
 	[Serializable]
 	public abstract class TbJualTiketKaBase
-		: EntityBase, DBtiketTool.Entities.ITbJualTiketKa, System.IComparable, IEntityId<TbJualTiketKaKey>, IEditableObject
+		: EntityBase, DBtiketTool.Entities.ITbJualTiketKa, System.IComparable, IEntityId<TbJualTiketKaKey>, IEditableObject, System.ICloneable, ICloneableEx
 		
 	{	
 		#region Variable Declarations

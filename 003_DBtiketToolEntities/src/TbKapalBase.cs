@@ -19,7 +19,7 @@ namespace DBtiketTool.Entities
 	[CLSCompliant(true)]
 	[Serializable]
 	[System.ComponentModel.DataObject]
-	public abstract class TbKapalBase : EntityBase, ITbKapal, System.ComponentModel.IEditableObject, IEntityId<TbKapalKey>
+	public abstract class TbKapalBase : EntityBase, ITbKapal, System.ComponentModel.IEditableObject, IEntityId<TbKapalKey>, System.ICloneable, ICloneableEx
 	{
 		/// <summary>
 		/// Constructs a new instance of the <see cref="TbKapalBase"/> class.

@@ -15,7 +15,7 @@ namespace DBtiketTool.Entities
 	/// An object representation of the 'TbPesawat' table. [No description found]
 	///</summary>
 	[Serializable, CLSCompliant(true), DataObject]
-	public abstract partial class TbPesawatBase : EntityBase, ITbPesawat, IEntityId<TbPesawatKey>, IEditableObject
+	public abstract partial class TbPesawatBase : EntityBase, ITbPesawat, IEntityId<TbPesawatKey>, IEditableObject, System.ICloneable, ICloneableEx
 	{
 		#region Variable Declarations
 		///<summary>

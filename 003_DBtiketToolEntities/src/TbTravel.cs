@@ -20,7 +20,7 @@ namespace DBtiketTool.Entities
 	/// </summary>
 	[Serializable]
 	[DataObject, CLSCompliant(true)]
-	public abstract class TbTravelBase : EntityBase, ITbTravel, IEntityId<TbTravelKey>, IEditableObject
+	public abstract class TbTravelBase : EntityBase, ITbTravel, IEntityId<TbTravelKey>, IEditableObject, System.ICloneable, ICloneableEx
 	{
 		#region Variables
 		/// <summary>

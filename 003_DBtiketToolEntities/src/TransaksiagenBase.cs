@@ -18,7 +18,7 @@ namespace DBtiketTool.Entities
 	[Serializable]
 	[DataObject]	
 	[CLSCompliant(true)]
-	public abstract class TransaksiagenBase : EntityBase, ITransaksiagen, IEntityId<TransaksiagenKey>, IEditableObject
+	public abstract class TransaksiagenBase : EntityBase, ITransaksiagen, IEntityId<TransaksiagenKey>, IEditableObject, System.ICloneable, ICloneableEx
 	{ 
 		#region Variable Declarations
 

@@ -80,10 +80,12 @@ namespace DBtiketTool.UnitTests
 			mock.No = (Byte)142;	
             // Create mock dependant entity
             TbAkCoa tempNoAkunSource = TbAkCoaTest.CreateMockInstance(tm);
+            TbAkCoaTest.UpdateMockInstance(tm, tempNoAkunSource);
             DataRepository.TbAkCoaProvider.Insert(tm, tempNoAkunSource);
             mock.NoAkun = tempNoAkunSource.NoAkun;
             // Create mock dependant entity
             TbAkTransaksi tempNoBuktiSource = TbAkTransaksiTest.CreateMockInstance(tm);
+            TbAkTransaksiTest.UpdateMockInstance(tm, tempNoBuktiSource);
             DataRepository.TbAkTransaksiProvider.Insert(tm, tempNoBuktiSource);
             mock.NoBukti = tempNoBuktiSource.NoBukti;
 		}

@@ -524,6 +524,7 @@ namespace DBtiketTool.UnitTests
 			// A second TbAkCoa row is created so that NoAkun also points to a different account
 			// after the update.
 			tmpTbAkCoa = TbAkCoaTest.CreateMockInstance(tm);
+			TbAkCoaTest.UpdateMockInstance(tm, tmpTbAkCoa);
 			// save the entity and assign it the key
 			DataRepository.TbAkCoaProvider.Insert(tm, tmpTbAkCoa);
 			mock.NoAkun = tmpTbAkCoa.NoAkun;

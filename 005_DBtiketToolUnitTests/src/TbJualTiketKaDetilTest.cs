@@ -476,6 +476,7 @@ namespace DBtiketTool.UnitTests
 			mock.HargaTiket = 154;
 			mock.Rombongan = "HWOSBORNZDZFDZUAZXIQATBL2";
 			TbJualTiketKa entityTbJualTiketKaFkNoBooking = TbJualTiketKaTest.CreateMockInstance(tm);
+			TbJualTiketKaTest.UpdateMockInstance(tm, entityTbJualTiketKaFkNoBooking);
 			DataRepository.TbJualTiketKaProvider.Insert(tm, entityTbJualTiketKaFkNoBooking);
 			mock.NoBooking = entityTbJualTiketKaFkNoBooking.NoBooking;
 		}

@@ -400,6 +400,7 @@ namespace DBtiketTool.UnitTests
 								// the Update in Step_04 changes the foreign key as well as the
 								// plain columns.
 								TbHargaTiketKapal fk_KodeKapal = TbHargaTiketKapalTest.CreateMockInstance(tm);
+								TbHargaTiketKapalTest.UpdateMockInstance(tm, fk_KodeKapal);
 			DataRepository.TbHargaTiketKapalProvider.Insert(tm, fk_KodeKapal);
 			mock.KodeKapal = fk_KodeKapal.Kode;
 		}

@@ -140,6 +140,7 @@ namespace DBtiketTool.UnitTests
 			// Each update inserts a further parent booking and moves the mock onto it, so
 			// NoBooking changes along with the other fields.
 			TbJualTiketPesawat parenttbJualTiketP_NoBookingSource = TbJualTiketPesawatTest.CreateMockInstance(tm);
+			TbJualTiketPesawatTest.UpdateMockInstance(tm, parenttbJualTiketP_NoBookingSource);
 			DataRepository.TbJualTiketPesawatProvider.Insert(tm, parenttbJualTiketP_NoBookingSource);
 			mock.NoBooking = parenttbJualTiketP_NoBookingSource.NoBooking;
 		}

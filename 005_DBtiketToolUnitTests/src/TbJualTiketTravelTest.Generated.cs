@@ -354,6 +354,7 @@ namespace DBtiketTool.UnitTests
 			mock.Sisa = (decimal)29;
 			mock.Komisi = (decimal)29;
 			TbTravel tbTravel = TbTravelTest.CreateMockInstance(tm);
+			TbTravelTest.UpdateMockInstance(tm, tbTravel);
 			DataRepository.TbTravelProvider.Insert(tm, tbTravel);
 			mock.Kodetravel = tbTravel.IdTravel;
 		}

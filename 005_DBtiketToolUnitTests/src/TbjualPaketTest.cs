@@ -526,6 +526,7 @@ namespace DBtiketTool.UnitTests
             mock.Bon = (decimal)106; //System.Decimal
 
 	        TbPaket tempTbPaket2 = TbPaketTest.CreateMockInstance(tm);
+	        TbPaketTest.UpdateMockInstance(tm, tempTbPaket2);
             DataRepository.TbPaketProvider.Insert(tm, tempTbPaket2);
             mock.Kodetravel = tempTbPaket2.IdPaket; //DBtiketTool.Entities.TbPaket
 

@@ -224,7 +224,7 @@ namespace DBtiketTool.Data.Bases
 					// The tracking key is "TbAkPostLabaRugi|" plus the NoAkun value. A null NoAkun
 					// collapses to "TbAkPostLabaRugi|" and is shared by every such row.
 					key = new System.Text.StringBuilder("TbAkPostLabaRugi")
-					.Append("|").Append((reader.IsDBNull(((int)TbAkPostLabaRugiColumn.NoAkun)))?string.Empty:(System.String)reader[((int)TbAkPostLabaRugiColumn.NoAkun)]).ToString();
+					.Append("|").Append((reader.IsDBNull(((int)TbAkPostLabaRugiColumn.NoAkun - 1)))?string.Empty:(System.String)reader[((int)TbAkPostLabaRugiColumn.NoAkun - 1)]).ToString();
 					// The EntityManager may return an instance it already tracks, so duplicate
 					// NoAkun rows yield the same object and the overwrite test decides whether a
 					// later row changes it.
@@ -259,17 +259,17 @@ namespace DBtiketTool.Data.Bases
 					c.SuppressEntityEvents = true;
 					// NoAkun is the only column cast without a NULL check, so a NULL key throws
 					// InvalidCastException. All other columns become null properties.
-					c.NoAkun = (System.String)reader[((int)TbAkPostLabaRugiColumn.NoAkun)];
+					c.NoAkun = (System.String)reader[((int)TbAkPostLabaRugiColumn.NoAkun - 1)];
 					// The loaded key is kept as OriginalNoAkun so that an edited NoAkun can still
 					// locate the stored row.
 					c.OriginalNoAkun = c.NoAkun;
-					c.Nama = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Nama)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.Nama)];
-					c.NamaKategori = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.NamaKategori)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.NamaKategori)];
-					c.Debet = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Debet)))?null:(System.Decimal?)reader[((int)TbAkPostLabaRugiColumn.Debet)];
-					c.Kredit = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Kredit)))?null:(System.Decimal?)reader[((int)TbAkPostLabaRugiColumn.Kredit)];
-					c.SaldoNormal = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.SaldoNormal)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.SaldoNormal)];
-					c.Info = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Info)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.Info)];
-					c.Kategori = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Kategori)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.Kategori)];
+					c.Nama = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Nama - 1)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.Nama - 1)];
+					c.NamaKategori = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.NamaKategori - 1)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.NamaKategori - 1)];
+					c.Debet = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Debet - 1)))?null:(System.Decimal?)reader[((int)TbAkPostLabaRugiColumn.Debet - 1)];
+					c.Kredit = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Kredit - 1)))?null:(System.Decimal?)reader[((int)TbAkPostLabaRugiColumn.Kredit - 1)];
+					c.SaldoNormal = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.SaldoNormal - 1)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.SaldoNormal - 1)];
+					c.Info = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Info - 1)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.Info - 1)];
+					c.Kategori = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Kategori - 1)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.Kategori - 1)];
 					// Without the entity factory, key is null and the entity carries no tracking
 					// key.
 					c.EntityTrackingKey = key;
@@ -291,16 +291,16 @@ namespace DBtiketTool.Data.Bases
 			// Only a single row is read, and if none exists the entity is left unchanged. No event
 			// suppression or tracking key is applied here.
 			if (!reader.Read())return;
-			entity.NoAkun = (System.String)reader[((int)TbAkPostLabaRugiColumn.NoAkun)];
+			entity.NoAkun = (System.String)reader[((int)TbAkPostLabaRugiColumn.NoAkun - 1)];
 			// Ordinal access and the name "NoAkun" must both resolve to the same key column.
 			entity.OriginalNoAkun = (System.String)reader["NoAkun"];
-			entity.Nama = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Nama)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.Nama)];
-			entity.NamaKategori = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.NamaKategori)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.NamaKategori)];
-			entity.Debet = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Debet)))?null:(System.Decimal?)reader[((int)TbAkPostLabaRugiColumn.Debet)];
-			entity.Kredit = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Kredit)))?null:(System.Decimal?)reader[((int)TbAkPostLabaRugiColumn.Kredit)];
-			entity.SaldoNormal = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.SaldoNormal)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.SaldoNormal)];
-			entity.Info = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Info)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.Info)];
-			entity.Kategori = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Kategori)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.Kategori)];
+			entity.Nama = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Nama - 1)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.Nama - 1)];
+			entity.NamaKategori = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.NamaKategori - 1)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.NamaKategori - 1)];
+			entity.Debet = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Debet - 1)))?null:(System.Decimal?)reader[((int)TbAkPostLabaRugiColumn.Debet - 1)];
+			entity.Kredit = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Kredit - 1)))?null:(System.Decimal?)reader[((int)TbAkPostLabaRugiColumn.Kredit - 1)];
+			entity.SaldoNormal = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.SaldoNormal - 1)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.SaldoNormal - 1)];
+			entity.Info = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Info - 1)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.Info - 1)];
+			entity.Kategori = (reader.IsDBNull(((int)TbAkPostLabaRugiColumn.Kategori - 1)))?null:(System.String)reader[((int)TbAkPostLabaRugiColumn.Kategori - 1)];
 			entity.AcceptChanges();
 		}
 			

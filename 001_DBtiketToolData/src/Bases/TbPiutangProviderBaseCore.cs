@@ -232,7 +232,7 @@ namespace DBtiketTool.Data.Bases
 					// "TbPiutang|" followed by the NoBukti value. A null NoBukti gives just
 					// "TbPiutang|", so all such rows would resolve to the same tracked instance.
 					key = new System.Text.StringBuilder("TbPiutang")
-					.Append("|").Append((reader.IsDBNull(((int)TbPiutangColumn.NoBukti)))?string.Empty:(System.String)reader[((int)TbPiutangColumn.NoBukti)]).ToString();
+					.Append("|").Append((reader.IsDBNull(((int)TbPiutangColumn.NoBukti - 1)))?string.Empty:(System.String)reader[((int)TbPiutangColumn.NoBukti - 1)]).ToString();
 					// LocateOrCreate may hand back an instance already held by the EntityManager.
 					// Two rows with the same NoBukti therefore put the same object into rows
 					// twice, and the state check below decides whether the second row overwrites
@@ -271,23 +271,23 @@ namespace DBtiketTool.Data.Bases
 					// NoBukti, NoAkun, IdTransaksi and Agen are cast without a DBNull check, so a
 					// NULL in any of these columns throws InvalidCastException here. The remaining
 					// columns map NULL to a null property.
-					c.NoBukti = (System.String)reader[((int)TbPiutangColumn.NoBukti)];
+					c.NoBukti = (System.String)reader[((int)TbPiutangColumn.NoBukti - 1)];
 					// OriginalNoBukti records the key as loaded, which lets a later save find the
 					// row even if NoBukti is edited in memory.
 					c.OriginalNoBukti = c.NoBukti;
-					c.NoAkun = (System.String)reader[((int)TbPiutangColumn.NoAkun)];
-					c.IdTransaksi = (System.String)reader[((int)TbPiutangColumn.IdTransaksi)];
-					c.Agen = (System.String)reader[((int)TbPiutangColumn.Agen)];
-					c.TglTransaksi = (reader.IsDBNull(((int)TbPiutangColumn.TglTransaksi)))?null:(System.DateTime?)reader[((int)TbPiutangColumn.TglTransaksi)];
-					c.TglPelunasan = (reader.IsDBNull(((int)TbPiutangColumn.TglPelunasan)))?null:(System.DateTime?)reader[((int)TbPiutangColumn.TglPelunasan)];
-					c.Nominal = (reader.IsDBNull(((int)TbPiutangColumn.Nominal)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.Nominal)];
-					c.TotBayar = (reader.IsDBNull(((int)TbPiutangColumn.TotBayar)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.TotBayar)];
-					c.KurangBayar = (reader.IsDBNull(((int)TbPiutangColumn.KurangBayar)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.KurangBayar)];
-					c.PotPiut = (reader.IsDBNull(((int)TbPiutangColumn.PotPiut)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.PotPiut)];
-					c.Pembayaran = (reader.IsDBNull(((int)TbPiutangColumn.Pembayaran)))?null:(System.String)reader[((int)TbPiutangColumn.Pembayaran)];
-					c.Keterangan = (reader.IsDBNull(((int)TbPiutangColumn.Keterangan)))?null:(System.String)reader[((int)TbPiutangColumn.Keterangan)];
-					c.BuktiPelunasan = (reader.IsDBNull(((int)TbPiutangColumn.BuktiPelunasan)))?null:(System.String)reader[((int)TbPiutangColumn.BuktiPelunasan)];
-					c.Status = (reader.IsDBNull(((int)TbPiutangColumn.Status)))?null:(System.String)reader[((int)TbPiutangColumn.Status)];
+					c.NoAkun = (System.String)reader[((int)TbPiutangColumn.NoAkun - 1)];
+					c.IdTransaksi = (System.String)reader[((int)TbPiutangColumn.IdTransaksi - 1)];
+					c.Agen = (System.String)reader[((int)TbPiutangColumn.Agen - 1)];
+					c.TglTransaksi = (reader.IsDBNull(((int)TbPiutangColumn.TglTransaksi - 1)))?null:(System.DateTime?)reader[((int)TbPiutangColumn.TglTransaksi - 1)];
+					c.TglPelunasan = (reader.IsDBNull(((int)TbPiutangColumn.TglPelunasan - 1)))?null:(System.DateTime?)reader[((int)TbPiutangColumn.TglPelunasan - 1)];
+					c.Nominal = (reader.IsDBNull(((int)TbPiutangColumn.Nominal - 1)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.Nominal - 1)];
+					c.TotBayar = (reader.IsDBNull(((int)TbPiutangColumn.TotBayar - 1)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.TotBayar - 1)];
+					c.KurangBayar = (reader.IsDBNull(((int)TbPiutangColumn.KurangBayar - 1)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.KurangBayar - 1)];
+					c.PotPiut = (reader.IsDBNull(((int)TbPiutangColumn.PotPiut - 1)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.PotPiut - 1)];
+					c.Pembayaran = (reader.IsDBNull(((int)TbPiutangColumn.Pembayaran - 1)))?null:(System.String)reader[((int)TbPiutangColumn.Pembayaran - 1)];
+					c.Keterangan = (reader.IsDBNull(((int)TbPiutangColumn.Keterangan - 1)))?null:(System.String)reader[((int)TbPiutangColumn.Keterangan - 1)];
+					c.BuktiPelunasan = (reader.IsDBNull(((int)TbPiutangColumn.BuktiPelunasan - 1)))?null:(System.String)reader[((int)TbPiutangColumn.BuktiPelunasan - 1)];
+					c.Status = (reader.IsDBNull(((int)TbPiutangColumn.Status - 1)))?null:(System.String)reader[((int)TbPiutangColumn.Status - 1)];
 					// When the entity factory is off, key is still null at this point, so the
 					// entity gets a null EntityTrackingKey.
 					c.EntityTrackingKey = key;
@@ -309,23 +309,23 @@ namespace DBtiketTool.Data.Bases
 			// Only the next row is read, and if there is none the entity is left as it was. Unlike
 			// Fill, this path does not suppress events and does not set EntityTrackingKey.
 			if (!reader.Read())return;
-			entity.NoBukti = (System.String)reader[((int)TbPiutangColumn.NoBukti)];
+			entity.NoBukti = (System.String)reader[((int)TbPiutangColumn.NoBukti - 1)];
 			// The original key is read by column name here but by ordinal everywhere else, so both
 			// must refer to the same column.
 			entity.OriginalNoBukti = (System.String)reader["NoBukti"];
-			entity.NoAkun = (System.String)reader[((int)TbPiutangColumn.NoAkun)];
-			entity.IdTransaksi = (System.String)reader[((int)TbPiutangColumn.IdTransaksi)];
-			entity.Agen = (System.String)reader[((int)TbPiutangColumn.Agen)];
-			entity.TglTransaksi = (reader.IsDBNull(((int)TbPiutangColumn.TglTransaksi)))?null:(System.DateTime?)reader[((int)TbPiutangColumn.TglTransaksi)];
-			entity.TglPelunasan = (reader.IsDBNull(((int)TbPiutangColumn.TglPelunasan)))?null:(System.DateTime?)reader[((int)TbPiutangColumn.TglPelunasan)];
-			entity.Nominal = (reader.IsDBNull(((int)TbPiutangColumn.Nominal)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.Nominal)];
-			entity.TotBayar = (reader.IsDBNull(((int)TbPiutangColumn.TotBayar)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.TotBayar)];
-			entity.KurangBayar = (reader.IsDBNull(((int)TbPiutangColumn.KurangBayar)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.KurangBayar)];
-			entity.PotPiut = (reader.IsDBNull(((int)TbPiutangColumn.PotPiut)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.PotPiut)];
-			entity.Pembayaran = (reader.IsDBNull(((int)TbPiutangColumn.Pembayaran)))?null:(System.String)reader[((int)TbPiutangColumn.Pembayaran)];
-			entity.Keterangan = (reader.IsDBNull(((int)TbPiutangColumn.Keterangan)))?null:(System.String)reader[((int)TbPiutangColumn.Keterangan)];
-			entity.BuktiPelunasan = (reader.IsDBNull(((int)TbPiutangColumn.BuktiPelunasan)))?null:(System.String)reader[((int)TbPiutangColumn.BuktiPelunasan)];
-			entity.Status = (reader.IsDBNull(((int)TbPiutangColumn.Status)))?null:(System.String)reader[((int)TbPiutangColumn.Status)];
+			entity.NoAkun = (System.String)reader[((int)TbPiutangColumn.NoAkun - 1)];
+			entity.IdTransaksi = (System.String)reader[((int)TbPiutangColumn.IdTransaksi - 1)];
+			entity.Agen = (System.String)reader[((int)TbPiutangColumn.Agen - 1)];
+			entity.TglTransaksi = (reader.IsDBNull(((int)TbPiutangColumn.TglTransaksi - 1)))?null:(System.DateTime?)reader[((int)TbPiutangColumn.TglTransaksi - 1)];
+			entity.TglPelunasan = (reader.IsDBNull(((int)TbPiutangColumn.TglPelunasan - 1)))?null:(System.DateTime?)reader[((int)TbPiutangColumn.TglPelunasan - 1)];
+			entity.Nominal = (reader.IsDBNull(((int)TbPiutangColumn.Nominal - 1)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.Nominal - 1)];
+			entity.TotBayar = (reader.IsDBNull(((int)TbPiutangColumn.TotBayar - 1)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.TotBayar - 1)];
+			entity.KurangBayar = (reader.IsDBNull(((int)TbPiutangColumn.KurangBayar - 1)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.KurangBayar - 1)];
+			entity.PotPiut = (reader.IsDBNull(((int)TbPiutangColumn.PotPiut - 1)))?null:(System.Decimal?)reader[((int)TbPiutangColumn.PotPiut - 1)];
+			entity.Pembayaran = (reader.IsDBNull(((int)TbPiutangColumn.Pembayaran - 1)))?null:(System.String)reader[((int)TbPiutangColumn.Pembayaran - 1)];
+			entity.Keterangan = (reader.IsDBNull(((int)TbPiutangColumn.Keterangan - 1)))?null:(System.String)reader[((int)TbPiutangColumn.Keterangan - 1)];
+			entity.BuktiPelunasan = (reader.IsDBNull(((int)TbPiutangColumn.BuktiPelunasan - 1)))?null:(System.String)reader[((int)TbPiutangColumn.BuktiPelunasan - 1)];
+			entity.Status = (reader.IsDBNull(((int)TbPiutangColumn.Status - 1)))?null:(System.String)reader[((int)TbPiutangColumn.Status - 1)];
 			entity.AcceptChanges();
 		}
 			

@@ -208,7 +208,7 @@ namespace DBtiketTool.Data.Bases
 					// admin type "A1" gives "UserManager|A1". A DBNull admin type gives
 					// "UserManager|", so every such row shares one key.
 					key = new System.Text.StringBuilder("UserManager")
-					.Append("|").Append((reader.IsDBNull(((int)UserManagerColumn.AdminType))?string.Empty:(System.String)reader[((int)UserManagerColumn.AdminType)])).ToString();
+					.Append("|").Append((reader.IsDBNull(((int)UserManagerColumn.AdminType - 1))?string.Empty:(System.String)reader[((int)UserManagerColumn.AdminType - 1)])).ToString();
 					// With tracking on, a row whose key is already tracked yields that same
 					// instance instead of a new one. Two rows with the same key therefore add the
 					// same object to rows twice.
@@ -244,64 +244,64 @@ namespace DBtiketTool.Data.Bases
 					// The admin type cast has no DBNull check, so this column must hold a value. A
 					// DBNull here makes the cast throw and stops the fill part way through the
 					// page.
-					c.AdminType = (System.String)reader[((int)UserManagerColumn.AdminType)];
+					c.AdminType = (System.String)reader[((int)UserManagerColumn.AdminType - 1)];
 					// The loaded key is recorded as the original, so a later change to AdminType
 					// can still locate the stored row by its old key.
 					c.OriginalAdminType = c.AdminType;
 					// Each nullable column becomes null on DBNull and a string otherwise. Values
 					// are read by the ordinal in UserManagerColumn, so the reader's column order
 					// must match that enum.
-					c.SafeName1 = (reader.IsDBNull(((int)UserManagerColumn.SafeName1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName1)];
-					c.SafeName2 = (reader.IsDBNull(((int)UserManagerColumn.SafeName2)))?null:(System.String)reader[((int)UserManagerColumn.SafeName2)];
-					c.SafeName3 = (reader.IsDBNull(((int)UserManagerColumn.SafeName3)))?null:(System.String)reader[((int)UserManagerColumn.SafeName3)];
-					c.SafeName4 = (reader.IsDBNull(((int)UserManagerColumn.SafeName4)))?null:(System.String)reader[((int)UserManagerColumn.SafeName4)];
-					c.SafeName5 = (reader.IsDBNull(((int)UserManagerColumn.SafeName5)))?null:(System.String)reader[((int)UserManagerColumn.SafeName5)];
-					c.SafeName6 = (reader.IsDBNull(((int)UserManagerColumn.SafeName6)))?null:(System.String)reader[((int)UserManagerColumn.SafeName6)];
-					c.SafeName7 = (reader.IsDBNull(((int)UserManagerColumn.SafeName7)))?null:(System.String)reader[((int)UserManagerColumn.SafeName7)];
-					c.SafeName8 = (reader.IsDBNull(((int)UserManagerColumn.SafeName8)))?null:(System.String)reader[((int)UserManagerColumn.SafeName8)];
-					c.SafeName9 = (reader.IsDBNull(((int)UserManagerColumn.SafeName9)))?null:(System.String)reader[((int)UserManagerColumn.SafeName9)];
-					c.SafeName10 = (reader.IsDBNull(((int)UserManagerColumn.SafeName10)))?null:(System.String)reader[((int)UserManagerColumn.SafeName10)];
-					c.SafeName11 = (reader.IsDBNull(((int)UserManagerColumn.SafeName11)))?null:(System.String)reader[((int)UserManagerColumn.SafeName11)];
-					c.SafeName12 = (reader.IsDBNull(((int)UserManagerColumn.SafeName12)))?null:(System.String)reader[((int)UserManagerColumn.SafeName12)];
-					c.SafeName13 = (reader.IsDBNull(((int)UserManagerColumn.SafeName13)))?null:(System.String)reader[((int)UserManagerColumn.SafeName13)];
-					c.SafeName14 = (reader.IsDBNull(((int)UserManagerColumn.SafeName14)))?null:(System.String)reader[((int)UserManagerColumn.SafeName14)];
-					c.SafeName15 = (reader.IsDBNull(((int)UserManagerColumn.SafeName15)))?null:(System.String)reader[((int)UserManagerColumn.SafeName15)];
-					c.SafeName16 = (reader.IsDBNull(((int)UserManagerColumn.SafeName16)))?null:(System.String)reader[((int)UserManagerColumn.SafeName16)];
-					c.SafeName17 = (reader.IsDBNull(((int)UserManagerColumn.SafeName17)))?null:(System.String)reader[((int)UserManagerColumn.SafeName17)];
-					c.SafeName18 = (reader.IsDBNull(((int)UserManagerColumn.SafeName18)))?null:(System.String)reader[((int)UserManagerColumn.SafeName18)];
-					c.SafeName19 = (reader.IsDBNull(((int)UserManagerColumn.SafeName19)))?null:(System.String)reader[((int)UserManagerColumn.SafeName19)];
-					c.SafeName20 = (reader.IsDBNull(((int)UserManagerColumn.SafeName20)))?null:(System.String)reader[((int)UserManagerColumn.SafeName20)];
-					c.SafeName21 = (reader.IsDBNull(((int)UserManagerColumn.SafeName21)))?null:(System.String)reader[((int)UserManagerColumn.SafeName21)];
-					c.SafeName22 = (reader.IsDBNull(((int)UserManagerColumn.SafeName22)))?null:(System.String)reader[((int)UserManagerColumn.SafeName22)];
-					c.SafeName23 = (reader.IsDBNull(((int)UserManagerColumn.SafeName23)))?null:(System.String)reader[((int)UserManagerColumn.SafeName23)];
-					c.SafeName24 = (reader.IsDBNull(((int)UserManagerColumn.SafeName24)))?null:(System.String)reader[((int)UserManagerColumn.SafeName24)];
-					c.SafeName25 = (reader.IsDBNull(((int)UserManagerColumn.SafeName25)))?null:(System.String)reader[((int)UserManagerColumn.SafeName25)];
-					c.SafeName26 = (reader.IsDBNull(((int)UserManagerColumn.SafeName26)))?null:(System.String)reader[((int)UserManagerColumn.SafeName26)];
-					c.SafeName27 = (reader.IsDBNull(((int)UserManagerColumn.SafeName27)))?null:(System.String)reader[((int)UserManagerColumn.SafeName27)];
-					c.SafeName28 = (reader.IsDBNull(((int)UserManagerColumn.SafeName28)))?null:(System.String)reader[((int)UserManagerColumn.SafeName28)];
-					c.SafeName29 = (reader.IsDBNull(((int)UserManagerColumn.SafeName29)))?null:(System.String)reader[((int)UserManagerColumn.SafeName29)];
-					c.SafeName30 = (reader.IsDBNull(((int)UserManagerColumn.SafeName30)))?null:(System.String)reader[((int)UserManagerColumn.SafeName30)];
-					c.SafeName31 = (reader.IsDBNull(((int)UserManagerColumn.SafeName31)))?null:(System.String)reader[((int)UserManagerColumn.SafeName31)];
-					c.SafeName32 = (reader.IsDBNull(((int)UserManagerColumn.SafeName32)))?null:(System.String)reader[((int)UserManagerColumn.SafeName32)];
-					c.SafeName33 = (reader.IsDBNull(((int)UserManagerColumn.SafeName33)))?null:(System.String)reader[((int)UserManagerColumn.SafeName33)];
-					c.SafeName34 = (reader.IsDBNull(((int)UserManagerColumn.SafeName34)))?null:(System.String)reader[((int)UserManagerColumn.SafeName34)];
-					c.SafeName35 = (reader.IsDBNull(((int)UserManagerColumn.SafeName35)))?null:(System.String)reader[((int)UserManagerColumn.SafeName35)];
-					c.SafeName36 = (reader.IsDBNull(((int)UserManagerColumn.SafeName36)))?null:(System.String)reader[((int)UserManagerColumn.SafeName36)];
-					c.SafeName37 = (reader.IsDBNull(((int)UserManagerColumn.SafeName37)))?null:(System.String)reader[((int)UserManagerColumn.SafeName37)];
-					c.SafeName38 = (reader.IsDBNull(((int)UserManagerColumn.SafeName38)))?null:(System.String)reader[((int)UserManagerColumn.SafeName38)];
-					c.SafeName39 = (reader.IsDBNull(((int)UserManagerColumn.SafeName39)))?null:(System.String)reader[((int)UserManagerColumn.SafeName39)];
-					c.SafeName40 = (reader.IsDBNull(((int)UserManagerColumn.SafeName40)))?null:(System.String)reader[((int)UserManagerColumn.SafeName40)];
-					c.SafeName41 = (reader.IsDBNull(((int)UserManagerColumn.SafeName41)))?null:(System.String)reader[((int)UserManagerColumn.SafeName41)];
-					c.SafeName42 = (reader.IsDBNull(((int)UserManagerColumn.SafeName42)))?null:(System.String)reader[((int)UserManagerColumn.SafeName42)];
-					c.SafeName43 = (reader.IsDBNull(((int)UserManagerColumn.SafeName43)))?null:(System.String)reader[((int)UserManagerColumn.SafeName43)];
-					c.SafeName44 = (reader.IsDBNull(((int)UserManagerColumn.SafeName44)))?null:(System.String)reader[((int)UserManagerColumn.SafeName44)];
-					c.SafeName45 = (reader.IsDBNull(((int)UserManagerColumn.SafeName45)))?null:(System.String)reader[((int)UserManagerColumn.SafeName45)];
-					c.SafeName46 = (reader.IsDBNull(((int)UserManagerColumn.SafeName46)))?null:(System.String)reader[((int)UserManagerColumn.SafeName46)];
-					c.SafeName47 = (reader.IsDBNull(((int)UserManagerColumn.SafeName47)))?null:(System.String)reader[((int)UserManagerColumn.SafeName47)];
-					c.SafeName48 = (reader.IsDBNull(((int)UserManagerColumn.SafeName48)))?null:(System.String)reader[((int)UserManagerColumn.SafeName48)];
-					c.SafeName49 = (reader.IsDBNull(((int)UserManagerColumn.SafeName49)))?null:(System.String)reader[((int)UserManagerColumn.SafeName49)];
-					c.SafeName50 = (reader.IsDBNull(((int)UserManagerColumn.SafeName50)))?null:(System.String)reader[((int)UserManagerColumn.SafeName50)];
-					c.SafeName51 = (reader.IsDBNull(((int)UserManagerColumn.SafeName51)))?null:(System.String)reader[((int)UserManagerColumn.SafeName51)];
+					c.SafeName1 = (reader.IsDBNull(((int)UserManagerColumn.SafeName1 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName1 - 1)];
+					c.SafeName2 = (reader.IsDBNull(((int)UserManagerColumn.SafeName2 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName2 - 1)];
+					c.SafeName3 = (reader.IsDBNull(((int)UserManagerColumn.SafeName3 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName3 - 1)];
+					c.SafeName4 = (reader.IsDBNull(((int)UserManagerColumn.SafeName4 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName4 - 1)];
+					c.SafeName5 = (reader.IsDBNull(((int)UserManagerColumn.SafeName5 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName5 - 1)];
+					c.SafeName6 = (reader.IsDBNull(((int)UserManagerColumn.SafeName6 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName6 - 1)];
+					c.SafeName7 = (reader.IsDBNull(((int)UserManagerColumn.SafeName7 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName7 - 1)];
+					c.SafeName8 = (reader.IsDBNull(((int)UserManagerColumn.SafeName8 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName8 - 1)];
+					c.SafeName9 = (reader.IsDBNull(((int)UserManagerColumn.SafeName9 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName9 - 1)];
+					c.SafeName10 = (reader.IsDBNull(((int)UserManagerColumn.SafeName10 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName10 - 1)];
+					c.SafeName11 = (reader.IsDBNull(((int)UserManagerColumn.SafeName11 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName11 - 1)];
+					c.SafeName12 = (reader.IsDBNull(((int)UserManagerColumn.SafeName12 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName12 - 1)];
+					c.SafeName13 = (reader.IsDBNull(((int)UserManagerColumn.SafeName13 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName13 - 1)];
+					c.SafeName14 = (reader.IsDBNull(((int)UserManagerColumn.SafeName14 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName14 - 1)];
+					c.SafeName15 = (reader.IsDBNull(((int)UserManagerColumn.SafeName15 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName15 - 1)];
+					c.SafeName16 = (reader.IsDBNull(((int)UserManagerColumn.SafeName16 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName16 - 1)];
+					c.SafeName17 = (reader.IsDBNull(((int)UserManagerColumn.SafeName17 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName17 - 1)];
+					c.SafeName18 = (reader.IsDBNull(((int)UserManagerColumn.SafeName18 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName18 - 1)];
+					c.SafeName19 = (reader.IsDBNull(((int)UserManagerColumn.SafeName19 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName19 - 1)];
+					c.SafeName20 = (reader.IsDBNull(((int)UserManagerColumn.SafeName20 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName20 - 1)];
+					c.SafeName21 = (reader.IsDBNull(((int)UserManagerColumn.SafeName21 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName21 - 1)];
+					c.SafeName22 = (reader.IsDBNull(((int)UserManagerColumn.SafeName22 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName22 - 1)];
+					c.SafeName23 = (reader.IsDBNull(((int)UserManagerColumn.SafeName23 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName23 - 1)];
+					c.SafeName24 = (reader.IsDBNull(((int)UserManagerColumn.SafeName24 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName24 - 1)];
+					c.SafeName25 = (reader.IsDBNull(((int)UserManagerColumn.SafeName25 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName25 - 1)];
+					c.SafeName26 = (reader.IsDBNull(((int)UserManagerColumn.SafeName26 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName26 - 1)];
+					c.SafeName27 = (reader.IsDBNull(((int)UserManagerColumn.SafeName27 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName27 - 1)];
+					c.SafeName28 = (reader.IsDBNull(((int)UserManagerColumn.SafeName28 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName28 - 1)];
+					c.SafeName29 = (reader.IsDBNull(((int)UserManagerColumn.SafeName29 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName29 - 1)];
+					c.SafeName30 = (reader.IsDBNull(((int)UserManagerColumn.SafeName30 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName30 - 1)];
+					c.SafeName31 = (reader.IsDBNull(((int)UserManagerColumn.SafeName31 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName31 - 1)];
+					c.SafeName32 = (reader.IsDBNull(((int)UserManagerColumn.SafeName32 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName32 - 1)];
+					c.SafeName33 = (reader.IsDBNull(((int)UserManagerColumn.SafeName33 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName33 - 1)];
+					c.SafeName34 = (reader.IsDBNull(((int)UserManagerColumn.SafeName34 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName34 - 1)];
+					c.SafeName35 = (reader.IsDBNull(((int)UserManagerColumn.SafeName35 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName35 - 1)];
+					c.SafeName36 = (reader.IsDBNull(((int)UserManagerColumn.SafeName36 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName36 - 1)];
+					c.SafeName37 = (reader.IsDBNull(((int)UserManagerColumn.SafeName37 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName37 - 1)];
+					c.SafeName38 = (reader.IsDBNull(((int)UserManagerColumn.SafeName38 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName38 - 1)];
+					c.SafeName39 = (reader.IsDBNull(((int)UserManagerColumn.SafeName39 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName39 - 1)];
+					c.SafeName40 = (reader.IsDBNull(((int)UserManagerColumn.SafeName40 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName40 - 1)];
+					c.SafeName41 = (reader.IsDBNull(((int)UserManagerColumn.SafeName41 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName41 - 1)];
+					c.SafeName42 = (reader.IsDBNull(((int)UserManagerColumn.SafeName42 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName42 - 1)];
+					c.SafeName43 = (reader.IsDBNull(((int)UserManagerColumn.SafeName43 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName43 - 1)];
+					c.SafeName44 = (reader.IsDBNull(((int)UserManagerColumn.SafeName44 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName44 - 1)];
+					c.SafeName45 = (reader.IsDBNull(((int)UserManagerColumn.SafeName45 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName45 - 1)];
+					c.SafeName46 = (reader.IsDBNull(((int)UserManagerColumn.SafeName46 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName46 - 1)];
+					c.SafeName47 = (reader.IsDBNull(((int)UserManagerColumn.SafeName47 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName47 - 1)];
+					c.SafeName48 = (reader.IsDBNull(((int)UserManagerColumn.SafeName48 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName48 - 1)];
+					c.SafeName49 = (reader.IsDBNull(((int)UserManagerColumn.SafeName49 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName49 - 1)];
+					c.SafeName50 = (reader.IsDBNull(((int)UserManagerColumn.SafeName50 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName50 - 1)];
+					c.SafeName51 = (reader.IsDBNull(((int)UserManagerColumn.SafeName51 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName51 - 1)];
 					// On the factory path, the key stored here is the same one used by
 					// LocateOrCreate above, so a later lookup finds this instance.
 					c.EntityTrackingKey = key;
@@ -334,61 +334,61 @@ namespace DBtiketTool.Data.Bases
 			// The key is taken by ordinal while OriginalAdminType is taken by the column name
 			// "Admin Type", so both the enum ordinal and that name must resolve in the reader.
 			// Neither read checks for DBNull.
-			entity.AdminType = (System.String)reader[((int)UserManagerColumn.AdminType)];
+			entity.AdminType = (System.String)reader[((int)UserManagerColumn.AdminType - 1)];
 			entity.OriginalAdminType = (System.String)reader["Admin Type"];
 			// This refresh does not suppress entity events, so each property set here can raise
 			// them before AcceptChanges runs.
-			entity.SafeName1 = (reader.IsDBNull(((int)UserManagerColumn.SafeName1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName1)];
-			entity.SafeName2 = (reader.IsDBNull(((int)UserManagerColumn.SafeName2)))?null:(System.String)reader[((int)UserManagerColumn.SafeName2)];
-			entity.SafeName3 = (reader.IsDBNull(((int)UserManagerColumn.SafeName3)))?null:(System.String)reader[((int)UserManagerColumn.SafeName3)];
-			entity.SafeName4 = (reader.IsDBNull(((int)UserManagerColumn.SafeName4)))?null:(System.String)reader[((int)UserManagerColumn.SafeName4)];
-			entity.SafeName5 = (reader.IsDBNull(((int)UserManagerColumn.SafeName5)))?null:(System.String)reader[((int)UserManagerColumn.SafeName5)];
-			entity.SafeName6 = (reader.IsDBNull(((int)UserManagerColumn.SafeName6)))?null:(System.String)reader[((int)UserManagerColumn.SafeName6)];
-			entity.SafeName7 = (reader.IsDBNull(((int)UserManagerColumn.SafeName7)))?null:(System.String)reader[((int)UserManagerColumn.SafeName7)];
-			entity.SafeName8 = (reader.IsDBNull(((int)UserManagerColumn.SafeName8)))?null:(System.String)reader[((int)UserManagerColumn.SafeName8)];
-			entity.SafeName9 = (reader.IsDBNull(((int)UserManagerColumn.SafeName9)))?null:(System.String)reader[((int)UserManagerColumn.SafeName9)];
-			entity.SafeName10 = (reader.IsDBNull(((int)UserManagerColumn.SafeName10)))?null:(System.String)reader[((int)UserManagerColumn.SafeName10)];
-			entity.SafeName11 = (reader.IsDBNull(((int)UserManagerColumn.SafeName11)))?null:(System.String)reader[((int)UserManagerColumn.SafeName11)];
-			entity.SafeName12 = (reader.IsDBNull(((int)UserManagerColumn.SafeName12)))?null:(System.String)reader[((int)UserManagerColumn.SafeName12)];
-			entity.SafeName13 = (reader.IsDBNull(((int)UserManagerColumn.SafeName13)))?null:(System.String)reader[((int)UserManagerColumn.SafeName13)];
-			entity.SafeName14 = (reader.IsDBNull(((int)UserManagerColumn.SafeName14)))?null:(System.String)reader[((int)UserManagerColumn.SafeName14)];
-			entity.SafeName15 = (reader.IsDBNull(((int)UserManagerColumn.SafeName15)))?null:(System.String)reader[((int)UserManagerColumn.SafeName15)];
-			entity.SafeName16 = (reader.IsDBNull(((int)UserManagerColumn.SafeName16)))?null:(System.String)reader[((int)UserManagerColumn.SafeName16)];
-			entity.SafeName17 = (reader.IsDBNull(((int)UserManagerColumn.SafeName17)))?null:(System.String)reader[((int)UserManagerColumn.SafeName17)];
-			entity.SafeName18 = (reader.IsDBNull(((int)UserManagerColumn.SafeName18)))?null:(System.String)reader[((int)UserManagerColumn.SafeName18)];
-			entity.SafeName19 = (reader.IsDBNull(((int)UserManagerColumn.SafeName19)))?null:(System.String)reader[((int)UserManagerColumn.SafeName19)];
-			entity.SafeName20 = (reader.IsDBNull(((int)UserManagerColumn.SafeName20)))?null:(System.String)reader[((int)UserManagerColumn.SafeName20)];
-			entity.SafeName21 = (reader.IsDBNull(((int)UserManagerColumn.SafeName21)))?null:(System.String)reader[((int)UserManagerColumn.SafeName21)];
-			entity.SafeName22 = (reader.IsDBNull(((int)UserManagerColumn.SafeName22)))?null:(System.String)reader[((int)UserManagerColumn.SafeName22)];
-			entity.SafeName23 = (reader.IsDBNull(((int)UserManagerColumn.SafeName23)))?null:(System.String)reader[((int)UserManagerColumn.SafeName23)];
-			entity.SafeName24 = (reader.IsDBNull(((int)UserManagerColumn.SafeName24)))?null:(System.String)reader[((int)UserManagerColumn.SafeName24)];
-			entity.SafeName25 = (reader.IsDBNull(((int)UserManagerColumn.SafeName25)))?null:(System.String)reader[((int)UserManagerColumn.SafeName25)];
-			entity.SafeName26 = (reader.IsDBNull(((int)UserManagerColumn.SafeName26)))?null:(System.String)reader[((int)UserManagerColumn.SafeName26)];
-			entity.SafeName27 = (reader.IsDBNull(((int)UserManagerColumn.SafeName27)))?null:(System.String)reader[((int)UserManagerColumn.SafeName27)];
-			entity.SafeName28 = (reader.IsDBNull(((int)UserManagerColumn.SafeName28)))?null:(System.String)reader[((int)UserManagerColumn.SafeName28)];
-			entity.SafeName29 = (reader.IsDBNull(((int)UserManagerColumn.SafeName29)))?null:(System.String)reader[((int)UserManagerColumn.SafeName29)];
-			entity.SafeName30 = (reader.IsDBNull(((int)UserManagerColumn.SafeName30)))?null:(System.String)reader[((int)UserManagerColumn.SafeName30)];
-			entity.SafeName31 = (reader.IsDBNull(((int)UserManagerColumn.SafeName31)))?null:(System.String)reader[((int)UserManagerColumn.SafeName31)];
-			entity.SafeName32 = (reader.IsDBNull(((int)UserManagerColumn.SafeName32)))?null:(System.String)reader[((int)UserManagerColumn.SafeName32)];
-			entity.SafeName33 = (reader.IsDBNull(((int)UserManagerColumn.SafeName33)))?null:(System.String)reader[((int)UserManagerColumn.SafeName33)];
-			entity.SafeName34 = (reader.IsDBNull(((int)UserManagerColumn.SafeName34)))?null:(System.String)reader[((int)UserManagerColumn.SafeName34)];
-			entity.SafeName35 = (reader.IsDBNull(((int)UserManagerColumn.SafeName35)))?null:(System.String)reader[((int)UserManagerColumn.SafeName35)];
-			entity.SafeName36 = (reader.IsDBNull(((int)UserManagerColumn.SafeName36)))?null:(System.String)reader[((int)UserManagerColumn.SafeName36)];
-			entity.SafeName37 = (reader.IsDBNull(((int)UserManagerColumn.SafeName37)))?null:(System.String)reader[((int)UserManagerColumn.SafeName37)];
-			entity.SafeName38 = (reader.IsDBNull(((int)UserManagerColumn.SafeName38)))?null:(System.String)reader[((int)UserManagerColumn.SafeName38)];
-			entity.SafeName39 = (reader.IsDBNull(((int)UserManagerColumn.SafeName39)))?null:(System.String)reader[((int)UserManagerColumn.SafeName39)];
-			entity.SafeName40 = (reader.IsDBNull(((int)UserManagerColumn.SafeName40)))?null:(System.String)reader[((int)UserManagerColumn.SafeName40)];
-			entity.SafeName41 = (reader.IsDBNull(((int)UserManagerColumn.SafeName41)))?null:(System.String)reader[((int)UserManagerColumn.SafeName41)];
-			entity.SafeName42 = (reader.IsDBNull(((int)UserManagerColumn.SafeName42)))?null:(System.String)reader[((int)UserManagerColumn.SafeName42)];
-			entity.SafeName43 = (reader.IsDBNull(((int)UserManagerColumn.SafeName43)))?null:(System.String)reader[((int)UserManagerColumn.SafeName43)];
-			entity.SafeName44 = (reader.IsDBNull(((int)UserManagerColumn.SafeName44)))?null:(System.String)reader[((int)UserManagerColumn.SafeName44)];
-			entity.SafeName45 = (reader.IsDBNull(((int)UserManagerColumn.SafeName45)))?null:(System.String)reader[((int)UserManagerColumn.SafeName45)];
-			entity.SafeName46 = (reader.IsDBNull(((int)UserManagerColumn.SafeName46)))?null:(System.String)reader[((int)UserManagerColumn.SafeName46)];
-			entity.SafeName47 = (reader.IsDBNull(((int)UserManagerColumn.SafeName47)))?null:(System.String)reader[((int)UserManagerColumn.SafeName47)];
-			entity.SafeName48 = (reader.IsDBNull(((int)UserManagerColumn.SafeName48)))?null:(System.String)reader[((int)UserManagerColumn.SafeName48)];
-			entity.SafeName49 = (reader.IsDBNull(((int)UserManagerColumn.SafeName49)))?null:(System.String)reader[((int)UserManagerColumn.SafeName49)];
-			entity.SafeName50 = (reader.IsDBNull(((int)UserManagerColumn.SafeName50)))?null:(System.String)reader[((int)UserManagerColumn.SafeName50)];
-			entity.SafeName51 = (reader.IsDBNull(((int)UserManagerColumn.SafeName51)))?null:(System.String)reader[((int)UserManagerColumn.SafeName51)];
+			entity.SafeName1 = (reader.IsDBNull(((int)UserManagerColumn.SafeName1 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName1 - 1)];
+			entity.SafeName2 = (reader.IsDBNull(((int)UserManagerColumn.SafeName2 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName2 - 1)];
+			entity.SafeName3 = (reader.IsDBNull(((int)UserManagerColumn.SafeName3 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName3 - 1)];
+			entity.SafeName4 = (reader.IsDBNull(((int)UserManagerColumn.SafeName4 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName4 - 1)];
+			entity.SafeName5 = (reader.IsDBNull(((int)UserManagerColumn.SafeName5 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName5 - 1)];
+			entity.SafeName6 = (reader.IsDBNull(((int)UserManagerColumn.SafeName6 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName6 - 1)];
+			entity.SafeName7 = (reader.IsDBNull(((int)UserManagerColumn.SafeName7 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName7 - 1)];
+			entity.SafeName8 = (reader.IsDBNull(((int)UserManagerColumn.SafeName8 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName8 - 1)];
+			entity.SafeName9 = (reader.IsDBNull(((int)UserManagerColumn.SafeName9 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName9 - 1)];
+			entity.SafeName10 = (reader.IsDBNull(((int)UserManagerColumn.SafeName10 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName10 - 1)];
+			entity.SafeName11 = (reader.IsDBNull(((int)UserManagerColumn.SafeName11 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName11 - 1)];
+			entity.SafeName12 = (reader.IsDBNull(((int)UserManagerColumn.SafeName12 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName12 - 1)];
+			entity.SafeName13 = (reader.IsDBNull(((int)UserManagerColumn.SafeName13 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName13 - 1)];
+			entity.SafeName14 = (reader.IsDBNull(((int)UserManagerColumn.SafeName14 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName14 - 1)];
+			entity.SafeName15 = (reader.IsDBNull(((int)UserManagerColumn.SafeName15 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName15 - 1)];
+			entity.SafeName16 = (reader.IsDBNull(((int)UserManagerColumn.SafeName16 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName16 - 1)];
+			entity.SafeName17 = (reader.IsDBNull(((int)UserManagerColumn.SafeName17 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName17 - 1)];
+			entity.SafeName18 = (reader.IsDBNull(((int)UserManagerColumn.SafeName18 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName18 - 1)];
+			entity.SafeName19 = (reader.IsDBNull(((int)UserManagerColumn.SafeName19 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName19 - 1)];
+			entity.SafeName20 = (reader.IsDBNull(((int)UserManagerColumn.SafeName20 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName20 - 1)];
+			entity.SafeName21 = (reader.IsDBNull(((int)UserManagerColumn.SafeName21 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName21 - 1)];
+			entity.SafeName22 = (reader.IsDBNull(((int)UserManagerColumn.SafeName22 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName22 - 1)];
+			entity.SafeName23 = (reader.IsDBNull(((int)UserManagerColumn.SafeName23 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName23 - 1)];
+			entity.SafeName24 = (reader.IsDBNull(((int)UserManagerColumn.SafeName24 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName24 - 1)];
+			entity.SafeName25 = (reader.IsDBNull(((int)UserManagerColumn.SafeName25 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName25 - 1)];
+			entity.SafeName26 = (reader.IsDBNull(((int)UserManagerColumn.SafeName26 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName26 - 1)];
+			entity.SafeName27 = (reader.IsDBNull(((int)UserManagerColumn.SafeName27 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName27 - 1)];
+			entity.SafeName28 = (reader.IsDBNull(((int)UserManagerColumn.SafeName28 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName28 - 1)];
+			entity.SafeName29 = (reader.IsDBNull(((int)UserManagerColumn.SafeName29 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName29 - 1)];
+			entity.SafeName30 = (reader.IsDBNull(((int)UserManagerColumn.SafeName30 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName30 - 1)];
+			entity.SafeName31 = (reader.IsDBNull(((int)UserManagerColumn.SafeName31 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName31 - 1)];
+			entity.SafeName32 = (reader.IsDBNull(((int)UserManagerColumn.SafeName32 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName32 - 1)];
+			entity.SafeName33 = (reader.IsDBNull(((int)UserManagerColumn.SafeName33 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName33 - 1)];
+			entity.SafeName34 = (reader.IsDBNull(((int)UserManagerColumn.SafeName34 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName34 - 1)];
+			entity.SafeName35 = (reader.IsDBNull(((int)UserManagerColumn.SafeName35 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName35 - 1)];
+			entity.SafeName36 = (reader.IsDBNull(((int)UserManagerColumn.SafeName36 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName36 - 1)];
+			entity.SafeName37 = (reader.IsDBNull(((int)UserManagerColumn.SafeName37 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName37 - 1)];
+			entity.SafeName38 = (reader.IsDBNull(((int)UserManagerColumn.SafeName38 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName38 - 1)];
+			entity.SafeName39 = (reader.IsDBNull(((int)UserManagerColumn.SafeName39 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName39 - 1)];
+			entity.SafeName40 = (reader.IsDBNull(((int)UserManagerColumn.SafeName40 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName40 - 1)];
+			entity.SafeName41 = (reader.IsDBNull(((int)UserManagerColumn.SafeName41 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName41 - 1)];
+			entity.SafeName42 = (reader.IsDBNull(((int)UserManagerColumn.SafeName42 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName42 - 1)];
+			entity.SafeName43 = (reader.IsDBNull(((int)UserManagerColumn.SafeName43 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName43 - 1)];
+			entity.SafeName44 = (reader.IsDBNull(((int)UserManagerColumn.SafeName44 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName44 - 1)];
+			entity.SafeName45 = (reader.IsDBNull(((int)UserManagerColumn.SafeName45 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName45 - 1)];
+			entity.SafeName46 = (reader.IsDBNull(((int)UserManagerColumn.SafeName46 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName46 - 1)];
+			entity.SafeName47 = (reader.IsDBNull(((int)UserManagerColumn.SafeName47 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName47 - 1)];
+			entity.SafeName48 = (reader.IsDBNull(((int)UserManagerColumn.SafeName48 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName48 - 1)];
+			entity.SafeName49 = (reader.IsDBNull(((int)UserManagerColumn.SafeName49 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName49 - 1)];
+			entity.SafeName50 = (reader.IsDBNull(((int)UserManagerColumn.SafeName50 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName50 - 1)];
+			entity.SafeName51 = (reader.IsDBNull(((int)UserManagerColumn.SafeName51 - 1)))?null:(System.String)reader[((int)UserManagerColumn.SafeName51 - 1)];
 			// AcceptChanges makes the refreshed values the new unchanged baseline.
 			entity.AcceptChanges();
 		}
