@@ -90,6 +90,19 @@ namespace DBtiketTool.Entities
 
 		#region BindingList overrides
 		/// <summary>
+		/// Drops the ItemChanged notice that BindingList raises itself on an item's PropertyChanged
+		/// (the one that names a property): it finds the item by value, so it can name another row
+		/// with equal values, and it would also fire during an edit. The entity tells the list
+		/// through <see cref="EntityChanged"/> instead.
+		/// </summary>
+		protected override void OnListChanged(ListChangedEventArgs e)
+		{
+			if (e.ListChangedType == ListChangedType.ItemChanged && e.PropertyDescriptor != null)
+				return;
+			base.OnListChanged(e);
+		}
+
+		/// <summary>
 		/// Inserts the entity and makes the list its parent collection.
 		/// </summary>
 		protected override void InsertItem(int index, T item)
