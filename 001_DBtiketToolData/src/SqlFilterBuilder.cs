@@ -58,24 +58,6 @@ namespace DBtiketTool.Data
 		
 		#region Properties
 		/// <summary>
-		/// Gets or sets a value indicating whether case is ignored when text columns are compared.
-		/// </summary>
-		public bool IgnoreCase
-		{
-			get { return ignoreCase; }
-			set { ignoreCase = value; }
-		}
-		
-		/// <summary>
-		/// Gets or sets a value indicating whether the expressions are joined with AND (true) or OR (false).
-		/// </summary>
-		public bool UseAnd
-		{
-			get { return useAnd; }
-			set { useAnd = value; }
-		}
-		
-		/// <summary>
 		/// Gets the where clause built so far.
 		/// </summary>
 		public string Filter
@@ -94,155 +76,11 @@ namespace DBtiketTool.Data
 		}
 		
 		/// <summary>
-		/// Appends <c>[Column] &lt;&gt; Value</c>.
-		/// </summary>
-		public void AppendNotEquals(EntityColumn column, string value)
-		{
-			AppendComparison(column, "<>", value);
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] &gt; Value</c>.
-		/// </summary>
-		public void AppendGreaterThan(EntityColumn column, string value)
-		{
-			AppendComparison(column, ">", value);
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] &gt;= Value</c>.
-		/// </summary>
-		public void AppendGreaterThanOrEqual(EntityColumn column, string value)
-		{
-			AppendComparison(column, ">=", value);
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] &lt; Value</c>.
-		/// </summary>
-		public void AppendLessThan(EntityColumn column, string value)
-		{
-			AppendComparison(column, "<", value);
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] &lt;= Value</c>.
-		/// </summary>
-		public void AppendLessThanOrEqual(EntityColumn column, string value)
-		{
-			AppendComparison(column, "<=", value);
-		}
-		
-		/// <summary>
 		/// Appends <c>[Column] LIKE 'Value%'</c>.
 		/// </summary>
 		public void AppendStartsWith(EntityColumn column, string value)
 		{
 			AppendComparison(column, "LIKE", value + "%");
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] LIKE '%Value'</c>.
-		/// </summary>
-		public void AppendEndsWith(EntityColumn column, string value)
-		{
-			AppendComparison(column, "LIKE", "%" + value);
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] LIKE '%Value%'</c>.
-		/// </summary>
-		public void AppendContains(EntityColumn column, string value)
-		{
-			AppendComparison(column, "LIKE", "%" + value + "%");
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] NOT LIKE '%Value%'</c>.
-		/// </summary>
-		public void AppendNotContains(EntityColumn column, string value)
-		{
-			AppendComparison(column, "NOT LIKE", "%" + value + "%");
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] LIKE 'Value'</c>, the value being a complete LIKE pattern (e.g. <c>x_</c>).
-		/// </summary>
-		public void AppendLike(EntityColumn column, string value)
-		{
-			AppendComparison(column, "LIKE", value);
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] NOT LIKE 'Value'</c>, the value being a complete LIKE pattern.
-		/// </summary>
-		public void AppendNotLike(EntityColumn column, string value)
-		{
-			AppendComparison(column, "NOT LIKE", value);
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] IN (Value1, Value2, ...)</c>.
-		/// </summary>
-		public void AppendIn(EntityColumn column, params string[] values)
-		{
-			AppendList(column, "IN", values);
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] NOT IN (Value1, Value2, ...)</c>.
-		/// </summary>
-		public void AppendNotIn(EntityColumn column, params string[] values)
-		{
-			AppendList(column, "NOT IN", values);
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] IN (query)</c>, the query being the text of a SELECT of one column.
-		/// </summary>
-		public void AppendInQuery(EntityColumn column, string query)
-		{
-			AppendExpression(GetColumnName(column) + " IN (" + query + ")");
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] NOT IN (query)</c>, the query being the text of a SELECT of one column.
-		/// </summary>
-		public void AppendNotInQuery(EntityColumn column, string query)
-		{
-			AppendExpression(GetColumnName(column) + " NOT IN (" + query + ")");
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] BETWEEN From AND To</c>.
-		/// </summary>
-		public void AppendRange(EntityColumn column, string from, string to)
-		{
-			AppendExpression(GetColumnText(column) + " BETWEEN " + GetValueText(column, from) + " AND " + GetValueText(column, to));
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] NOT BETWEEN From AND To</c>.
-		/// </summary>
-		public void AppendNotRange(EntityColumn column, string from, string to)
-		{
-			AppendExpression(GetColumnText(column) + " NOT BETWEEN " + GetValueText(column, from) + " AND " + GetValueText(column, to));
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] IS NULL</c>.
-		/// </summary>
-		public void AppendIsNull(EntityColumn column)
-		{
-			AppendExpression(GetColumnName(column) + " IS NULL");
-		}
-		
-		/// <summary>
-		/// Appends <c>[Column] IS NOT NULL</c>.
-		/// </summary>
-		public void AppendIsNotNull(EntityColumn column)
-		{
-			AppendExpression(GetColumnName(column) + " IS NOT NULL");
 		}
 		#endregion
 		
@@ -298,21 +136,6 @@ namespace DBtiketTool.Data
 		private void AppendComparison(EntityColumn column, string comparison, string value)
 		{
 			AppendExpression(GetColumnText(column) + " " + comparison + " " + GetValueText(column, value));
-		}
-		
-		/// <summary>
-		/// Appends <c>Column Operator (Value1, Value2, ...)</c>.
-		/// </summary>
-		private void AppendList(EntityColumn column, string comparison, string[] values)
-		{
-			StringBuilder list = new StringBuilder();
-			foreach (string value in values)
-			{
-				if (list.Length > 0)
-					list.Append(", ");
-				list.Append(GetValueText(column, value));
-			}
-			AppendExpression(GetColumnText(column) + " " + comparison + " (" + list.ToString() + ")");
 		}
 		
 		/// <summary>

@@ -5,8 +5,9 @@ namespace DBtiketTool.Entities
 {
 	#region ColumnEnumAttribute
 	/// <summary>
-	/// Describes the table column behind a member of a column enum: its name, .NET type,
-	/// DbType, key, identity, nullability and length.
+	/// Describes the table column behind a member of a column enum. The column enums give its
+	/// name, .NET type, DbType, key, identity, nullability and length; the filter classes and
+	/// StoredProcedureProvider read the name, .NET type and DbType, which are kept.
 	/// </summary>
 	[AttributeUsage(AttributeTargets.Field, AllowMultiple = false, Inherited = false)]
 	public class ColumnEnumAttribute : Attribute
@@ -15,15 +16,11 @@ namespace DBtiketTool.Entities
 		private string _name;
 		private Type _systemType;
 		private DbType _dbType;
-		private bool _isPrimaryKey;
-		private bool _isIdentity;
-		private bool _allowDbNull;
-		private int _length;
 		#endregion
 
 		#region Constructors
 		/// <summary>
-		/// Describes a column that has no length (numbers, dates...); Length is -1.
+		/// Describes a column that has no length (numbers, dates...).
 		/// </summary>
 		/// <param name="name">The column name in the database.</param>
 		/// <param name="systemType">The .NET type of the column's values.</param>
@@ -51,10 +48,6 @@ namespace DBtiketTool.Entities
 			_name = name;
 			_systemType = systemType;
 			_dbType = dbType;
-			_isPrimaryKey = isPrimaryKey;
-			_isIdentity = isIdentity;
-			_allowDbNull = allowDbNull;
-			_length = length;
 		}
 		#endregion
 
@@ -81,38 +74,6 @@ namespace DBtiketTool.Entities
 		public DbType DbType
 		{
 			get { return _dbType; }
-		}
-
-		/// <summary>
-		/// Gets whether the column is part of the primary key.
-		/// </summary>
-		public bool IsPrimaryKey
-		{
-			get { return _isPrimaryKey; }
-		}
-
-		/// <summary>
-		/// Gets whether the database generates the column's value.
-		/// </summary>
-		public bool IsIdentity
-		{
-			get { return _isIdentity; }
-		}
-
-		/// <summary>
-		/// Gets whether the column accepts null.
-		/// </summary>
-		public bool AllowDbNull
-		{
-			get { return _allowDbNull; }
-		}
-
-		/// <summary>
-		/// Gets the greatest length of the column's values, or -1 for a column without length.
-		/// </summary>
-		public int Length
-		{
-			get { return _length; }
 		}
 		#endregion
 	}

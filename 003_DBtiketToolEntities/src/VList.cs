@@ -10,12 +10,6 @@ namespace DBtiketTool.Entities
 	[Serializable]
 	public class VList<T> : ListBase<T>
 	{
-		/// <summary>
-		/// Initializes an empty list.
-		/// </summary>
-		public VList() : base()
-		{
-		}
 	}
 	#endregion
 }

@@ -150,17 +150,15 @@ namespace DBtiketTool.UnitTests
 
 		#region SQL text of the builders
 		/// <summary>
-		/// The filter builder's text: quoting, IN, IS NULL, BETWEEN, joined by AND.
+		/// The filter builder's text: quoting and LIKE, joined by AND.
 		/// </summary>
 		[Test]
 		public void FilterBuilder_Text_AndJunction()
 		{
 			TbJualTiketPesawatDetilFilters filter = new TbJualTiketPesawatDetilFilters();
 			filter.AppendEquals(TbJualTiketPesawatDetilColumn.Nama, "O'Neil");
-			filter.AppendIn(TbJualTiketPesawatDetilColumn.IdDetil, "a", "b");
-			filter.AppendIsNull(TbJualTiketPesawatDetilColumn.NoBooking);
-			filter.AppendRange(TbJualTiketPesawatDetilColumn.Umur, "1", "5");
-			Assert.AreEqual("[Nama] = 'O''Neil' AND [IDDetil] IN ('a', 'b') AND [NoBooking] IS NULL AND [Umur] BETWEEN '1' AND '5'", filter.ToString());
+			filter.AppendStartsWith(TbJualTiketPesawatDetilColumn.IdDetil, "a");
+			Assert.AreEqual("[Nama] = 'O''Neil' AND [IDDetil] LIKE 'a%'", filter.ToString());
 		}
 
 		/// <summary>
@@ -171,8 +169,8 @@ namespace DBtiketTool.UnitTests
 		{
 			TbJualTiketPesawatDetilFilters filter = new TbJualTiketPesawatDetilFilters(true, false);
 			filter.AppendStartsWith(TbJualTiketPesawatDetilColumn.Nama, "ab");
-			filter.AppendGreaterThan(TbJualTiketPesawatDetilColumn.Umur, "3");
-			Assert.AreEqual("UPPER([Nama]) LIKE UPPER('ab%') OR [Umur] > '3'", filter.ToString());
+			filter.AppendEquals(TbJualTiketPesawatDetilColumn.Umur, "3");
+			Assert.AreEqual("UPPER([Nama]) LIKE UPPER('ab%') OR [Umur] = '3'", filter.ToString());
 		}
 
 		/// <summary>
@@ -183,13 +181,13 @@ namespace DBtiketTool.UnitTests
 		{
 			TbJualTiketPesawatDetilQuery query = new TbJualTiketPesawatDetilQuery();
 			query.AppendEquals(TbJualTiketPesawatDetilColumn.Nama, "O'Neil");
-			query.AppendIn(TbJualTiketPesawatDetilColumn.Umur, "1", "2");
+			query.AppendEquals(TbJualTiketPesawatDetilColumn.Umur, "2");
 			SqlFilterParameterCollection parameters = query.GetParameters();
-			Assert.AreEqual("[Nama] = @Param0 AND [Umur] IN (@Param1, @Param2)", parameters.FilterExpression);
-			Assert.AreEqual(3, parameters.Count);
+			Assert.AreEqual("[Nama] = @Param0 AND [Umur] = @Param1", parameters.FilterExpression);
+			Assert.AreEqual(2, parameters.Count);
 			Assert.AreEqual("O'Neil", parameters[0].GetValue());
-			Assert.AreEqual(DbType.Int32, parameters[2].DbType);
-			Assert.AreEqual(2, parameters[2].GetValue());
+			Assert.AreEqual(DbType.Int32, parameters[1].DbType);
+			Assert.AreEqual(2, parameters[1].GetValue());
 		}
 
 		/// <summary>

@@ -137,9 +137,9 @@ namespace DBtiketTool.UnitTests
 			try
 			{
 				InsertCities(tm);
-				TbKotaParameterBuilder filter = new TbKotaParameterBuilder();
-				filter.AppendStartsWith(TbKotaColumn.Kode, "T002-");
-				filter.AppendNotEquals(TbKotaColumn.Nama, "Bandung");
+				TbKotaParameterBuilder filter = new TbKotaParameterBuilder(false, false);
+				filter.AppendEquals(TbKotaColumn.Kode, "T002-B");
+				filter.AppendEquals(TbKotaColumn.Kode, "T002-C");
 				int count;
 
 				TList<TbKota> rows = DataRepository.TbKotaProvider.Find(tm, filter, "Nama ASC", 0, 1, out count);

@@ -40,19 +40,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 		}
 		#endregion
 
-		#region Properties
-		/// <summary>
-		/// The connection string this database opens its connections with.
-		/// </summary>
-		public string ConnectionString
-		{
-			get { return connectionString; }
-		}
-		#endregion
-
 		#region Connections and commands
 		/// <summary>
-		/// Creates a new connection (not yet opened) from <see cref="ConnectionString"/>.
+		/// Creates a new connection (not yet opened) from the connection string.
 		/// </summary>
 		public DbConnection CreateConnection()
 		{
@@ -123,15 +113,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 		}
 
 		/// <summary>
-		/// Adds an output parameter of the given size.
-		/// </summary>
-		public void AddOutParameter(DbCommand command, string name, DbType dbType, int size)
-		{
-			DbParameter parameter = AddParameter(command, name, dbType, ParameterDirection.Output, string.Empty, DataRowVersion.Default, DBNull.Value);
-			parameter.Size = size;
-		}
-
-		/// <summary>
 		/// Adds a parameter with the given direction, source column and value.
 		/// </summary>
 		public DbParameter AddParameter(DbCommand command, string name, DbType dbType, ParameterDirection direction, string sourceColumn, DataRowVersion sourceVersion, object value)
@@ -156,14 +137,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 		public void SetParameterValue(DbCommand command, string parameterName, object value)
 		{
 			FindParameter(command, parameterName).Value = value ?? DBNull.Value;
-		}
-
-		/// <summary>
-		/// Gets the value of a parameter (an output value once the command has run).
-		/// </summary>
-		public object GetParameterValue(DbCommand command, string name)
-		{
-			return FindParameter(command, name).Value;
 		}
 
 		/// <summary>

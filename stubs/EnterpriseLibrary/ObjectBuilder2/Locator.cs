@@ -9,36 +9,12 @@ using System.Collections.Generic;
 namespace Microsoft.Practices.ObjectBuilder2
 {
 	/// <summary>
-	/// A store of objects by key that can be read.
+	/// An in-memory store of objects by key with an optional parent.
 	/// </summary>
-	public interface IReadableLocator
-	{
-		/// <summary>True when an object is stored under <paramref name="key"/>.</summary>
-		bool Contains(object key);
-
-		/// <summary>The object stored under <paramref name="key"/>, or null.</summary>
-		object Get(object key);
-	}
-
-	/// <summary>
-	/// A store of objects by key that can be read and written.
-	/// </summary>
-	public interface IReadWriteLocator : IReadableLocator
-	{
-		/// <summary>Stores <paramref name="value"/> under <paramref name="key"/>, replacing any earlier value.</summary>
-		void Add(object key, object value);
-
-		/// <summary>Removes the object stored under <paramref name="key"/>; true when there was one.</summary>
-		bool Remove(object key);
-	}
-
-	/// <summary>
-	/// An in-memory <see cref="IReadWriteLocator"/> with an optional parent.
-	/// </summary>
-	public class Locator : IReadWriteLocator
+	public class Locator
 	{
 		#region Fields
-		private readonly IReadableLocator parentLocator;
+		private readonly Locator parentLocator;
 		private readonly Dictionary<object, object> items = new Dictionary<object, object>();
 		private readonly object syncRoot = new object();
 		#endregion
@@ -46,7 +22,7 @@ namespace Microsoft.Practices.ObjectBuilder2
 		/// <summary>
 		/// Creates a locator that falls back on <paramref name="parentLocator"/> (may be null).
 		/// </summary>
-		public Locator(IReadableLocator parentLocator)
+		public Locator(Locator parentLocator)
 		{
 			this.parentLocator = parentLocator;
 		}
