@@ -352,5 +352,40 @@ namespace DBtiketTool.UnitTests
 			}
 		}
 		#endregion
+		#region LoadProvider
+		/// <summary>
+		/// LoadProvider adds a provider under its name without replacing the default, and makes it
+		/// the default when asked; the default then serves DataRepository's table providers.
+		/// </summary>
+		[Test]
+		public void LoadProvider_AddsThenSetsDefault()
+		{
+			NetTiersProvider configured = DataRepository.Provider;
+			System.Collections.Specialized.NameValueCollection config = new System.Collections.Specialized.NameValueCollection();
+			config.Add("connectionStringName", "DBtiketTool.Data.ConnectionString");
+			config.Add("providerInvariantName", "System.Data.SqlClient");
+			config.Add("useStoredProcedure", "false");
+			DBtiketTool.Data.SqlClient.SqlNetTiersProvider second = new DBtiketTool.Data.SqlClient.SqlNetTiersProvider();
+			second.Initialize("T1-Second", config);
+			try
+			{
+				DataRepository.LoadProvider(second);
+				Assert.AreSame(second, DataRepository.Providers["T1-Second"]);
+				Assert.AreSame(configured, DataRepository.Provider, "the default was replaced");
+
+				DataRepository.LoadProvider(second, true);
+				Assert.AreSame(second, DataRepository.Provider);
+				using (TransactionManager tm = BeginTransaction())
+				{
+					InsertKota(tm, "T1-P", "P", "Provider");
+					Assert.AreEqual("Provider", DataRepository.TbKotaProvider.GetByIdkota(tm, "T1-P").Nama);
+				}
+			}
+			finally
+			{
+				DataRepository.LoadProvider(configured, true);
+			}
+		}
+		#endregion
 	}
 }
