@@ -57,6 +57,39 @@ namespace DBtiketTool.UnitTests
 
 		#endregion
 
+		#region Every provider
+
+		/// <summary>
+		/// Every table provider's GetPaged command text runs with a caller's where clause and an
+		/// order on the table's first column, and reports a total count.
+		/// </summary>
+		[Test]
+		public void EveryProvider_GetPagedWithWhereAndOrder()
+		{
+			int providers = 0;
+			using (TransactionManager tm = BeginTransaction())
+			{
+				foreach (System.Reflection.PropertyInfo property in typeof(NetTiersProvider).GetProperties())
+				{
+					object provider = property.GetValue(DataRepository.Provider, null);
+					Type type = provider == null ? null : provider.GetType();
+					while (type != null && !(type.IsGenericType && type.GetGenericTypeDefinition() == typeof(EntityProviderBaseCore<,>)))
+						type = type.BaseType;
+					if (type == null)
+						continue;
+
+					IEntity entity = (IEntity)Activator.CreateInstance(type.GetGenericArguments()[0]);
+					object[] args = { tm, "1=1", "[" + entity.TableColumns[0] + "] DESC", 0, 5, -1 };
+					type.GetMethod("GetPaged", new Type[] { typeof(TransactionManager), typeof(string), typeof(string), typeof(int), typeof(int), typeof(int).MakeByRefType() }).Invoke(provider, args);
+					Assert.GreaterOrEqual((int)args[5], 0, property.Name);
+					providers++;
+				}
+			}
+			Assert.AreEqual(64, providers);
+		}
+
+		#endregion
+
 		#region Paging and finding
 
 		/// <summary>
