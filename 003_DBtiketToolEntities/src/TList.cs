@@ -88,6 +88,21 @@ namespace DBtiketTool.Entities
 		}
 		#endregion
 
+		#region Remove
+		/// <summary>
+		/// Removes this very instance, not the first entity with equal values.
+		/// </summary>
+		/// <param name="item">The entity to remove.</param>
+		/// <returns>True if the entity was in the list and is removed.</returns>
+		public new bool Remove(T item)
+		{
+			int index = IndexOfInstance(item);
+			if (index >= 0)
+				RemoveAt(index);
+			return index >= 0;
+		}
+		#endregion
+
 		#region BindingList overrides
 		/// <summary>
 		/// Drops the ItemChanged notice that BindingList raises itself on an item's PropertyChanged

@@ -505,7 +505,7 @@ namespace DBtiketTool.Entities
 		#region IComparable Members
 
 		/// <summary>
-		/// Always throws; TbCabangComparer orders entities by a chosen column.
+		/// Always throws; comparison is not supported for this entity.
 		/// </summary>
 		public virtual int CompareTo(object obj)
 		{

@@ -563,7 +563,7 @@ namespace DBtiketTool.Entities
 		#region IComparable Members
 
 		/// <summary>
-		/// Always throws; TbKaComparer orders entities by a chosen column.
+		/// Always throws; comparison is not supported for this entity.
 		/// </summary>
 		public virtual int CompareTo(object obj)
 		{

@@ -111,6 +111,20 @@ namespace DBtiketTool.UnitTests
 			Assert.IsTrue(list.IsValid);
 			Assert.AreEqual(string.Empty, entity.Error);
 		}
+
+		/// <summary>
+		/// A rule given an empty friendly name names the property in its description.
+		/// </summary>
+		[Test]
+		public void Validation_EmptyFriendlyNameGivesThePropertyName()
+		{
+			UserManager entity = new UserManager();
+			entity.AdminType = "T3-admin";
+			entity.SafeName1 = "abcdef";
+
+			Assert.AreEqual("SafeName1 can not exceed 5 characters.", entity.BrokenRulesList.GetFirstBrokenRule("SafeName1").Description);
+			Assert.AreEqual("SafeName1 can not exceed 5 characters.", entity.Error);
+		}
 		#endregion
 
 		#region Comparers and sorting
@@ -169,6 +183,34 @@ namespace DBtiketTool.UnitTests
 			Assert.AreEqual(EntityState.Deleted, saved.EntityState);
 			Assert.IsNull(saved.ParentCollection);
 			Assert.AreEqual(EntityState.Added, added.EntityState);
+		}
+
+		/// <summary>
+		/// Remove takes the given instance, not an earlier item with equal values: a cancelled new
+		/// grid row leaves the committed blank row, and a new entity leaves its saved twin.
+		/// </summary>
+		[Test]
+		public void TList_RemoveTakesTheGivenInstance()
+		{
+			TList<TbKota> grid = new TList<TbKota>();
+			TbKota committed = grid.AddNew();
+			grid.EndNew(0);
+			TbKota cancelled = grid.AddNew();
+			((IEditableObject)cancelled).BeginEdit();
+			((IEditableObject)cancelled).CancelEdit();
+			Assert.AreEqual(1, grid.Count);
+			Assert.AreSame(committed, grid[0], "the cancel removed the committed row");
+
+			TbKota saved = Saved("T3-R3", "a");
+			TbKota twin = TbKotaBase.CreateTbKota("T3-R3", "a", "T3-nama");
+			TList<TbKota> list = new TList<TbKota>();
+			list.Add(saved);
+			list.Add(twin);
+			list.Remove(twin);
+			Assert.AreEqual(1, list.Count);
+			Assert.AreSame(saved, list[0], "Remove took the saved entity with equal values");
+			Assert.AreEqual(EntityState.Unchanged, saved.EntityState);
+			Assert.AreEqual(0, list.DeletedItems.Count);
 		}
 
 		/// <summary>

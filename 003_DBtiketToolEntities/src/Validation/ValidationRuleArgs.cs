@@ -48,11 +48,12 @@ namespace DBtiketTool.Entities.Validation
 		}
 
 		/// <summary>
-		/// Gets or sets the name of the property as shown in rule descriptions.
+		/// Gets or sets the name of the property as shown in rule descriptions; where it is empty,
+		/// the property name stands instead.
 		/// </summary>
 		public string PropertyFriendlyName
 		{
-			get { return _propertyFriendlyName; }
+			get { return string.IsNullOrEmpty(_propertyFriendlyName) ? _propertyName : _propertyFriendlyName; }
 			set { _propertyFriendlyName = value; }
 		}
 
