@@ -322,6 +322,49 @@ namespace DBtiketTool.UnitTests
 				tm.Rollback();
 			}
 		}
+
+		/// <summary>
+		/// A new child whose composite key still lacks the parent's key is saved from the child
+		/// side: the new account is written first and the saldo row with the account's key.
+		/// </summary>
+		[Test]
+		public void DeepSave_NewChild_CompositeKey_FromSource()
+		{
+			using (TransactionManager tm = BeginTransaction())
+			{
+				TbAkCoa coa = new TbAkCoa();
+				coa.NoAkun = "T1-A1";
+				coa.Nama = "T1 account";
+				TbAkSaldoNormal saldo = new TbAkSaldoNormal();
+				saldo.Tgl = new DateTime(2020, 1, 1);
+				saldo.NoId = "T1-S1";
+				saldo.NamaAkun = "T1 account";
+				saldo.Keterangan = "T1 saldo";
+				saldo.NoAkunSource = coa;
+				Assert.IsTrue(DataRepository.TbAkSaldoNormalProvider.DeepSave(tm, saldo, DeepSaveType.IncludeChildren, typeof(TbAkCoa)));
+				Assert.IsNotNull(DataRepository.TbAkCoaProvider.GetByNoAkun(tm, "T1-A1"));
+				Assert.AreEqual(1, DataRepository.TbAkSaldoNormalProvider.GetByNoAkun(tm, "T1-A1").Count);
+				tm.Rollback();
+			}
+		}
+
+		/// <summary>
+		/// A deep DeepLoad of a detail loads its sale without the sale's own details, also when
+		/// the sale's fare is loaded in turn.
+		/// </summary>
+		[Test]
+		public void DeepLoad_Detail_ParentChildrenSkipped()
+		{
+			using (TransactionManager tm = BeginTransaction())
+			{
+				DataRepository.TbJualTiketPesawatProvider.DeepSave(tm, CreateSale(), DeepSaveType.IncludeChildren);
+				TbJualTiketPesawatDetil detil = DataRepository.TbJualTiketPesawatDetilProvider.GetByIdDetil(tm, "T1-D1");
+				DataRepository.TbJualTiketPesawatDetilProvider.DeepLoad(tm, detil, true, DeepLoadType.IncludeChildren);
+				Assert.AreEqual("T1 fare", detil.NoBookingSource.KodePesawatSource.Nama);
+				Assert.AreEqual(0, detil.NoBookingSource.TbJualTiketPesawatDetilCollection.Count);
+				tm.Rollback();
+			}
+		}
 		#endregion
 
 		#region Save of a TList

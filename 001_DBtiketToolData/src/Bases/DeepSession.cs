@@ -21,10 +21,10 @@ namespace DBtiketTool.Data.Bases
 	{
 		#region Private Variables
 		/// <summary>
-		/// Set while a parent reference is loaded, so the parent's own child collections are not
-		/// walked back down.
+		/// Counts the parent references being loaded (nested loads add levels); while above zero,
+		/// the parents' own child collections are not walked back down.
 		/// </summary>
-		private bool skipChildren;
+		private int skipChildren;
 		/// <summary>
 		/// Set when an event handler cancels the operation; every later check then fails.
 		/// </summary>
@@ -48,12 +48,13 @@ namespace DBtiketTool.Data.Bases
 		#region Properties
 		/// <summary>
 		/// Gets or sets a value indicating whether child collections (keys of the form
-		/// <c>List&lt;Type&gt;|Property</c>) are skipped while it is set.
+		/// <c>List&lt;Type&gt;|Property</c>) are skipped. Setting true opens one level, setting
+		/// false closes one; it reads true while any level is open.
 		/// </summary>
 		public bool SkipChildren
 		{
-			get { return skipChildren; }
-			set { skipChildren = value; }
+			get { return skipChildren > 0; }
+			set { skipChildren += value ? 1 : -1; }
 		}
 		
 		/// <summary>

@@ -709,13 +709,14 @@ namespace DBtiketTool.Data.Bases
 		}
 		
 		/// <summary>
-		/// Identifies an entity (or collection) in a session: a loaded entity by its tracking key,
-		/// which names its row, anything else by its instance.
+		/// Identifies an entity (or collection) in a session: an entity that has a row by its
+		/// tracking key, which names the row; anything else, a new entity included (its key may
+		/// still be unset), by its instance.
 		/// </summary>
 		private static string GetIdentity(object item)
 		{
 			IEntity entity = item as IEntity;
-			if (entity != null && !string.IsNullOrEmpty(entity.EntityTrackingKey))
+			if (entity != null && !entity.IsNew && !string.IsNullOrEmpty(entity.EntityTrackingKey))
 				return entity.EntityTrackingKey;
 			
 			return item.GetType().Name + "#" + RuntimeHelpers.GetHashCode(item).ToString();
