@@ -289,7 +289,7 @@ namespace DBtiketTool.Data
 			#endregion
 			
 			#region _providers
-			private NetTiersProviderCollection _providers;
+			private volatile NetTiersProviderCollection _providers;
 			#endregion
 						
 			#region _connectionStringName
@@ -372,16 +372,17 @@ namespace DBtiketTool.Data
 							
 							// A fresh collection per connection. These provider instances are
 							// separate from the static ones held by DataRepository.
-							_providers = new NetTiersProviderCollection();
+							NetTiersProviderCollection providers = new NetTiersProviderCollection();
 							
 							// Instantiation must come after the parameter rewrite above, because
 							// each provider reads its parameters while being initialized. Unlike
 							// the static load, a missing default is not checked here, so Provider
 							// can return null.
-							ProvidersHelper.InstantiateProviders(DataRepository.NetTiersSection.Providers, _providers, typeof(NetTiersProvider));
+							ProvidersHelper.InstantiateProviders(DataRepository.NetTiersSection.Providers, providers, typeof(NetTiersProvider));
 							
 							// Set the current NetTiersProvider
-							_provider = _providers[DataRepository.NetTiersSection.DefaultProvider];
+							_provider = providers[DataRepository.NetTiersSection.DefaultProvider];
+							_providers = providers;
 						}
 					}
 				}
@@ -395,7 +396,7 @@ namespace DBtiketTool.Data
 		#endregion
 		#region Shared Instance
 		#region _connections
-		private static Dictionary<string, ConnectionProvider> _connections;
+		private static volatile Dictionary<string, ConnectionProvider> _connections;
 		#endregion
 		
 		#region Connections
@@ -416,14 +417,16 @@ namespace DBtiketTool.Data
 						{
 							// Dictionary.Add throws on a duplicate key, so every configured
 							// connection string name must be distinct.
-							_connections = new Dictionary<string, ConnectionProvider>();
+							Dictionary<string, ConnectionProvider> connections = new Dictionary<string, ConnectionProvider>();
 							
 							foreach (ConnectionStringSettings settings in ConnectionStrings)
 							{
 								// Only the name is stored. The providers for each entry are
 								// created on first use of its Provider or Providers property.
-								_connections.Add(settings.Name, new ConnectionProvider(settings.Name));
+								connections.Add(settings.Name, new ConnectionProvider(settings.Name));
 							}
+							
+							_connections = connections;
 						}
 					}
 				}
