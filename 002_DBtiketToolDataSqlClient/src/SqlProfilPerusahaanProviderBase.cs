@@ -562,14 +562,21 @@ namespace DBtiketTool.Data.SqlClient
 				// Website : Website
 				row["Website"] = entity.Website;
 				// Logo : Logo
-				row["Logo"] = entity.Logo;
+				row["Logo"] = (object)entity.Logo ?? DBNull.Value;
 				
 				dataTable.Rows.Add(row);
 				
 			}
 
 			// Write the records to the server
-			bulkCopy.WriteToServer(dataTable);	
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (ProfilPerusahaan entity in entities)
 			{
