@@ -581,12 +581,19 @@ namespace DBtiketTool.Data.SqlClient
 				row["Kode"] = entity.Kode;
 				// A null byte array assigned to a DataRow throws. Entities with no image need
 				// DBNull here.
-				row["TandaTangan"] = entity.TandaTangan;
+				row["TandaTangan"] = (object)entity.TandaTangan ?? DBNull.Value;
 				
 				dataTable.Rows.Add(row);
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// AcceptChanges runs only after WriteToServer succeeds. If the copy throws, every
 			// entity keeps its Added state and can be retried.
 			foreach (TandaTangan entity in entities)
