@@ -598,7 +598,14 @@ namespace DBtiketTool.Data.SqlClient
         
 			///Call WriteToServer method of the BulkCopy object
 			///This should copy the DataTable to the database table in the database
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// This runs only after WriteToServer returned without throwing, so on a failed copy no
 			// entity is marked unchanged.
