@@ -673,7 +673,14 @@ namespace DBtiketTool.Data.SqlClient
 				dataTable.Rows.Add(row);
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns, and only for entities that
 			// were Added. If the copy throws, every entity stays in the Added state and can be
