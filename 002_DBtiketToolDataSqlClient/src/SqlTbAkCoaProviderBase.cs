@@ -606,7 +606,14 @@ namespace DBtiketTool.Data.SqlClient
 			}
 			
 			//Finally write the DatTable to the destination.
-			sqlBulkCopy.WriteToServer(dt);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// Accepting changes after inserts.
 			foreach(TbAkCoa entity in entities)
