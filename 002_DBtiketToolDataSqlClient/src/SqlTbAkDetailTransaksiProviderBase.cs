@@ -783,7 +783,14 @@ namespace DBtiketTool.Data.SqlClient
 			
 			// If this throws, no entity has had AcceptChanges called yet, so all of them stay in
 			// the Added state and can be retried.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// Loop through collection and Accept Changes
 			foreach(TbAkDetailTransaksi tbAkDetailTransaksi in entities)
