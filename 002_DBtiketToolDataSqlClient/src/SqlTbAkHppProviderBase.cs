@@ -597,7 +597,14 @@ namespace DBtiketTool.Data.SqlClient
 				dt.Rows.Add(row);
 			}
 			// All rows go in one call; if it throws, no entity has its changes accepted.
-			copy.WriteToServer(dt);
+			try
+			{
+				copy.WriteToServer(dt);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// Changes are accepted only after the server write, and again only for Added entities.
 			foreach (TbAkHpp entity in entities)
