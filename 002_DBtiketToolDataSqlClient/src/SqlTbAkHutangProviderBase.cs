@@ -678,7 +678,14 @@ namespace DBtiketTool.Data.SqlClient
 
 			// The whole table is sent in one call. If it fails, the exception skips the loop
 			// below, so no entity is marked accepted.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// This walks the same Added filter as the fill loop, so exactly the entities that were
 			// written get accepted.
