@@ -695,7 +695,14 @@ namespace DBtiketTool.Data.SqlClient
 				}
 			}
 			
-			bulk.WriteToServer(dataTable);
+			try
+			{
+				bulk.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulk.Close();
+			}
 			
 			// Entity states are reset only after the copy returns. If WriteToServer throws, every
 			// entity stays Added and can be retried.
