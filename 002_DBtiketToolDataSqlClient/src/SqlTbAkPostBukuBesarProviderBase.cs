@@ -593,7 +593,14 @@ namespace DBtiketTool.Data.SqlClient
 				}
 			}
 			
-			sbc.WriteToServer(dataTable);
+			try
+			{
+				sbc.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			foreach (TbAkPostBukuBesar entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
