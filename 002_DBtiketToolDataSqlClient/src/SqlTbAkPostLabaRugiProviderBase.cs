@@ -622,7 +622,14 @@ namespace DBtiketTool.Data.SqlClient
 			
 			// If WriteToServer throws, the loop below does not run, so the entities stay in the
 			// Added state and can be sent again.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//bulk copy doesn't return generated identity value so no use
 			//doing one-by-one assignment because it's a non-starter so just accept changes
