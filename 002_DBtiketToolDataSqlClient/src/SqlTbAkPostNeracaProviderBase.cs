@@ -845,7 +845,14 @@ namespace DBtiketTool.Data.SqlClient
             
             // All Added rows are sent in one call. If it throws, no entity has been accepted, so
             // all of them keep the Added state and can be retried.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             
             // Accept all changes made to the collection of TList itself
             // Note that this will not set any property on the items in the TList
