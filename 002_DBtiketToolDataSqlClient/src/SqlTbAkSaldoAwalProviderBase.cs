@@ -682,7 +682,14 @@ namespace DBtiketTool.Data.SqlClient
 			}
 			// All selected rows go to the server in one call. An empty list still sends an empty
 			// table.
-			bulkCopy.WriteToServer(dTable);
+			try
+			{
+				bulkCopy.WriteToServer(dTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns. If the load throws, every
 			// entity keeps its Added state and can be sent again.
