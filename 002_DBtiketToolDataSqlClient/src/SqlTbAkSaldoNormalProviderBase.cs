@@ -600,7 +600,14 @@ namespace DBtiketTool.Data.SqlClient
 					row["S"] = System.DBNull.Value;
 				table.Rows.Add(row);
 			}
-			copy.WriteToServer(table);
+			try
+			{
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			foreach (TbAkSaldoNormal entity in entities)
 			{
