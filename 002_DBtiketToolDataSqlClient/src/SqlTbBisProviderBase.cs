@@ -672,7 +672,14 @@ namespace DBtiketTool.Data.SqlClient
 			}
 			
 			// The whole table is sent in one call; if it fails, no entity is marked as saved.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (TbBis entity in entities)
 			{
 				// The state is checked again here, because AcceptChanges is applied only to the
