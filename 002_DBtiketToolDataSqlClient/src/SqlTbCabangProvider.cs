@@ -574,7 +574,14 @@ namespace DBtiketTool.Data.SqlClient
 			
 			// If the write fails, the exception escapes before AcceptChanges below, so every
 			// entity keeps its Added state.
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// call AcceptChanges
 			foreach (TbCabang entity in entities)
