@@ -555,7 +555,14 @@ namespace DBtiketTool.Data.SqlClient
 
 			// If WriteToServer throws, no entity has its changes accepted, so the batch can be
 			// retried.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
             // Acceptance runs only after the write succeeds, and re-checks the state so that the
             // same Added set written is the set accepted.
