@@ -769,7 +769,14 @@ namespace DBtiketTool.Data.SqlClient
 
 			// If WriteToServer throws, the loop below never runs, so the entities stay Added and a
 			// retry sends them again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// State is accepted only after the write returns, and only for the same Added entities
 			// that were copied.
