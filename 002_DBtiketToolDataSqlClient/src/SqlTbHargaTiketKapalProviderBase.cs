@@ -820,7 +820,14 @@ namespace DBtiketTool.Data.SqlClient
 			
 			// All rows go in one write. If it throws, the loop below never runs and every entity
 			// stays in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accepting changes only after a successful write keeps a failed batch retryable. The
 			// same Added filter is used, so exactly the copied entities are marked unchanged.
