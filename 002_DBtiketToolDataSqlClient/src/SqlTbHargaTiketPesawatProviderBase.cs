@@ -798,7 +798,14 @@ namespace DBtiketTool.Data.SqlClient
 			}
 
 			// All rows are written in one call; if it throws, no entity below is marked accepted.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// This second pass runs only after the write succeeded, so only written entities lose
 			// their Added state.
