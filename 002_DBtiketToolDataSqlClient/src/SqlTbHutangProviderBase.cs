@@ -644,7 +644,14 @@ namespace DBtiketTool.Data.SqlClient
 			// The whole table goes in one copy with constraint checks on; if it fails no entity is
 			// marked accepted, and without a transaction the rows already sent in earlier batches
 			// may remain.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 	
 			// The same Added filter must run again after the copy so exactly the rows that were
 			// written are accepted.
