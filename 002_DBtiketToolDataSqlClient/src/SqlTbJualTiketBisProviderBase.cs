@@ -741,7 +741,14 @@ namespace DBtiketTool.Data.SqlClient
 			}
 
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(myDataTable);
+			try
+			{
+				bulkCopy.WriteToServer(myDataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			//accept all changes to the TList
 			foreach (TbJualTiketBis entity in entities)
