@@ -742,7 +742,14 @@ namespace DBtiketTool.Data.SqlClient
  
 			// All rows are sent in one call. If it throws, no entity has had AcceptChanges called,
 			// so they all remain Added and can be retried.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
  
 			// This second pass runs only after the write succeeds, so entity state is marked saved
 			// just for rows that reached the server.
