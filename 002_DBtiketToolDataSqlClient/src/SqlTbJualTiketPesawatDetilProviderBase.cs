@@ -764,7 +764,14 @@ namespace DBtiketTool.Data.SqlClient
 			}
 
 			// Bulk Insert those records into the target table
-			bulkCopy.WriteToServer(_dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(_dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// mark the inserted entities as unchanged
 			foreach (TbJualTiketPesawatDetil entity in entities)
