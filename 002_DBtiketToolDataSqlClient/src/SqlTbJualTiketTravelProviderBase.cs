@@ -785,7 +785,14 @@ namespace DBtiketTool.Data.SqlClient
 			
 			// If the copy throws, the loop below never runs, and every entity keeps its Added
 			// state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// This second pass runs only after a successful write. It must check the state again
 			// because AcceptChanges changes it.
