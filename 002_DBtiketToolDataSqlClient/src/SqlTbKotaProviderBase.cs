@@ -593,7 +593,14 @@ namespace DBtiketTool.Data.SqlClient
 			
 			// WriteToServer throws on failure, so the cleanup loop below is reached only when
 			// every row has been written.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Cleanup
 			foreach(TbKota entity in entities)
