@@ -646,7 +646,14 @@ namespace DBtiketTool.Data.SqlClient
 			
 			// Entities are marked clean only after the server accepts the whole batch; if the
 			// write throws, all of them keep their Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// The same Added filter is used again so that only the rows just written are accepted.
 			foreach (TbLabaRugi entity in entities)
