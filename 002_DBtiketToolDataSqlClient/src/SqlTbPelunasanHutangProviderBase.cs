@@ -694,7 +694,14 @@ namespace DBtiketTool.Data.SqlClient
 				}
 			}
 			// All rows go in one call; if it throws, no entity below has its changes accepted.
-			bulkCopy.WriteToServer(tmp);
+			try
+			{
+				bulkCopy.WriteToServer(tmp);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
  
 			// Changes are accepted only after the write succeeds, so a failed load leaves entities
 			// still marked Added for a retry.
