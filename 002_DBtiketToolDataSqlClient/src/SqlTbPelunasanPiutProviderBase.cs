@@ -665,7 +665,14 @@ namespace DBtiketTool.Data.SqlClient
 			}
 			
 			// All rows go in one call; if it throws, no entity has its changes accepted.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after the write succeeded, so on failure the entities stay
 			// Added and can be retried.
