@@ -525,7 +525,14 @@ namespace DBtiketTool.Data.SqlClient
 				}
 			}
 			
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach(TbPiutang entity in entities)
 			{
