@@ -600,7 +600,14 @@ namespace DBtiketTool.Data.SqlClient
 			}
 
 			// Write to server
-			sqlBulkCopy.WriteToServer( dt );
+			try
+			{
+				sqlBulkCopy.WriteToServer( dt );
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 
 			// When BulkInsert succeeds, we need to update the modified status of the entities in the collection
 			foreach( TbTravel entity in entities )
