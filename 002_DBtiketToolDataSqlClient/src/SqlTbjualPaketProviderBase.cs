@@ -665,7 +665,14 @@ namespace DBtiketTool.Data.SqlClient
 			
 			
 			//insert all records in the datatable
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (TbjualPaket entity in entities)
 			{
