@@ -719,7 +719,14 @@ namespace DBtiketTool.Data.SqlClient
 				}
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Tbtransaksiharian2 entity in entities)
 			{
