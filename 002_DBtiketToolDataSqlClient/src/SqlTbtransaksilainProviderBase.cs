@@ -597,7 +597,14 @@ namespace DBtiketTool.Data.SqlClient
 			
 			// If the copy fails, the exception leaves every entity in the Added state, so a retry
 			// copies the same rows again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// States are accepted only after the copy succeeds, and in a second pass so that no
 			// entity is marked saved before the server has the data.
