@@ -914,7 +914,14 @@ namespace DBtiketTool.Data.SqlClient
 			}
 
 			// Write entire dataTable content to server
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// accept all changes after and insert
 			foreach (Transaksiagendetil entity in entities)
