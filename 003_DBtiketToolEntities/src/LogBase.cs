@@ -649,10 +649,9 @@ namespace DBtiketTool.Entities
 			obj.CancelEdit();
 			
 			// reset to original data
-			this.entityData = null;
 			
-			// When AcceptChanges has never run there is no original snapshot and entityData is
-			// left null, so later reads of any column throw.
+			// When AcceptChanges has never run there is no original snapshot, so the current
+			// values are kept.
 			if(_originalData != null)
 			{
 				this.entityData = _originalData.Clone() as LogEntityData;
