@@ -66,14 +66,17 @@ namespace DBtiketTool.Entities
 	public class PiutangComparer : IComparer<Piutang>
 	{
 		/// <summary>
-		/// Left at the enum's default member when the parameterless constructor is used.
+		/// Set to the lowest defined column when the parameterless constructor is used.
 		/// </summary>
 		private PiutangColumn whichComparison;
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="PiutangComparer"/> class.
 		/// </summary>
-		public PiutangComparer() {}
+		public PiutangComparer()
+		{
+			this.whichComparison = PiutangColumn.Idtrans;
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="PiutangComparer"/> class.
