@@ -1102,10 +1102,7 @@ namespace DBtiketTool.Entities
 			IEditableObject obj = this;
 			obj.CancelEdit();
 			
-			// Without an accepted snapshot, entityData stays null after this. Callers must call
-			// AcceptChanges at least once before CancelChanges if the entity is going to be used
-			// again.
-			this.entityData = null;
+			// Without an accepted snapshot, the current values are kept.
 	
 			if (_originalData != null)
 			{
@@ -1261,7 +1258,7 @@ namespace DBtiketTool.Entities
 			// an empty string, so null and "" give the same contribution. Because any edit changes
 			// the hash, an entity used as a dictionary or hashtable key must not be edited while
 			// stored.
-			return this.IdDetil.GetHashCode() ^ 
+			return ((this.IdDetil == null) ? string.Empty : this.IdDetil).GetHashCode() ^ 
 					((this.Idtrans == null) ? string.Empty : this.Idtrans.ToString()).GetHashCode() ^ 
 					((this.Nama == null) ? string.Empty : this.Nama.ToString()).GetHashCode() ^ 
 					((this.JenisKelamin == null) ? string.Empty : this.JenisKelamin.ToString()).GetHashCode() ^ 
