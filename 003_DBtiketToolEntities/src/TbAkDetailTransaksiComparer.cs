@@ -15,6 +15,7 @@ namespace DBtiketTool.Entities
 
         public TbAkDetailTransaksiComparer()
         {
+            this.whichComparison = TbAkDetailTransaksiColumn.NoBukti;
         }
 
         public TbAkDetailTransaksiComparer(TbAkDetailTransaksiColumn column)
