@@ -668,7 +668,6 @@ public abstract class TbAkPostNeracaBase : EntityBase, ITbAkPostNeraca, IEntityI
 		public override void CancelChanges()
 		{
 		    ((IEditableObject)this).CancelEdit();
-		    entityData = null;
 		    if (this._originalData != null)
 		    {
 		        // A copy is restored rather than the snapshot itself, so the snapshot stays intact
@@ -813,7 +812,7 @@ public abstract class TbAkPostNeracaBase : EntityBase, ITbAkPostNeraca, IEntityI
 			// 10.0 and 10.00 compare equal under ValueEquals but give different text, so they can
 			// hash differently. The columns are combined with XOR, so swapping equal values
 			// between two string columns does not change the hash.
-			return 			NoAkun.GetHashCode() ^ 
+			return 			((NoAkun == null) ? String.Empty : NoAkun).GetHashCode() ^ 
 			((Nama == null) ? String.Empty : Nama.ToString()).GetHashCode() ^ 
 			((DebetKmrn == null) ? String.Empty : DebetKmrn.ToString()).GetHashCode() ^ 
 			((KreditKmrn == null) ? String.Empty : KreditKmrn.ToString()).GetHashCode() ^ 
