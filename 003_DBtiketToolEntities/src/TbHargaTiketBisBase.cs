@@ -879,10 +879,9 @@ namespace DBtiketTool.Entities
             itemToCancel.CancelEdit();
 
             // rollback to original values	
-            this.entityData = null; // start with a clean entityData structure    
 
             // _originalData is only filled by AcceptChanges. Until then there is nothing to roll
-            // back to.
+            // back to, so the current values are kept.
             if (null != this._originalData)
             {
                 this.entityData = this._originalData.Clone() as TbHargaTiketBisEntityData;
@@ -996,10 +995,9 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Kode is used without a null check, so hashing a record with a null Kode throws. The
-			// other columns map null to the empty-string hash, and decimals are hashed through
+			// The columns map null to the empty-string hash, and decimals are hashed through
 			// their string form.
-			return  this.Kode.GetHashCode() ^ 
+			return  ((Kode == null) ? string.Empty.GetHashCode() : Kode.GetHashCode()) ^ 
                 ((Asal == null) ? string.Empty.GetHashCode() : Asal.GetHashCode()) ^ 
                 ((Tujuan == null) ? string.Empty.GetHashCode() : Tujuan.GetHashCode()) ^ 
                 ((IdBis == null) ? string.Empty.GetHashCode() : IdBis.GetHashCode()) ^ 
