@@ -1053,8 +1053,7 @@ namespace DBtiketTool.Entities
 		{
 			(this as System.ComponentModel.IEditableObject).CancelEdit();
 			// After the edit is cancelled the live data is reset to the last accepted snapshot;
-			// with no snapshot taken the entity is left with no data at all.
-			entityData = null;
+			// with no snapshot taken the live data is kept as it is.
 		
 			if (this._originalData != null) 
 			{
