@@ -958,8 +958,7 @@ namespace DBtiketTool.Entities
 			// last accepted snapshot.
 			IEditableObject obj = this;
 			obj.CancelEdit();
-			// With no accepted snapshot yet, entityData stays null after this call.
-			this.entityData = null;
+			// With no accepted snapshot yet, the current values are kept.
 			if (_originalData != null)
 			{
 				// The snapshot is cloned, not shared, so later edits leave it intact for another
@@ -1117,9 +1116,9 @@ namespace DBtiketTool.Entities
 			// Built from the same fields that ValueEquals compares, so records that are equal by
 			// value get the same hash.
 			return  
-				this.NoBukti.GetHashCode() ^
-				this.NoAkun.GetHashCode() ^
-				this.KodeDetailHutang.GetHashCode() ^
+				(this.NoBukti == null ? string.Empty : this.NoBukti).GetHashCode() ^
+				(this.NoAkun == null ? string.Empty : this.NoAkun).GetHashCode() ^
+				(this.KodeDetailHutang == null ? string.Empty : this.KodeDetailHutang).GetHashCode() ^
 				this.TglTransaksi.GetHashCode() ^
 				(!this.TglPelunasan.HasValue ? string.Empty : this.TglPelunasan.ToString()).GetHashCode() ^
 				(!this.Nominal.HasValue ? string.Empty : this.Nominal.ToString()).GetHashCode() ^
