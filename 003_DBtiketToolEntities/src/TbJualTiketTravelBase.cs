@@ -904,9 +904,8 @@ namespace DBtiketTool.Entities
 		public override void CancelChanges()
 		{		
 			((IEditableObject) this).CancelEdit();
-			// entityData stays null when no original snapshot exists, as on an entity never loaded
-			// or accepted, and later property reads then fail on it.
-			this.entityData = null;
+			// When no original snapshot exists, as on an entity never loaded or accepted, the
+			// current values are kept.
 			if (this._originalData != null)
 			{
 				// A clone is restored rather than the snapshot itself, so edits after the cancel
@@ -1097,11 +1096,11 @@ namespace DBtiketTool.Entities
 		/// <returns>A hash code for the current instance.</returns>
 		public override int GetHashCode()
 		{	
-			// Nobooking is hashed without a null check, so a null booking number throws here. The
+			// A null column hashes as an empty string. The
 			// hash uses every field, so changing any field changes it, and a stored instance
 			// cannot be found in a hash table after an edit.
 			return (this.Tgltrans == null ? string.Empty : this.Tgltrans.ToString()).GetHashCode() ^
-				this.Nobooking.GetHashCode() ^
+				(this.Nobooking == null ? string.Empty : this.Nobooking).GetHashCode() ^
 				(this.Nama == null ? string.Empty : this.Nama.ToString()).GetHashCode() ^
 				(this.Kodeagen == null ? string.Empty : this.Kodeagen.ToString()).GetHashCode() ^
 				(this.Kodetravel == null ? string.Empty : this.Kodetravel.ToString()).GetHashCode() ^
