@@ -756,7 +756,6 @@ namespace DBtiketTool.Entities
 	
 			// The live values are replaced by a clone of the accepted snapshot, so later edits do
 			// not alter the snapshot itself.
-			this.entityData = null;
 			if (_originalData != null)
 			{
 				this.entityData = _originalData.Clone() as TbLabaRugiEntityData;
@@ -883,7 +882,7 @@ namespace DBtiketTool.Entities
 		{
 			// The XOR of the field hashes is used. Null optional fields hash as an empty string,
 			// so a null value and an empty string hash alike, which equal-hash rules allow.
-			return (EntryNum.GetHashCode()^ NoAkun.GetHashCode()^ (Keterangan == null ? string.Empty : Keterangan.ToString()).GetHashCode()^ (!Debet.HasValue ? string.Empty : Debet.ToString()).GetHashCode()^ (!Kredit.HasValue ? string.Empty : Kredit.ToString()).GetHashCode()^ (!Tanggal.HasValue ? string.Empty : Tanggal.ToString()).GetHashCode()^ (Bulan == null ? string.Empty : Bulan.ToString()).GetHashCode()^ (!Tahun.HasValue ? string.Empty : Tahun.ToString()).GetHashCode());
+			return (EntryNum.GetHashCode()^ (NoAkun == null ? string.Empty : NoAkun).GetHashCode()^ (Keterangan == null ? string.Empty : Keterangan.ToString()).GetHashCode()^ (!Debet.HasValue ? string.Empty : Debet.ToString()).GetHashCode()^ (!Kredit.HasValue ? string.Empty : Kredit.ToString()).GetHashCode()^ (!Tanggal.HasValue ? string.Empty : Tanggal.ToString()).GetHashCode()^ (Bulan == null ? string.Empty : Bulan.ToString()).GetHashCode()^ (!Tahun.HasValue ? string.Empty : Tahun.ToString()).GetHashCode());
 		}
 
 		/// <summary>
