@@ -545,9 +545,7 @@ namespace DBtiketTool.Entities
 		{
 			IEditableObject iEditableObject = (IEditableObject) this;
 			iEditableObject.CancelEdit();
-			// If no AcceptChanges has run, entityData stays null after this and later property
-			// reads throw.
-			this.entityData = null;
+			// If no AcceptChanges has run, the current values are kept.
 			
 			if(this._originalData != null)     
 			{      
@@ -630,9 +628,8 @@ namespace DBtiketTool.Entities
 		// override object.GetHashCode
 		public override int GetHashCode()
 		{
-			// IdTravel.GetHashCode throws when IdTravel is null; the other columns hash null as an
-			// empty string.
-			return IdTravel.GetHashCode() ^ (Kode == null ? String.Empty : Kode.ToString()).GetHashCode() ^ (Nama == null ? String.Empty : Nama.ToString()).GetHashCode() ^ (Perusahaan == null ? String.Empty : Perusahaan.ToString()).GetHashCode();
+			// The columns hash null as an empty string.
+			return (IdTravel == null ? String.Empty : IdTravel).GetHashCode() ^ (Kode == null ? String.Empty : Kode.ToString()).GetHashCode() ^ (Nama == null ? String.Empty : Nama.ToString()).GetHashCode() ^ (Perusahaan == null ? String.Empty : Perusahaan.ToString()).GetHashCode();
 
 		}
 
