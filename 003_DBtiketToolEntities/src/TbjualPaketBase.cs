@@ -1049,7 +1049,6 @@ namespace DBtiketTool.Entities
 			
 			// Rolling back restores a copy of the data saved by the last AcceptChanges. The copy
 			// is taken so that _originalData stays unaffected by later edits.
-			entityData = null;
 			
 			// roll back to the original data
 			if (_originalData != null)
@@ -1210,8 +1209,7 @@ namespace DBtiketTool.Entities
 		{
 			// Nullable values hash through ToString, so null contributes the hash of an empty
 			// string. The hash uses mutable fields, so it changes whenever any column changes.
-			// Idtran must not be null here.
-			return this.Idtran.GetHashCode() ^ this.Tgltran.ToString().GetHashCode() ^ (this.Nama == null ? String.Empty : this.Nama.ToString()).GetHashCode() ^ (this.Nohp == null ? String.Empty : this.Nohp.ToString()).GetHashCode() ^ (this.Kodeagen == null ? String.Empty : this.Kodeagen.ToString()).GetHashCode() ^ (this.Kodetravel == null ? String.Empty : this.Kodetravel.ToString()).GetHashCode() ^ (this.Tujuan == null ? String.Empty : this.Tujuan.ToString()).GetHashCode() ^ this.Tglkirim.ToString().GetHashCode() ^ this.Jam.ToString().GetHashCode() ^ (this.Ket == null ? String.Empty : this.Ket.ToString()).GetHashCode() ^ this.Harga.ToString().GetHashCode() ^ this.Jml.ToString().GetHashCode() ^ this.Total.ToString().GetHashCode() ^ this.Diskon.ToString().GetHashCode() ^ this.Bayar.ToString().GetHashCode() ^ this.Bon.ToString().GetHashCode();		
+			return (this.Idtran == null ? String.Empty : this.Idtran).GetHashCode() ^ this.Tgltran.ToString().GetHashCode() ^ (this.Nama == null ? String.Empty : this.Nama.ToString()).GetHashCode() ^ (this.Nohp == null ? String.Empty : this.Nohp.ToString()).GetHashCode() ^ (this.Kodeagen == null ? String.Empty : this.Kodeagen.ToString()).GetHashCode() ^ (this.Kodetravel == null ? String.Empty : this.Kodetravel.ToString()).GetHashCode() ^ (this.Tujuan == null ? String.Empty : this.Tujuan.ToString()).GetHashCode() ^ this.Tglkirim.ToString().GetHashCode() ^ this.Jam.ToString().GetHashCode() ^ (this.Ket == null ? String.Empty : this.Ket.ToString()).GetHashCode() ^ this.Harga.ToString().GetHashCode() ^ this.Jml.ToString().GetHashCode() ^ this.Total.ToString().GetHashCode() ^ this.Diskon.ToString().GetHashCode() ^ this.Bayar.ToString().GetHashCode() ^ this.Bon.ToString().GetHashCode();		
 		}
 		
 		/// <summary>
