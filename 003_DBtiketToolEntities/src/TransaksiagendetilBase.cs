@@ -1346,15 +1346,11 @@ namespace DBtiketTool.Entities
 			// later overwrite the original values set below.
 			obj.CancelEdit();
 			
-			//Set the current entity data struct to null
-			this.entityData = null;
-			
 			//Copy the original data to the entityData
 			if (_originalData != null) 
 			{
-				// If AcceptChanges was never called there is no original snapshot, and entityData
-				// stays null. Any property read after that fails until new data is set, so this
-				// should be called only after AcceptChanges.
+				// If AcceptChanges was never called there is no original snapshot, and the current
+				// values are kept.
 				this.entityData = _originalData.Clone() as TransaksiagendetilEntityData;
 			}
 		}
@@ -1513,7 +1509,7 @@ namespace DBtiketTool.Entities
 		    // an empty string. Because the hash changes whenever any property changes, an entity
 		    // stored as a key in a hashtable cannot be found again after an edit.
 		    return 	(this.Notrans == null ? System.String.Empty : Notrans.ToString()).GetHashCode()^
-				    	Iddetil.GetHashCode()^
+				    	(this.Iddetil == null ? System.String.Empty : Iddetil.ToString()).GetHashCode()^
 				    	(this.Kapal == null ? System.String.Empty : Kapal.ToString()).GetHashCode()^
 				    	(this.Tujuan == null ? System.String.Empty : Tujuan.ToString()).GetHashCode()^
 				    	(this.Nama == null ? System.String.Empty : Nama.ToString()).GetHashCode()^
