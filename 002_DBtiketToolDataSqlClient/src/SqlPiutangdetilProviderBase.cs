@@ -1059,7 +1059,14 @@ namespace DBtiketTool.Data.SqlClient
 			
 			// The whole table goes to the server in one call. If the call fails, the loop below
 			// never runs, so no entity gets marked unchanged.
-			bulkCopy.WriteToServer(table);	
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			foreach (Piutangdetil entity in entities)
 			{

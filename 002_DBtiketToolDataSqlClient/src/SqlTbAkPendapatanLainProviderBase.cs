@@ -609,7 +609,14 @@ namespace DBtiketTool.Data.SqlClient
             }
             
             // write the database
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             
             // reset the state
             foreach (TbAkPendapatanLain entity in entities)

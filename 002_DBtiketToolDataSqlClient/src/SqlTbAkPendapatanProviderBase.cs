@@ -636,7 +636,14 @@ namespace DBtiketTool.Data.SqlClient
 
 			// WriteToServer runs before any entity is marked accepted, so if it throws, all
 			// entities keep their Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
  			// The state is checked again here, so the same Added entities that were copied are the
  			// ones accepted.

@@ -598,7 +598,14 @@ namespace DBtiketTool.Data.SqlClient
 					dataTable.Rows.Add(dataRow);
 				}
 			}
-			bulkWrapper.WriteToServer(dataTable);
+			try
+			{
+				bulkWrapper.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkWrapper.Close();
+			}
 			// The second pass accepts changes only after WriteToServer succeeds; if the copy
 			// throws, no entity state is changed. It re-checks Added because AcceptChanges changes
 			// the state.

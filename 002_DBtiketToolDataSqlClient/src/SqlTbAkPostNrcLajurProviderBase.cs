@@ -807,7 +807,14 @@ namespace DBtiketTool.Data.SqlClient
 
 			// Everything is sent in one call; if it throws, no entity below has AcceptChanges
 			// called, so all remain Added and can be retried.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// The same Added filter as above picks exactly the entities that were copied before
 			// their state is reset.

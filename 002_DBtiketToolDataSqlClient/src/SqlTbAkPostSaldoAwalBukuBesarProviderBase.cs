@@ -576,7 +576,14 @@ namespace DBtiketTool.Data.SqlClient
 				dataTable.Rows.Add( row );
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Cleanup
 			foreach(TbAkPostSaldoAwalBukuBesar entity in entities)

@@ -633,7 +633,14 @@ namespace DBtiketTool.Data.SqlClient
 				dataTable.Rows.Add(row);
 			}
 			//Commit to the datasource
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns. If the copy throws, every
 			// entity stays Added and can be retried.

@@ -634,7 +634,14 @@ namespace DBtiketTool.Data.SqlClient
 				dataTable.Rows.Add( row );
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Cleanup
 			foreach(TbAkTransaksi entity in entities)

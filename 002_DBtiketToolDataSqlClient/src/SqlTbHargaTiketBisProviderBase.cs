@@ -765,7 +765,14 @@ namespace DBtiketTool.Data.SqlClient
 		
 			// If this throws, the accept loop below never runs, and every entity stays Added and
 			// can be sent again.
-			sqlBulkCopy.WriteToServer(dataTable);			
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			#endregion
 			
 			#region Accept Changes

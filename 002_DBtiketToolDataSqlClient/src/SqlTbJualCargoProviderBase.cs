@@ -747,7 +747,14 @@ namespace DBtiketTool.Data.SqlClient
 
 			// If this throws, nothing below runs, and every entity keeps its Added state so it can
 			// be retried.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The same Added test is repeated here, so only entities that were actually copied get
 			// accepted.

@@ -736,7 +736,14 @@ namespace DBtiketTool.Data.SqlClient
 			}
 
 			// Perform the Insert using the BulkCopy object
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 
 			// Now sync the entities to complete the operation

@@ -856,7 +856,14 @@ namespace DBtiketTool.Data.SqlClient
 				}
 				
 				// Finaly write our results into the database table
-				sbc.WriteToServer(dataTable);
+				try
+				{
+					sbc.WriteToServer(dataTable);
+				}
+				finally
+				{
+					sbc.Close();
+				}
 			}
 
 			// Reset EntityState to UnChanged.

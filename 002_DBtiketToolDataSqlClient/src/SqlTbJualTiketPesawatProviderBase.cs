@@ -830,7 +830,14 @@ namespace DBtiketTool.Data.SqlClient
 			}
 			
 			// Perform Bulk Import
-			bulkCopy.WriteToServer(table); 
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Commit all 'changes'
 			foreach(TbJualTiketPesawat entity in entities )

@@ -550,7 +550,14 @@ namespace DBtiketTool.Data.SqlClient
 				table.Rows.Add(row);
 			}
 			
-			copy.WriteToServer(table);
+			try
+			{
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// Changes are accepted only after WriteToServer returns. If the copy throws, every
 			// entity stays Added and can be retried.

@@ -1038,7 +1038,14 @@ namespace DBtiketTool.Data.SqlClient
 				dataTable.Rows.Add( row );
 			}
 			
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Cleanup
 			foreach(UserManager entity in entities)

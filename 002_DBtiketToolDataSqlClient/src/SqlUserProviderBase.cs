@@ -637,7 +637,7 @@ namespace DBtiketTool.Data.SqlClient
 				row["No Telpon"] = entity.NoTelpon;
 				row["No HP"] = entity.NoHp;
 				row["Email"] = entity.Email;
-				row["Photo"] = entity.Photo;
+				row["Photo"] = (object)entity.Photo ?? DBNull.Value;
 				row["Agen"] = entity.Agen;
 				row["Nama Agen"] = entity.NamaAgen;
 
@@ -647,7 +647,14 @@ namespace DBtiketTool.Data.SqlClient
 			
 			// All rows go to the server in one call; if it throws, no entity below is marked as
 			// accepted.
-			bulkCopy.WriteToServer(bulkData);
+			try
+			{
+				bulkCopy.WriteToServer(bulkData);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs after the write and for the same Added entities, so their state
 			// no longer marks them as new.
