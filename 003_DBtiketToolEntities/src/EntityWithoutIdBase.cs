@@ -1204,7 +1204,6 @@ namespace DBtiketTool.Entities
 		// values afterwards.
 		System.ComponentModel.IEditableObject obj = (System.ComponentModel.IEditableObject) this;
 		obj.CancelEdit();
-		this.entityData = null;
 		if (_originalData != null)
 		{
 			// A clone of the snapshot is restored, so later edits do not change the snapshot

@@ -471,10 +471,8 @@ namespace DBtiketTool.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject) this).CancelEdit();
-			// CancelEdit only rolls back an open edit transaction; the entity then drops its
-			// current data entirely. With no accepted original, entityData stays null and any
-			// later property access throws.
-			entityData = null;
+			// CancelEdit only rolls back an open edit transaction. With no accepted original, the
+			// current values are kept.
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as PeriodePenggajianEntityData;

@@ -701,8 +701,7 @@ namespace DBtiketTool.Entities
 		{
 			(this as System.ComponentModel.IEditableObject).CancelEdit();
 			// After cancelling, the live data is the copy from the last AcceptChanges; if none was
-			// taken, entityData stays null and later property reads fail.
-			entityData = null;
+			// taken, the current values are kept.
 			
 			if (_originalData != null)
 			{

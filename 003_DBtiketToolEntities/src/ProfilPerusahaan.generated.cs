@@ -611,9 +611,7 @@ namespace DBtiketTool.Entities
 			// CancelEdit does nothing outside an edit. Either way entityData is then rebuilt from
 			// the last accepted snapshot.
 			obj.CancelEdit();
-			// If AcceptChanges was never called, entityData stays null, and the next property
-			// access throws.
-			entityData = null;
+			// If AcceptChanges was never called, the current values are kept.
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as ProfilPerusahaanBase.ProfilPerusahaanEntityData;

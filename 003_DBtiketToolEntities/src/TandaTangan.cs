@@ -483,9 +483,7 @@ namespace DBtiketTool.Entities
 			System.ComponentModel.IEditableObject obj = (System.ComponentModel.IEditableObject)this;
 			obj.CancelEdit();
 
-			// If no AcceptChanges has run, entityData is left null, and later property access will
-			// fail.
-			this.entityData = null;
+			// If no AcceptChanges has run, the current values are kept.
 			if (_originalData != null)
 			{
 				this.entityData = _originalData.Clone() as TandaTanganEntityData;

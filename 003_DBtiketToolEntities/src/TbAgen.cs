@@ -466,7 +466,6 @@ namespace DBtiketTool.Entities
 			IEditableObject editObj = (IEditableObject)this;
 			editObj.CancelEdit();
 			
-			entityData = null;
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as TbAgenEntityData;

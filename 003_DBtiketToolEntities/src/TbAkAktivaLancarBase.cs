@@ -729,7 +729,6 @@ namespace DBtiketTool.Entities
 			// last accepted snapshot, which replaces any values restored from the edit backup.
 			IEditableObject obj = this as IEditableObject;
 			obj.CancelEdit();
-			this.entityData = null;			
 			if(this._originalData != null)
 			{
 				// A clone is taken rather than sharing the snapshot, so further edits do not alter

@@ -676,7 +676,6 @@ namespace DBtiketTool.Entities
 			obj.CancelEdit();
 			
 			// Undo Any Changes
-			entityData = null;
 			if (_originalData != null)
 			{
 				// The baseline is cloned rather than assigned, so edits after a rollback leave the

@@ -780,9 +780,8 @@ namespace DBtiketTool.Entities
 		public override void CancelChanges() 
 		{
 			((IEditableObject)this).CancelEdit();
-			// Reverts to the snapshot taken by the last AcceptChanges. Without one, the live data
-			// is left null and later property reads will throw.
-			this.entityData = null;
+			// Reverts to the snapshot taken by the last AcceptChanges. Without one, the current
+			// values are kept.
 			if(this._originalData != null)
 			{
 				this.entityData = _originalData.Clone() as TbAkDetailTransaksiEntityData;

@@ -877,9 +877,7 @@ namespace DBtiketTool.Entities
 			obj.CancelEdit();
 			
 			// After CancelEdit, entityData is replaced by a clone of the accepted snapshot. If
-			// AcceptChanges was never called, entityData is left null, and any property access
-			// afterwards throws.
-			entityData = null;
+			// AcceptChanges was never called, the current values are kept.
 			// A clone is taken so that later edits cannot change the snapshot and a second cancel
 			// can restore it again.
 			if ( _originalData != null )

@@ -634,10 +634,8 @@ namespace DBtiketTool.Entities
 		{
 			System.ComponentModel.IEditableObject obj = this;
 			obj.CancelEdit();
-			// CancelEdit runs first, and its restored data is then discarded. If AcceptChanges was
-			// never called, entityData is left null, and any property access after that
-			// dereferences null.
-			entityData = null;
+			// CancelEdit runs first; its restored data is then replaced by the accepted snapshot,
+			// or kept as it is when AcceptChanges was never called.
 			if (_originalData != null)
 				entityData = this._originalData.Clone() as TbAkHutangEntityData;
 		}

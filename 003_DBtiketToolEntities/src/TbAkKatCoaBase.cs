@@ -480,9 +480,7 @@ namespace DBtiketTool.Entities
 		{
 		   IEditableObject obj = (IEditableObject) this;
 		   obj.CancelEdit();
-   		   // If nothing has been accepted yet, the current data becomes null, and a later property
-   		   // read will then throw.
-   		   this.entityData = null;
+   		   // If nothing has been accepted yet, the current data is kept.
 		   if(this._originalData != null)
 		   {
 		   		this.entityData = this._originalData.Clone() as TbAkKatCoaEntityData;;

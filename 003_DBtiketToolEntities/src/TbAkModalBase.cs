@@ -653,9 +653,8 @@ namespace DBtiketTool.Entities
 		obj.CancelEdit();
 		
 		// CancelEdit runs first so an open edit is closed and inTxn cleared. entityData is then
-		// replaced from _originalData. If AcceptChanges was never called, entityData is left null
-		// and any later property access throws.
-		entityData = null;
+		// replaced from _originalData. If AcceptChanges was never called, the current values are
+		// kept.
 		if (_originalData != null) {						
 			entityData = _originalData.Clone() as TbAkModalEntityData;
 		}

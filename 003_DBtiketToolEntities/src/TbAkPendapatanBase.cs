@@ -842,9 +842,8 @@ namespace DBtiketTool.Entities
 			// of the last accepted snapshot.
 			IEditableObject obj = (IEditableObject)this;
 			obj.CancelEdit();
-			// When AcceptChanges has never run, _originalData is null and entityData stays null.
-			// Property access after that throws a NullReferenceException.
-			entityData = null;
+			// When AcceptChanges has never run, _originalData is null and the current values are
+			// kept.
 			if (_originalData != null)
 			{
 				entityData = (TbAkPendapatanEntityData)_originalData.Clone();

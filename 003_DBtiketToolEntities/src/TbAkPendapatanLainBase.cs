@@ -592,9 +592,7 @@ namespace DBtiketTool.Entities
 			// CancelEdit first closes any open binding edit. After that the data is reset to the
 			// last accepted snapshot.
 			_tmp.CancelEdit();
-			// If AcceptChanges has never run, entityData stays null and any later property access
-			// throws.
-			this.entityData = null;
+			// If AcceptChanges has never run, the current values are kept.
 			if (_originalData != null)
 			{
 				// A clone is used, so later edits do not change the snapshot and a second cancel

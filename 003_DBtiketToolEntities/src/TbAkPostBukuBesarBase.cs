@@ -971,9 +971,7 @@ namespace DBtiketTool.Entities
 		{
 			((IEditableObject)this).CancelEdit();
 			// CancelEdit has already restored the BeginEdit backup. That result is then replaced
-			// by the accepted snapshot, or left null when nothing was ever accepted. Any later
-			// property access then throws.
-			entityData = null;
+			// by the accepted snapshot, or kept when nothing was ever accepted.
 			if(null != this._originalData)
 			{
 			  entityData = this._originalData.Clone() as TbAkPostBukuBesarEntityData;

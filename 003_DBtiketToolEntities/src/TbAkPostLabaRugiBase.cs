@@ -675,7 +675,6 @@ namespace DBtiketTool.Entities
 			self.CancelEdit();
 			// Any open grid edit is cancelled first, then the values revert to the last
 			// AcceptChanges snapshot.
-			entityData = null;
 			
 			if(_originalData != null)
 			{

@@ -700,9 +700,7 @@ EntityId.NoAkun = value;
 			// Cancel any pending edit
 			((IEditableObject)this).CancelEdit();
 			
-			// With no original snapshot, nothing is restored and entityData stays null, so
-			// property access after this call needs AcceptChanges to have run at least once.
-			entityData = null;
+			// With no original snapshot, nothing is restored and the current values are kept.
 			if (_originalData != null)
 			{
 				entityData = (_originalData.Clone() as TbAkPostLabarugiNeracaEntityData);

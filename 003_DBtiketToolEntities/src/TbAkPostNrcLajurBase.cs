@@ -931,9 +931,7 @@ namespace DBtiketTool.Entities
 			((IEditableObject)this).CancelEdit();
 		
 			// CancelEdit runs first so any open binding edit is closed before the snapshot is
-			// restored. If AcceptChanges was never called, entityData stays null and later
-			// property access throws.
-			this.entityData = null;
+			// restored. If AcceptChanges was never called, the current values are kept.
 			if (this._originalData != null)
 			{
 				// A clone is restored rather than the snapshot itself, so further edits do not

@@ -562,11 +562,10 @@ namespace DBtiketTool.Entities
 		public override void CancelChanges()
 		{
 			// Any open binding edit is rolled back first, then the data is replaced by a clone of
-			// the last accepted snapshot. If AcceptChanges was never called, entityData is left
-			// null and later property access will fail.
+			// the last accepted snapshot. If AcceptChanges was never called, the current values are
+			// kept.
 			IEditableObject obj = this;
 			obj.CancelEdit();
-	    	this.entityData = null;
 	    	if (_originalData != null) 
 	    	{
 				this.entityData = _originalData.Clone() as TbAkPostSaldoAwalBukuBesarEntityData;

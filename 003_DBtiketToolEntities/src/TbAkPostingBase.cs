@@ -616,7 +616,6 @@ namespace DBtiketTool.Entities
 			
 			// After the edit is cancelled, the current data is replaced by a fresh clone of the
 			// last accepted data. Later edits then cannot touch the stored original.
-			this.entityData = null;
 			
 			if (this._originalData != null)
 			{

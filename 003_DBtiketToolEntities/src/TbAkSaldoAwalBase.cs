@@ -900,8 +900,7 @@ namespace DBtiketTool.Entities
 			// restored data.
 			IEditableObject obj = (IEditableObject)this;
 			obj.CancelEdit();
-			// With no saved point, entityData stays null after this call.
-			entityData = null;
+			// With no saved point, the current values are kept.
 			
 			if (_originalData != null)
 			{

@@ -838,7 +838,6 @@ namespace DBtiketTool.Entities
 			((IEditableObject)this).CancelEdit();
 			// The edit is cancelled first, then the data is replaced by a clone of the snapshot.
 			// The clone keeps the snapshot intact for another cancel.
-			entityData = null;
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as TbAkSaldoNormalEntityData;

@@ -1010,7 +1010,6 @@ namespace DBtiketTool.Entities
 		public override void CancelChanges()
 		{
 			((System.ComponentModel.IEditableObject)this).CancelEdit();
-			this.entityData = null;
 
 			if (this._originalData != null)
 			{

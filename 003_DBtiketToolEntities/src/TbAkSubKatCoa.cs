@@ -447,9 +447,7 @@ namespace DBtiketTool.Entities
 			// AcceptChanges.
 			obj.CancelEdit();
 
-			// With no snapshot from AcceptChanges, entityData stays null and later property reads
-			// will throw.
-			entityData = null;
+			// With no snapshot from AcceptChanges, the current values are kept.
 			if(_originalData != null)
 			{
 				entityData = _originalData.Clone() as TbAkSubKatCoaEntityData;

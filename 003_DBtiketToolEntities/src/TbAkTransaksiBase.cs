@@ -580,9 +580,7 @@ namespace DBtiketTool.Entities
 			// snapshot.
 			IEditableObject currentObject = (IEditableObject) this;
 			currentObject.CancelEdit();
-			// If AcceptChanges was never called, entityData stays null, and property access
-			// afterwards throws.
-			this.entityData = null;
+			// If AcceptChanges was never called, the current values are kept.
 			if(this._originalData != null)
 			{
 				this.entityData = this._originalData.Clone() as TbAkTransaksiEntityData;

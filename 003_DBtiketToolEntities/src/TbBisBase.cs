@@ -523,9 +523,7 @@ namespace DBtiketTool.Entities
 			// the reloaded data.
 			IEditableObject tmp = this;
 			tmp.CancelEdit();
-			// With no AcceptChanges snapshot, entityData stays null and later reads of any
-			// property throw.
-			this.entityData = null;
+			// With no AcceptChanges snapshot, the current values are kept.
 			if (this._originalData != null)
 			{
 				// Cloned so that further edits do not change the snapshot.

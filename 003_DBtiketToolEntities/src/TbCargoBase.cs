@@ -537,8 +537,6 @@ namespace DBtiketTool.Entities
 			// Cancel any pending edits
 			((IEditableObject)this).CancelEdit();
 			
-			this.entityData = null;
-
 			if (this._originalData != null)
 			{
 				// Restores the values from the last AcceptChanges, including the EntityState saved

@@ -687,8 +687,7 @@ namespace DBtiketTool.Entities
 			(this as IEditableObject).CancelEdit();
 			// Any open edit is cancelled first. The live data is then rebuilt from a clone of the
 			// last accepted snapshot, so later edits cannot change that snapshot. With no
-			// snapshot, the data stays null.
-			this.entityData = null;			
+			// snapshot, the current data is kept.
 			if (this._originalData != null)
 			{	
 				this.entityData = (this._originalData.Clone() as TbHargaTiketKaEntityData);

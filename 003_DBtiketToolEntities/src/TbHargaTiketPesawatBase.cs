@@ -1031,7 +1031,6 @@ namespace DBtiketTool.Entities
 		public override void CancelChanges()
 		{
 			((System.ComponentModel.IEditableObject)this).CancelEdit();			
-			entityData = null;
 			if (_originalData != null)
 			{
 				// A clone is taken so further edits do not alter the snapshot, which allows

@@ -975,9 +975,7 @@ namespace DBtiketTool.Entities
 		{
 			((IEditableObject)this).CancelEdit();  // in case we are in binding 
 			
-			// The current data is dropped first. With no AcceptChanges ever called, _originalData
-			// is null, entityData stays null, and any later property access on this entity throws.
-			entityData = null; // trash changes
+			// With no AcceptChanges ever called, _originalData is null and the current data is kept.
 			
 			if(_originalData != null)
 			{

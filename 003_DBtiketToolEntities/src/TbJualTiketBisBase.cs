@@ -888,9 +888,8 @@ namespace DBtiketTool.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject)this).CancelEdit();
-			// If AcceptChanges was never called there is no original snapshot, and entityData
-			// stays null here; any property read after that will fail.
-			entityData = null;
+			// If AcceptChanges was never called there is no original snapshot, and the current
+			// values are kept.
 			if (_originalData != null)
 			{
 				// A clone is used so that later edits do not change the snapshot kept for the next

@@ -1162,9 +1162,8 @@ namespace DBtiketTool.Entities
 		    // -- Call to the IEditableObject Method
 			((IEditableObject)this).CancelEdit();
 			
-			// When AcceptChanges has never run, there is no snapshot and the entity data is left
-			// null after the cancel.
-			this.entityData = null;
+			// When AcceptChanges has never run, there is no snapshot and the current values are
+			// kept.
 			if(this._originalData != null)
 			{
 				this.entityData = (TbJualTiketKaEntityData)this._originalData.Clone();

@@ -238,7 +238,6 @@ namespace DBtiketTool.Entities
 			(this as System.ComponentModel.IEditableObject).CancelEdit();
 			// The live data is replaced by a clone of the snapshot taken at the last
 			// AcceptChanges. It is cloned so that later edits do not change the snapshot.
-			this.entityData = null;
 			if (this._originalData != null)
 			{
 				this.entityData = this._originalData.Clone() as TbJualTiketKaDetilEntityData;

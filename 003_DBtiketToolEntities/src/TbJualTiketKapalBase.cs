@@ -1037,10 +1037,8 @@ namespace DBtiketTool.Entities
 		{	
 			#region CancelChanges
 			((IEditableObject)this).CancelEdit();
-			// With no snapshot from AcceptChanges, entityData is left null and any later property
-			// access throws NullReferenceException. CancelEdit runs first, so an open edit is
-			// closed and the snapshot then wins over the backup.
-			this.entityData = null;
+			// With no snapshot from AcceptChanges, the current values are kept. CancelEdit runs
+			// first, so an open edit is closed and the snapshot then wins over the backup.
 			if (this._originalData != null)
 			{
 				// A clone is taken so later edits do not alter the stored snapshot, and

@@ -727,7 +727,6 @@ namespace DBtiketTool.Entities
 			(this as IEditableObject).CancelEdit();
 			// Restores a clone of the AcceptChanges snapshot, so later edits never change the
 			// snapshot itself.
-			entityData = null;
 			
 			if (this._originalData != null)
 			{

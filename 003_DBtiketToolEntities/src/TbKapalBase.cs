@@ -483,9 +483,7 @@ namespace DBtiketTool.Entities
 			// consistent state.
 			obj.CancelEdit();
 
-			// With no snapshot, entityData stays null after this call, and the property getters
-			// then throw until data is set again.
-			this.entityData = null;
+			// With no snapshot, the current values are kept.
 			if(this._originalData != null)
 			{
 				this.entityData = this._originalData.Clone() as TbKapalEntityData;

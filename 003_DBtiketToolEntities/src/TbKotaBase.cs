@@ -380,7 +380,6 @@ namespace DBtiketTool.Entities
 			((IEditableObject) this).CancelEdit();
 			// Any open edit has already been rolled back. The current values are then replaced by
 			// a copy of the AcceptChanges snapshot, so later edits leave the snapshot untouched.
-			this.entityData = null;
 			if (this._originalData != null)
 				this.entityData = this._originalData.Clone() as TbKotaBase.TbKotaEntityData;
 		}

@@ -664,9 +664,8 @@ namespace DBtiketTool.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject) this).CancelEdit();
-			// When AcceptChanges has never run there is no snapshot, so entityData stays null and
-			// later property access on this entity fails.
-			this.entityData = null;
+			// When AcceptChanges has never run there is no snapshot, so the current values are
+			// kept.
 			if (this._originalData != null)
 			{
 				this.entityData = this._originalData.Clone() as TbPaketBase.TbPaketEntityData;

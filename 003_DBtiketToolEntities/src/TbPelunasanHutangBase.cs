@@ -682,7 +682,6 @@ namespace DBtiketTool.Entities
             IEditableObject obj = (IEditableObject)this;
             obj.CancelEdit();
 
-            this.entityData = null;
             if (_originalData != null)
             {
                 this.entityData = _originalData.Clone() as TbPelunasanHutangEntityData;

@@ -867,9 +867,7 @@ namespace DBtiketTool.Entities
 			// snapshot.
 			IEditableObject obj = this;
 			obj.CancelEdit();
-			// With no accepted snapshot the data stays null, and property reads after that will
-			// throw.
-			entityData = null;
+			// With no accepted snapshot the current values are kept.
 			// clone the stored entityData
 			if (_originalData != null)
 				entityData = _originalData.Clone() as TbPelunasanPiutEntityData;

@@ -446,8 +446,7 @@ namespace DBtiketTool.Entities
 		public override void CancelChanges()
 		{
 			((System.ComponentModel.IEditableObject) this).CancelEdit();
-			// If AcceptChanges has never run, entityData is left null after this.
-			entityData = null;          
+			// If AcceptChanges has never run, the current values are kept.
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as TbPesawatBase.TbPesawatEntityData;

@@ -1012,11 +1012,10 @@ namespace DBtiketTool.Entities
 		public override void CancelChanges()
 		{
 			// An open BeginEdit is rolled back first, then the data is replaced by a copy of the
-			// data saved at the last AcceptChanges. If AcceptChanges was never called, entityData
-			// is left null and any later property access throws.
+			// data saved at the last AcceptChanges. If AcceptChanges was never called, the current
+			// values are kept.
 			IEditableObject ieditableObject = this;
 			ieditableObject.CancelEdit();
-			entityData = null;
 
 			if(_originalData != null)
 			{

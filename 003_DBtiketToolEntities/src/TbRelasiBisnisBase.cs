@@ -506,9 +506,7 @@ namespace DBtiketTool.Entities
 		public override void CancelChanges()
 		{
 			((IEditableObject)this).CancelEdit();
-			// Without an AcceptChanges snapshot the live data is left null, and later property
-			// access will fail.
-			this.entityData = null;
+			// Without an AcceptChanges snapshot the current values are kept.
             if (this._originalData != null)
             {
                 // The snapshot is cloned, so later edits do not alter the stored original.

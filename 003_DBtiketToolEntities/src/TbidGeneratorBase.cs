@@ -688,10 +688,9 @@ namespace DBtiketTool.Entities
 		{
 			IEditableObject _tran = this as IEditableObject;
 			// The edit is rolled back first, then the data is replaced by the accepted snapshot.
-			// With no snapshot, entityData stays null and later property reads throw.
+			// With no snapshot, the current values are kept.
 			_tran.CancelEdit();
 
-            entityData = null;
             if (_originalData != null)
             {
                 entityData = _originalData.Clone() as TbidGeneratorBase.TbidGeneratorEntityData;

@@ -1275,10 +1275,8 @@ namespace DBtiketTool.Entities
 		    // otherwise a later EndEdit would still see a transaction and drop the backup.
 		    IEditableObject item = this as IEditableObject;
             item.CancelEdit();
-            // The working data is cleared first, so if no original snapshot exists (AcceptChanges
-            // never called) entityData stays null and every later property read on this entity
-            // will fail.
-            entityData = null;
+            // If no original snapshot exists (AcceptChanges never called), the current values are
+            // kept.
 			if (_originalData != null)
 			{
 				entityData = _originalData.Clone() as Tbtransaksiharian2EntityData;

@@ -544,9 +544,7 @@ namespace DBtiketTool.Entities
 		{
 			((IEditableObject) this).CancelEdit();
 			
-		    // entityData is cleared first, so if AcceptChanges has never run there is no snapshot
-		    // and the entity is left with no data; property reads then fail.
-		    entityData = null;
+		    // If AcceptChanges has never run there is no snapshot, and the current values are kept.
 			if (_originalData != null) // value type or non-identity class type
 		    {
                 // A clone is restored so later edits do not alter the saved snapshot.

@@ -550,8 +550,7 @@ namespace DBtiketTool.Entities
 			// The edit is rolled back first, then the data is replaced by the snapshot when there
 			// is one.
 			obj.CancelEdit();
-			// With no snapshot, entityData stays null and later property reads throw.
-			this.entityData = null;
+			// With no snapshot, the current values are kept.
 			if (_originalData != null)
             {
                 entityData = _originalData.Clone() as TransaksiagenEntityData;   

@@ -2539,7 +2539,6 @@ namespace DBtiketTool.Entities
 			IEditableObject obj = this as IEditableObject;
 			obj.CancelEdit();
 
-			this.entityData = null;
 			if (this._originalData != null)
 			{
 				this.entityData = this._originalData.Clone() as UserManagerEntityData;

@@ -633,7 +633,6 @@ namespace DBtiketTool.Entities
 			IEditableObject obj = (IEditableObject) this;
 			obj.CancelEdit();
 			
-			this.entityData = null;
 			if ( this._originalData != null )
 			{
 				this.entityData = this._originalData.Clone() as UserEntityData;
