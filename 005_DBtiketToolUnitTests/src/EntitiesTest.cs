@@ -60,7 +60,7 @@ namespace DBtiketTool.UnitTests
 
 		/// <summary>
 		/// CancelChanges restores the accepted values and state, and the snapshot survives later
-		/// edits, so a second cancel restores the same values again.
+		/// edits, so a second cancel restores the same values again. A new entity keeps its values.
 		/// </summary>
 		[Test]
 		public void CancelChanges_RestoresAcceptedValues()
@@ -77,6 +77,12 @@ namespace DBtiketTool.UnitTests
 			entity.Kode = "C";
 			entity.CancelChanges();
 			Assert.AreEqual("A", entity.Kode, "the snapshot was changed by the edit after the first cancel");
+
+			TbKota fresh = new TbKota();
+			fresh.Kode = "N";
+			fresh.CancelChanges();
+			Assert.AreEqual("N", fresh.Kode, "a new entity lost its values");
+			Assert.AreEqual(EntityState.Added, fresh.EntityState);
 		}
 		#endregion
 
