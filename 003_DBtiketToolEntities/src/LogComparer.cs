@@ -25,14 +25,15 @@ namespace DBtiketTool.Entities
 	{
 		#region Comparer delegates
 		/// <summary>
-		/// The default is the enum's zero value, so a parameterless comparer sorts by that column
-		/// unless WhichComparison is set.
+		/// The parameterless constructor sets the first column, so a parameterless comparer sorts by
+		/// that column unless WhichComparison is set.
 		/// </summary>
 		private LogColumn whichComparison;
 		#endregion
 		#region Constructors
 		public LogComparer()
 		{
+			this.whichComparison = LogColumn.No;
 		}
 		
 		public LogComparer(LogColumn column)

@@ -26,11 +26,12 @@ namespace DBtiketTool.Entities
 		}
 		
 		/// <summary>
-		/// With no column given, WhichComparison holds the enum's default value, so that column is
+		/// With no column given, WhichComparison holds the first column, so that column is
 		/// compared.
 		/// </summary>
 		public PeriodePenggajianComparer()
 		{
+			this.whichComparison = PeriodePenggajianColumn.PeriodePenggajian;
 		}
 
 		public PeriodePenggajianComparer(PeriodePenggajianColumn column)

@@ -8,11 +8,11 @@ namespace DBtiketTool.Entities {
 		TbAgenColumn whichComparison;
 			
 		/// <summary>
-		/// Leaves whichComparison at the enum's default value, so records are sorted by whichever
-		/// column that value names.
+		/// Sets whichComparison to the first column, so records are sorted by that column.
 		/// </summary>
 		public TbAgenComparer() 
 		{
+			whichComparison = TbAgenColumn.IdAgen;
 		}
 
 		public TbAgenComparer(TbAgenColumn column) 

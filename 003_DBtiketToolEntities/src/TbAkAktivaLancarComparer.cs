@@ -25,6 +25,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbAkAktivaLancarComparer()
 		{
+			this.whichComparison = TbAkAktivaLancarColumn.NoBukti;
 		}
 
 		/// <summary>
@@ -33,7 +34,7 @@ namespace DBtiketTool.Entities
 		/// <param name="column">The TbAkAktivaLancarColumn enum value to use for the comparison properties.</param>
 		public TbAkAktivaLancarComparer(TbAkAktivaLancarColumn column)
 		{
-			// With the parameterless constructor this stays at the enum's default member until
+			// With the parameterless constructor this is the first column until
 			// WhichComparison is set.
 			this.whichComparison = column;
 		}

@@ -8,10 +8,11 @@ namespace DBtiketTool.Entities {
 		TbAkPendapatanLainColumn whichComparison;
 			
 		/// <summary>
-		/// Leaves whichComparison at the enum's default value.
+		/// Sets whichComparison to the first column.
 		/// </summary>
 		public TbAkPendapatanLainComparer() 
 		{
+			whichComparison = TbAkPendapatanLainColumn.NoBukti;
 		}
 
 		public TbAkPendapatanLainComparer(TbAkPendapatanLainColumn column) 

@@ -8,10 +8,11 @@ namespace DBtiketTool.Entities {
 		TbAkPostLabarugiNeracaColumn whichComparison;
 			
 		/// <summary>
-		/// Leaves whichComparison at the enum's default value.
+		/// Sets whichComparison to the first column.
 		/// </summary>
 		public TbAkPostLabarugiNeracaComparer() 
 		{
+			whichComparison = TbAkPostLabarugiNeracaColumn.NoAkun;
 		}
 
 		public TbAkPostLabarugiNeracaComparer(TbAkPostLabarugiNeracaColumn column) 

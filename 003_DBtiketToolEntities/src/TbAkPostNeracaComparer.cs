@@ -7,7 +7,7 @@ namespace DBtiketTool.Entities
 {	
 	/// <summary>
 	/// Sorts records by the single column held in WhichComparison; the parameterless constructor
-	/// leaves it at the enum's default member.
+	/// sets it to the first column.
 	/// </summary>
 	public class TbAkPostNeracaComparer : IComparer<TbAkPostNeraca>
 	{
@@ -17,7 +17,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbAkPostNeracaComparer()
 		{
-			
+			whichComparison = TbAkPostNeracaColumn.NoAkun;
 		}
 
 

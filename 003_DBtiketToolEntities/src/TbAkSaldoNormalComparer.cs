@@ -20,15 +20,17 @@ namespace DBtiketTool.Entities
 	public class TbAkSaldoNormalComparer : IComparer<TbAkSaldoNormal>
 	{
 		/// <summary>
-		/// Left at the enum's default member when the parameterless constructor is used, so sorting
-		/// then uses that first column.
+		/// Set to the first column when the parameterless constructor is used.
 		/// </summary>
 		private TbAkSaldoNormalColumn whichComparison;
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbAkSaldoNormalComparer"/> class.
 		/// </summary>
-		public TbAkSaldoNormalComparer() {}
+		public TbAkSaldoNormalComparer()
+		{
+			this.whichComparison = TbAkSaldoNormalColumn.Tgl;
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbAkSaldoNormalComparer"/> class.

@@ -8,10 +8,11 @@ namespace DBtiketTool.Entities {
 		TbAkStatusColumn whichComparison;
 			
 		/// <summary>
-		/// Leaves whichComparison at the enum's default value.
+		/// Sets whichComparison to the first column.
 		/// </summary>
 		public TbAkStatusComparer() 
 		{
+			whichComparison = TbAkStatusColumn.EntryNum;
 		}
 
 		public TbAkStatusComparer(TbAkStatusColumn column) 

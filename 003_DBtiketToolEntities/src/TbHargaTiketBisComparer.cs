@@ -24,6 +24,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
       	public TbHargaTiketBisComparer()
       	{
+			whichComparison = TbHargaTiketBisColumn.Kode;
       	}
 
       	/// <summary>

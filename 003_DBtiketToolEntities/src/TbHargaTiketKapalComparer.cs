@@ -67,15 +67,17 @@ namespace DBtiketTool.Entities
 	public class TbHargaTiketKapalComparer : IComparer<TbHargaTiketKapal>
 	{
 		/// <summary>
-		/// Left at the enum's default member when the parameterless constructor is used, so sorting
-		/// then uses that first column.
+		/// Set to the first column when the parameterless constructor is used.
 		/// </summary>
 		private TbHargaTiketKapalColumn whichComparison;
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbHargaTiketKapalComparer"/> class.
 		/// </summary>
-		public TbHargaTiketKapalComparer() {}
+		public TbHargaTiketKapalComparer()
+		{
+			this.whichComparison = TbHargaTiketKapalColumn.Kode;
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbHargaTiketKapalComparer"/> class.

@@ -8,10 +8,11 @@ namespace DBtiketTool.Entities {
 		TbJualCargoColumn whichComparison;
 			
 		/// <summary>
-		/// Leaves whichComparison at the enum's default value.
+		/// Sets whichComparison to the first column.
 		/// </summary>
 		public TbJualCargoComparer() 
 		{
+			whichComparison = TbJualCargoColumn.Idtran;
 		}
 
 		public TbJualCargoComparer(TbJualCargoColumn column) 

@@ -8,10 +8,11 @@ namespace DBtiketTool.Entities {
 		TbJualTiketKaDetilColumn whichComparison;
 			
 		/// <summary>
-		/// Leaves whichComparison at the enum's default value.
+		/// Sets whichComparison to the first column.
 		/// </summary>
 		public TbJualTiketKaDetilComparer() 
 		{
+			whichComparison = TbJualTiketKaDetilColumn.IdDetil;
 		}
 
 		public TbJualTiketKaDetilComparer(TbJualTiketKaDetilColumn column) 

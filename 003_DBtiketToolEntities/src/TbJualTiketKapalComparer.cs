@@ -9,8 +9,8 @@ namespace DBtiketTool.Entities
 	public class TbJualTiketKapalComparer : IComparer<TbJualTiketKapal>
 	{
 		/// <summary>
-		/// Without the column constructor or a WhichComparison assignment, this holds the enum's
-		/// default member.
+		/// Without the column constructor or a WhichComparison assignment, this holds the first
+		/// column.
 		/// </summary>
 		TbJualTiketKapalColumn whichComparison;
 		
@@ -19,6 +19,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbJualTiketKapalComparer()
 		{
+			this.whichComparison = TbJualTiketKapalColumn.NoBooking;
 		}
 
 		/// <summary>

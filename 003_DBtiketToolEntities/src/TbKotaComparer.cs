@@ -6,13 +6,14 @@ namespace DBtiketTool.Entities
 	public class TbKotaComparer : System.Collections.Generic.IComparer<TbKota>
 	{
 		/// <summary>
-		/// Keeps the enum's default value when the parameterless constructor is used.
+		/// Set to the first column when the parameterless constructor is used.
 		/// </summary>
 		private TbKotaColumn whichComparison;
 
 		#region Constructors
 		public TbKotaComparer ()
 		{
+			whichComparison = TbKotaColumn.Idkota;
 		}
 		
 		public TbKotaComparer (TbKotaColumn column)

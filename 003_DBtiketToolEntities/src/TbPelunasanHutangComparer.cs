@@ -19,6 +19,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbPelunasanHutangComparer()
 		{
+			this.whichComparison = TbPelunasanHutangColumn.NoBukti;
 		}
 
 		/// <summary>
@@ -26,7 +27,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbPelunasanHutangComparer(TbPelunasanHutangColumn column)
 		{
-			// With the parameterless constructor the column is the enum's default value until
+			// With the parameterless constructor the column is the first one until
 			// WhichComparison is set.
 			this.whichComparison = column;	
 		}

@@ -20,6 +20,7 @@ namespace DBtiketTool.Entities
 		///</summary>
 		public TbPelunasanPiutComparer()
 		{
+			this.whichComparison = TbPelunasanPiutColumn.NoBukti;
 		}
 
 		///<summary>

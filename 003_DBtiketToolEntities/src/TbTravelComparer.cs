@@ -25,14 +25,15 @@ namespace DBtiketTool.Entities
 	{
 		#region Comparer delegates
 		/// <summary>
-		/// The default is the enum's zero value, so a comparer built with no argument sorts by that
-		/// column.
+		/// The parameterless constructor sets the first column, so a comparer built with no argument
+		/// sorts by that column.
 		/// </summary>
 		private TbTravelColumn whichComparison;
 		#endregion
 		#region Constructors
 		public TbTravelComparer()
 		{
+			this.whichComparison = TbTravelColumn.IdTravel;
 		}
 		
 		public TbTravelComparer(TbTravelColumn column)

@@ -20,15 +20,17 @@ namespace DBtiketTool.Entities
 	public class TbtransaksilainComparer : IComparer<Tbtransaksilain>
 	{
 		/// <summary>
-		/// Left at the enum's default member when the parameterless constructor is used, so sorting
-		/// then uses that first column.
+		/// Set to the first column when the parameterless constructor is used.
 		/// </summary>
 		private TbtransaksilainColumn whichComparison;
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbtransaksilainComparer"/> class.
 		/// </summary>
-		public TbtransaksilainComparer() {}
+		public TbtransaksilainComparer()
+		{
+			this.whichComparison = TbtransaksilainColumn.Idtransaksi;
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbtransaksilainComparer"/> class.

@@ -8,10 +8,11 @@ namespace DBtiketTool.Entities {
 		TransaksiagenColumn whichComparison;
 			
 		/// <summary>
-		/// Leaves whichComparison at the enum's default value.
+		/// Sets whichComparison to the first column.
 		/// </summary>
 		public TransaksiagenComparer() 
 		{
+			whichComparison = TransaksiagenColumn.NoTrans;
 		}
 
 		public TransaksiagenComparer(TransaksiagenColumn column) 

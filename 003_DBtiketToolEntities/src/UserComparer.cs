@@ -20,7 +20,9 @@ namespace DBtiketTool.Entities
 		/// 
 		/// </summary>
 		public UserComparer()
-		{}
+		{
+			this.whichComparison = UserColumn.Username;
+		}
 		
 		/// <summary>
 		/// 

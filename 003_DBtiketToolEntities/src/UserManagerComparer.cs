@@ -9,7 +9,7 @@ namespace DBtiketTool.Entities
 	public class UserManagerComparer : System.Collections.Generic.IComparer<UserManager>
 	{
 		/// <summary>
-		/// With the parameterless constructor this holds the enum's default member, so comparisons
+		/// With the parameterless constructor this holds the first column, so comparisons
 		/// use that column until WhichComparison is set.
 		/// </summary>
 		UserManagerColumn whichComparison;
@@ -19,6 +19,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public UserManagerComparer()
 		{
+			whichComparison = UserManagerColumn.AdminType;
 		}
 		
 		/// <summary>
