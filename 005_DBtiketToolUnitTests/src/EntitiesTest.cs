@@ -136,7 +136,8 @@ namespace DBtiketTool.UnitTests
 		#region Comparers and sorting
 		/// <summary>
 		/// Sorting by a column comparer orders the list in place, nulls last, equal values in
-		/// their old order; no item is removed (saved items would go to DeletedItems).
+		/// their old order; no item is removed (saved items would go to DeletedItems). A comparer
+		/// made with no column sorts by the first column.
 		/// </summary>
 		[Test]
 		public void Sort_ByColumnComparer()
@@ -163,6 +164,11 @@ namespace DBtiketTool.UnitTests
 			list.Sort(new TbKotaComparer(TbKotaColumn.Idkota));
 			Assert.AreEqual("T3-1", list[0].Idkota);
 			Assert.Throws<ArgumentNullException>(delegate { list.Sort(null); });
+
+			list.Sort(new TbKotaComparer(TbKotaColumn.Kode));
+			list.Sort(new TbKotaComparer());
+			Assert.AreEqual("T3-1", list[0].Idkota, "a comparer made with no column sorts by the first one");
+			Assert.AreEqual("T3-4", list[3].Idkota);
 		}
 		#endregion
 
