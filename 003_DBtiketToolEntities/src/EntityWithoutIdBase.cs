@@ -1368,7 +1368,7 @@ namespace DBtiketTool.Entities
 	{
 		// All columns are XORed together. A null field hashes as the empty string, and dates and
 		// decimals hash through their ToString text.
-		return this.NoBooking.GetHashCode()
+		return (this.NoBooking == null ? string.Empty : this.NoBooking).GetHashCode()
 				 ^ (this.Rt == null ? string.Empty : this.Rt).GetHashCode()
 				 ^ (this.Rw == null ? string.Empty : this.Rw).GetHashCode()
 				 ^ (this.Dusun == null ? string.Empty : this.Dusun).GetHashCode()

@@ -590,10 +590,9 @@ namespace DBtiketTool.Entities
 		public override int GetHashCode()
 		{
 			// XOR of the field hashes, with null fields hashed as an empty string.
-			// PeriodePenggajian is dereferenced without a null check, so a null code throws.
 			// Because the hash uses mutable values, an entity changed while held in a hash-based
 			// collection can no longer be found there.
-			return this.PeriodePenggajian.GetHashCode() ^ (!this.DateStart.HasValue ? string.Empty : this.DateStart.ToString()).GetHashCode() ^ (!this.DateEnd.HasValue ? string.Empty : this.DateEnd.ToString()).GetHashCode() ^ (this.TahunFiskal == null ? string.Empty : this.TahunFiskal.ToString()).GetHashCode() ^ (this.Keterangan == null ? string.Empty : this.Keterangan.ToString()).GetHashCode() ^ (this.DimasukanOleh == null ? string.Empty : this.DimasukanOleh.ToString()).GetHashCode() ^ (!this.TanggalDimasukan.HasValue ? string.Empty : this.TanggalDimasukan.ToString()).GetHashCode();
+			return (this.PeriodePenggajian == null ? string.Empty : this.PeriodePenggajian).GetHashCode() ^ (!this.DateStart.HasValue ? string.Empty : this.DateStart.ToString()).GetHashCode() ^ (!this.DateEnd.HasValue ? string.Empty : this.DateEnd.ToString()).GetHashCode() ^ (this.TahunFiskal == null ? string.Empty : this.TahunFiskal.ToString()).GetHashCode() ^ (this.Keterangan == null ? string.Empty : this.Keterangan.ToString()).GetHashCode() ^ (this.DimasukanOleh == null ? string.Empty : this.DimasukanOleh.ToString()).GetHashCode() ^ (!this.TanggalDimasukan.HasValue ? string.Empty : this.TanggalDimasukan.ToString()).GetHashCode();
 		}
 		
 		/// <summary>

@@ -795,9 +795,8 @@ namespace DBtiketTool.Entities
 
 		public override int GetHashCode()
 		{
-			// Combines the same fields that ValueEquals compares, so equal entities hash equally;
-			// a null Idtrans makes this throw.
-			return Idtrans.GetHashCode()
+			// Combines the same fields that ValueEquals compares, so equal entities hash equally.
+			return (Idtrans == null ? string.Empty : Idtrans).GetHashCode()
 			 ^ (Tgltrans == null ? string.Empty : Tgltrans.ToString()).GetHashCode()
 			 ^ (IdAgen == null ? string.Empty : IdAgen.ToString()).GetHashCode()
 			 ^ (Nominal == null ? string.Empty : Nominal.ToString()).GetHashCode()

@@ -713,9 +713,8 @@ namespace DBtiketTool.Entities
 
 		public override int GetHashCode()
 		{			
-			// NamaPerusahaan is not null-guarded, so hashing with a null name throws. For Logo,
-			// ToString gives the type name, so every non-null logo hashes alike.
-			return  this.NamaPerusahaan.GetHashCode()			        
+			// For Logo, ToString gives the type name, so every non-null logo hashes alike.
+			return  (this.NamaPerusahaan == null ? string.Empty : this.NamaPerusahaan).GetHashCode()			        
 			^	(this.AlamatPerusahaan == null ? string.Empty : this.AlamatPerusahaan.ToString()).GetHashCode()
 			^	(this.NoTelpon == null ? string.Empty : this.NoTelpon.ToString()).GetHashCode()
 			^	(this.NoFax == null ? string.Empty : this.NoFax.ToString()).GetHashCode()

@@ -590,10 +590,10 @@ namespace DBtiketTool.Entities
         /// </returns>
 		public override int GetHashCode()
 		{
-			// This throws when Kode is null. Byte[].ToString gives the type name, so every
-			// non-null signature hashes the same; only null versus non-null changes the hash.
+			// Byte[].ToString gives the type name, so every non-null signature hashes the same;
+			// only null versus non-null changes the hash.
 			return
-				this.Kode.GetHashCode() ^
+				(this.Kode == null ? string.Empty : this.Kode).GetHashCode() ^
 (this.TandaTangan == null ? string.Empty : this.TandaTangan.ToString()).GetHashCode()
 				;
 		}

@@ -544,7 +544,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return IdAgen.GetHashCode()^((Kode == null) ? string.Empty : Kode.ToString()).GetHashCode()^((Nama == null) ? string.Empty : Nama.ToString()).GetHashCode();
+			return ((IdAgen == null) ? string.Empty : IdAgen).GetHashCode()^((Kode == null) ? string.Empty : Kode.ToString()).GetHashCode()^((Nama == null) ? string.Empty : Nama.ToString()).GetHashCode();
 		}
 		
 		/// <summary>

@@ -855,10 +855,10 @@ namespace DBtiketTool.Entities
 			// through ToString(). For example, Bulan 3 and Bulan null hash differently. Because
 			// XOR is used, the order in which columns are combined does not affect the result.
 			return 
-				this.NoBukti.GetHashCode() ^
-				this.NoAkun.GetHashCode() ^
+				(this.NoBukti == null ? string.Empty : this.NoBukti).GetHashCode() ^
+				(this.NoAkun == null ? string.Empty : this.NoAkun).GetHashCode() ^
 				this.Tanggal.GetHashCode() ^
-				this.Keterangan.GetHashCode() ^
+				(this.Keterangan == null ? string.Empty : this.Keterangan).GetHashCode() ^
 				(!this.Debet.HasValue ? string.Empty : this.Debet.ToString()).GetHashCode() ^
 				(!this.Kredit.HasValue ? string.Empty : this.Kredit.ToString()).GetHashCode() ^
 				(!this.EntryNum.HasValue ? string.Empty : this.EntryNum.ToString()).GetHashCode() ^

@@ -772,7 +772,7 @@ namespace DBtiketTool.Entities
 				// A null field hashes as an empty string, so it hashes the same as "". Equality
 				// still tells the two apart, which is allowed, since equal hash codes need not
 				// mean equal values.
-				return this.NoAkun.GetHashCode() ^
+				return (this.NoAkun == null ? string.Empty : this.NoAkun).GetHashCode() ^
 				(this.Nama == null ? string.Empty : this.Nama.ToString()).GetHashCode() ^ 
 				(this.SaldoNormal == null ? string.Empty : this.SaldoNormal.ToString()).GetHashCode() ^ 
 				(this.Keterangan == null ? string.Empty : this.Keterangan.ToString()).GetHashCode() ^ 

@@ -925,8 +925,8 @@ namespace DBtiketTool.Entities
 		public override int GetHashCode()
 		{
 			// Every column is part of the hash, so a row's hash changes whenever any value
-			// changes. A null string column throws here.
-			return this.NoBukti.GetHashCode() ^ this.NoAkun.GetHashCode() ^ this.Keterangan.GetHashCode() ^ this.Debet.GetHashCode() ^ this.Kredit.GetHashCode() ^ this.No.GetHashCode();
+			// changes. A null string column hashes as an empty string.
+			return (this.NoBukti == null ? string.Empty : this.NoBukti).GetHashCode() ^ (this.NoAkun == null ? string.Empty : this.NoAkun).GetHashCode() ^ (this.Keterangan == null ? string.Empty : this.Keterangan).GetHashCode() ^ this.Debet.GetHashCode() ^ this.Kredit.GetHashCode() ^ this.No.GetHashCode();
 		}
 		
 		/// <summary>

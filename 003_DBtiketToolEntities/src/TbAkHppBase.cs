@@ -1000,11 +1000,10 @@ namespace DBtiketTool.Entities
 		/// <returns>A hash code for the current <see cref="TbAkHpp"/>.</returns>
 		public override int GetHashCode()
 		{
-			// Null strings are not guarded here, so a null NoBukti, NoAkun or Keterangan throws
-			// NullReferenceException when the hash is computed. Nullable fields hash as their
+			// Null strings hash as the empty string. Nullable fields hash as their
 			// string form, or as the empty string when they have no value, so a missing Debet and
 			// one holding a value whose text is empty would hash alike.
-			return NoBukti.GetHashCode()^NoAkun.GetHashCode()^Tanggal.GetHashCode()^Keterangan.GetHashCode()^((!this.Debet.HasValue) ? string.Empty : this.Debet.ToString()).GetHashCode()^((!this.Kredit.HasValue) ? string.Empty : this.Kredit.ToString()).GetHashCode()^((!this.EntryNum.HasValue) ? string.Empty : this.EntryNum.ToString()).GetHashCode()^((!this.Bulan.HasValue) ? string.Empty : this.Bulan.ToString()).GetHashCode()^((!this.Tahun.HasValue) ? string.Empty : this.Tahun.ToString()).GetHashCode();
+			return ((NoBukti == null) ? string.Empty : NoBukti).GetHashCode()^((NoAkun == null) ? string.Empty : NoAkun).GetHashCode()^Tanggal.GetHashCode()^((Keterangan == null) ? string.Empty : Keterangan).GetHashCode()^((!this.Debet.HasValue) ? string.Empty : this.Debet.ToString()).GetHashCode()^((!this.Kredit.HasValue) ? string.Empty : this.Kredit.ToString()).GetHashCode()^((!this.EntryNum.HasValue) ? string.Empty : this.EntryNum.ToString()).GetHashCode()^((!this.Bulan.HasValue) ? string.Empty : this.Bulan.ToString()).GetHashCode()^((!this.Tahun.HasValue) ? string.Empty : this.Tahun.ToString()).GetHashCode();
 		}
 		
 		/// <summary>

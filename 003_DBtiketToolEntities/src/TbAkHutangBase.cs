@@ -752,10 +752,10 @@ namespace DBtiketTool.Entities
 			// empty string's hash. For example, a Debet of 5.00 hashes as the string "5.00", so
 			// 5.00 and 5.0 hash differently even though decimal equality treats them as equal.
 			return
-				this.NoBukti.GetHashCode() ^ 
-				this.NoAkun.GetHashCode() ^ 
+				(this.NoBukti != null ? this.NoBukti : string.Empty).GetHashCode() ^ 
+				(this.NoAkun != null ? this.NoAkun : string.Empty).GetHashCode() ^ 
 				this.Tanggal.GetHashCode() ^ 
-				this.Keterangan.GetHashCode() ^ 
+				(this.Keterangan != null ? this.Keterangan : string.Empty).GetHashCode() ^ 
 				(this.Debet.HasValue ? this.Debet.ToString() : string.Empty).GetHashCode() ^ 
 				(this.Kredit.HasValue ? this.Kredit.ToString() : string.Empty).GetHashCode() ^ 
 				(this.EntryNum.HasValue ? this.EntryNum.ToString() : string.Empty).GetHashCode() ^ 

@@ -563,9 +563,9 @@ namespace DBtiketTool.Entities
         /// <returns>A hash code for the current <see cref="TbAkKatCoaBase"/> instance.</returns>
         public override int GetHashCode()
         {                
-            // Throws if IdKategori is null. A null NamaKategori hashes the same as an empty
+            // A null IdKategori or NamaKategori hashes the same as an empty
             // string.
-            return this.IdKategori.GetHashCode() ^ ((object)this.NamaKategori == null ? string.Empty : this.NamaKategori.ToString()).GetHashCode();
+            return (this.IdKategori == null ? string.Empty : this.IdKategori).GetHashCode() ^ ((object)this.NamaKategori == null ? string.Empty : this.NamaKategori.ToString()).GetHashCode();
         }
 		
 		

@@ -800,15 +800,15 @@ namespace DBtiketTool.Entities
 	/// </summary>
 	public override int GetHashCode()
 	{	
-		// The four key columns are hashed directly, so a null NoBukti, NoAkun or Keterangan
-		// throws. Nullable columns hash their string form, with null hashing like an empty string.
+		// A null NoBukti, NoAkun or Keterangan hashes like an empty string. Nullable columns
+		// hash their string form, with null hashing like an empty string.
 		// For example, Debet 10.50 hashes "10.50", which differs from the hash of 10.5, even
 		// though ValueEquals treats those two values as equal.
 		return
-			this.NoBukti.GetHashCode() ^
-			this.NoAkun.GetHashCode() ^
+			(this.NoBukti == null ? String.Empty : this.NoBukti).GetHashCode() ^
+			(this.NoAkun == null ? String.Empty : this.NoAkun).GetHashCode() ^
 			this.Tanggal.GetHashCode() ^
-			this.Keterangan.GetHashCode() ^
+			(this.Keterangan == null ? String.Empty : this.Keterangan).GetHashCode() ^
 			(!this.Debet.HasValue ? String.Empty : this.Debet.ToString()).GetHashCode() ^
 			(!this.Kredit.HasValue ? String.Empty : this.Kredit.ToString()).GetHashCode() ^
 			(!this.EntryNum.HasValue ? String.Empty : this.EntryNum.ToString()).GetHashCode() ^

@@ -982,14 +982,14 @@ namespace DBtiketTool.Entities
         {        	
 			// The hash is taken over current values, including non-key fields. It changes whenever
 			// a field is edited, so an entity must not be mutated while it is a key in a hash set
-			// or dictionary. A null NoBukti, NoAkun or Keterangan throws here. Empty strings stand
+			// or dictionary. Empty strings stand
 			// in for null numbers, so null and an unset value hash alike. XOR also lets equal
 			// fields cancel each other out.
 			return
-				NoBukti.GetHashCode() ^
-				NoAkun.GetHashCode() ^
+				(NoBukti == null ? string.Empty : NoBukti).GetHashCode() ^
+				(NoAkun == null ? string.Empty : NoAkun).GetHashCode() ^
 				Tanggal.GetHashCode() ^
-				Keterangan.GetHashCode() ^
+				(Keterangan == null ? string.Empty : Keterangan).GetHashCode() ^
 				(!Debet.HasValue ? string.Empty : Debet.ToString()).GetHashCode() ^
 				(!Kredit.HasValue ? string.Empty : Kredit.ToString()).GetHashCode() ^
 				(!EntryNum.HasValue ? string.Empty : EntryNum.ToString()).GetHashCode() ^

@@ -708,10 +708,10 @@ namespace DBtiketTool.Entities
 		/// <returns>A hash code for the current TbAkPendapatanLainBase.</returns>
 		public override int GetHashCode()
 		{
-			// This throws if any key string is null. The nullable fields hash their text form, and
+			// The nullable fields hash their text form, and
 			// null hashes as an empty string. Because these fields can be changed, an entity whose
 			// values change while it is in a hashed collection can no longer be found there.
-			return (this.NoBukti.GetHashCode() ^ this.NoAkun.GetHashCode() ^ this.Tanggal.GetHashCode() ^ this.Keterangan.GetHashCode() ^ ((!this.Debet.HasValue) ? string.Empty : this.Debet.ToString()).GetHashCode() ^ ((!this.Kredit.HasValue) ? string.Empty : this.Kredit.ToString()).GetHashCode() ^ ((!this.EntryNum.HasValue) ? string.Empty : this.EntryNum.ToString()).GetHashCode() ^ ((!this.Bulan.HasValue) ? string.Empty : this.Bulan.ToString()).GetHashCode() ^ ((!this.Tahun.HasValue) ? string.Empty : this.Tahun.ToString()).GetHashCode());
+			return (((this.NoBukti == null) ? string.Empty : this.NoBukti).GetHashCode() ^ ((this.NoAkun == null) ? string.Empty : this.NoAkun).GetHashCode() ^ this.Tanggal.GetHashCode() ^ ((this.Keterangan == null) ? string.Empty : this.Keterangan).GetHashCode() ^ ((!this.Debet.HasValue) ? string.Empty : this.Debet.ToString()).GetHashCode() ^ ((!this.Kredit.HasValue) ? string.Empty : this.Kredit.ToString()).GetHashCode() ^ ((!this.EntryNum.HasValue) ? string.Empty : this.EntryNum.ToString()).GetHashCode() ^ ((!this.Bulan.HasValue) ? string.Empty : this.Bulan.ToString()).GetHashCode() ^ ((!this.Tahun.HasValue) ? string.Empty : this.Tahun.ToString()).GetHashCode());
 		}
 
 

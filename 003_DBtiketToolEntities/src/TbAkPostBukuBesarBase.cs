@@ -1091,15 +1091,14 @@ namespace DBtiketTool.Entities
 		/// <returns>A 32-bit signed integer hash code.</returns>
 		public override int GetHashCode()
 		{
-			// NoAkun, NoBukti and Keterangan are hashed without a null check, so this throws
-			// NullReferenceException while any of them is null. The nullable columns hash the
+			// The nullable columns hash the
 			// empty string when null, so a null and an empty string give the same hash; Equals
 			// still tells them apart.
-			return 						entityData.NoAkun.GetHashCode() 
+			return 						(entityData.NoAkun == null ? string.Empty : entityData.NoAkun).GetHashCode() 
    ^ (entityData.Nama == null ? string.Empty : entityData.Nama.ToString()).GetHashCode()
    ^ (!entityData.Tanggal.HasValue ? string.Empty : entityData.Tanggal.ToString()).GetHashCode()
-						^ 						entityData.NoBukti.GetHashCode() 
-						^ 						entityData.Keterangan.GetHashCode() 
+						^ 						(entityData.NoBukti == null ? string.Empty : entityData.NoBukti).GetHashCode() 
+						^ 						(entityData.Keterangan == null ? string.Empty : entityData.Keterangan).GetHashCode() 
 						^ 						entityData.Debet.GetHashCode() 
 						^ 						entityData.Kredit.GetHashCode() 
    ^ (entityData.SubKategori == null ? string.Empty : entityData.SubKategori.ToString()).GetHashCode()

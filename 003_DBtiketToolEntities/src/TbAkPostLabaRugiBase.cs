@@ -766,7 +766,7 @@ namespace DBtiketTool.Entities
 			// The hash is the XOR of the per-field hashes, with a null field hashed as an empty
 			// string. A null field and an empty one therefore hash alike, which equal entities
 			// still satisfy.
-			return this.NoAkun.GetHashCode()^		
+			return (this.NoAkun == null? string.Empty : this.NoAkun).GetHashCode()^		
 				(this.Nama == null? string.Empty : this.Nama.ToString()).GetHashCode()^		
 				(this.NamaKategori == null? string.Empty : this.NamaKategori.ToString()).GetHashCode()^		
 				(!this.Debet.HasValue? string.Empty : this.Debet.ToString()).GetHashCode()^		

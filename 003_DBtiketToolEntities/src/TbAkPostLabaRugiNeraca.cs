@@ -804,7 +804,7 @@ EntityId.NoAkun = value;
 		{ 
 			// Null strings and null decimals both hash as the empty string, so a null field and an
 			// empty-string field add the same term to the hash.
-			return this.NoAkun.GetHashCode()^((this.Nama == null) ? string.Empty : this.Nama.ToString()).GetHashCode()^((this.NamaKategori == null) ? string.Empty : this.NamaKategori.ToString()).GetHashCode()^((!this.Debet.HasValue) ? string.Empty : this.Debet.ToString()).GetHashCode()^((!this.Kredit.HasValue) ? string.Empty : this.Kredit.ToString()).GetHashCode()^((this.SaldoNormal == null) ? string.Empty : this.SaldoNormal.ToString()).GetHashCode()^((this.Info == null) ? string.Empty : this.Info.ToString()).GetHashCode();
+			return ((this.NoAkun == null) ? string.Empty : this.NoAkun).GetHashCode()^((this.Nama == null) ? string.Empty : this.Nama.ToString()).GetHashCode()^((this.NamaKategori == null) ? string.Empty : this.NamaKategori.ToString()).GetHashCode()^((!this.Debet.HasValue) ? string.Empty : this.Debet.ToString()).GetHashCode()^((!this.Kredit.HasValue) ? string.Empty : this.Kredit.ToString()).GetHashCode()^((this.SaldoNormal == null) ? string.Empty : this.SaldoNormal.ToString()).GetHashCode()^((this.Info == null) ? string.Empty : this.Info.ToString()).GetHashCode();
 		}
 
 		public virtual bool Equals(TbAkPostLabarugiNeracaBase toObject)

@@ -1095,7 +1095,7 @@ namespace DBtiketTool.Entities
 			// by value also hash equally. Do not use these rows as dictionary keys while they are
 			// being edited, because the hash changes whenever a field changes.
 			return
-	this.NoAkun.GetHashCode()^
+	((this.NoAkun == null) ? String.Empty : this.NoAkun).GetHashCode()^
 	((this.Nama == null) ? String.Empty : this.Nama.ToString()).GetHashCode()^
 	((this.SaldoNormal == null) ? String.Empty : this.SaldoNormal.ToString()).GetHashCode()^
 	((this.Keterangan == null) ? String.Empty : this.Keterangan.ToString()).GetHashCode()^

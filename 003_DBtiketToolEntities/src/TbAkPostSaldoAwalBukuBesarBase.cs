@@ -680,11 +680,10 @@ namespace DBtiketTool.Entities
 		/// </returns>		
 		public override int GetHashCode()
 		{
-			// Nama and JournalNum are null-guarded, but NoAkun and Kategori are not, so hashing an
-			// entity with either one null throws.
-			return   NoAkun.GetHashCode()
+			// A null NoAkun, Nama, Kategori or JournalNum hashes as an empty string.
+			return   (NoAkun == null ? String.Empty : NoAkun).GetHashCode()
 				^ (Nama == null ? String.Empty : Nama.ToString()).GetHashCode()
-				^ Kategori.GetHashCode()
+				^ (Kategori == null ? String.Empty : Kategori).GetHashCode()
 				^ Saldo.GetHashCode()
 				^ (JournalNum == null ? String.Empty : JournalNum.ToString()).GetHashCode()
 				;

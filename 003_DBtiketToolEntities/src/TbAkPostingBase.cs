@@ -753,9 +753,9 @@ namespace DBtiketTool.Entities
     	    // and equal terms cancel under XOR. With Debet = 5, Kredit = 5 and the other nullables
     	    // null, the two "5" terms cancel out.
     	    return 
-				NoAkun.GetHashCode()
+				(NoAkun == null ? string.Empty : NoAkun).GetHashCode()
 				^ Tanggal.GetHashCode()
-				^ Keterangan.GetHashCode()
+				^ (Keterangan == null ? string.Empty : Keterangan).GetHashCode()
 				^ (!Debet.HasValue ? string.Empty : Debet.ToString()).GetHashCode()
 				^ (!Kredit.HasValue ? string.Empty : Kredit.ToString()).GetHashCode()
 				^ (!EntryNum.HasValue ? string.Empty : EntryNum.ToString()).GetHashCode()

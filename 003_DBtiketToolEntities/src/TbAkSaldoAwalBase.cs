@@ -1018,10 +1018,10 @@ namespace DBtiketTool.Entities
 		/// <returns>A hash code for the current Object.</returns>
 		public override int GetHashCode()
 		{
-			// Every column is in the hash, matching ValueEquals; NoAkun and Keterangan must be
-			// non-null or GetHashCode throws. Nullable numbers hash as their text or as an empty
+			// Every column is in the hash, matching ValueEquals; a null NoAkun or Keterangan hashes
+			// as an empty string. Nullable numbers hash as their text or as an empty
 			// string.
-			return (this.NoAkun.GetHashCode() ^ this.Tanggal.GetHashCode() ^ this.Keterangan.GetHashCode() ^ (!this.Debet.HasValue ? string.Empty : this.Debet.ToString()).GetHashCode() ^ (!this.Kredit.HasValue ? string.Empty : this.Kredit.ToString()).GetHashCode() ^ (!this.EntryNum.HasValue ? string.Empty : this.EntryNum.ToString()).GetHashCode() ^ (!this.Bulan.HasValue ? string.Empty : this.Bulan.ToString()).GetHashCode() ^ (!this.Tahun.HasValue ? string.Empty : this.Tahun.ToString()).GetHashCode());
+			return ((this.NoAkun == null ? string.Empty : this.NoAkun).GetHashCode() ^ this.Tanggal.GetHashCode() ^ (this.Keterangan == null ? string.Empty : this.Keterangan).GetHashCode() ^ (!this.Debet.HasValue ? string.Empty : this.Debet.ToString()).GetHashCode() ^ (!this.Kredit.HasValue ? string.Empty : this.Kredit.ToString()).GetHashCode() ^ (!this.EntryNum.HasValue ? string.Empty : this.EntryNum.ToString()).GetHashCode() ^ (!this.Bulan.HasValue ? string.Empty : this.Bulan.ToString()).GetHashCode() ^ (!this.Tahun.HasValue ? string.Empty : this.Tahun.ToString()).GetHashCode());
 		}
 		#endregion
 		

@@ -955,10 +955,10 @@ namespace DBtiketTool.Entities
 			// empty string when it has no value.
 			return
 			this.Tgl.GetHashCode()^
-			this.NoId.GetHashCode()^
-			this.NoAkun.GetHashCode()^
-			this.NamaAkun.GetHashCode()^
-			this.Keterangan.GetHashCode()^
+			(this.NoId == null ? string.Empty : this.NoId).GetHashCode()^
+			(this.NoAkun == null ? string.Empty : this.NoAkun).GetHashCode()^
+			(this.NamaAkun == null ? string.Empty : this.NamaAkun).GetHashCode()^
+			(this.Keterangan == null ? string.Empty : this.Keterangan).GetHashCode()^
 			(!this.D.HasValue ? string.Empty : this.D.ToString()).GetHashCode()^
 			(!this.K.HasValue ? string.Empty : this.K.ToString()).GetHashCode()^
 			(!this.S.HasValue ? string.Empty : this.S.ToString()).GetHashCode()

@@ -543,10 +543,9 @@ namespace DBtiketTool.Entities
 		/// <returns>Integer hash code</returns>
 		public override int GetHashCode()
 		{
-			// Only the key is hashed directly, so a null IdSubKategori throws here; the other
-			// columns hash as empty text when null.
+			// Every column hashes as empty text when null.
 			return
-				this.IdSubKategori.GetHashCode()^(this.IdKategori == null ? string.Empty : this.IdKategori.ToString()).GetHashCode()^(this.NamaSubKategori == null ? string.Empty : this.NamaSubKategori.ToString()).GetHashCode();
+				(this.IdSubKategori == null ? string.Empty : this.IdSubKategori).GetHashCode()^(this.IdKategori == null ? string.Empty : this.IdKategori.ToString()).GetHashCode()^(this.NamaSubKategori == null ? string.Empty : this.NamaSubKategori.ToString()).GetHashCode();
 		}
 
 		/// <summary>

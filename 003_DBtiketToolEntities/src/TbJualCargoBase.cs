@@ -1284,10 +1284,10 @@ namespace DBtiketTool.Entities
 		public override int GetHashCode()
 		{
 			// Nullable values are hashed through their string form, with null mapping to the empty
-			// string. A null Idtran throws. The hash reads every column, so it changes whenever
+			// string. The hash reads every column, so it changes whenever
 			// any column is edited.
 			return
-				this.Idtran.GetHashCode() ^
+				((this.Idtran == null) ? string.Empty : this.Idtran).GetHashCode() ^
 				(!this.Tgltran.HasValue ? string.Empty : this.Tgltran.ToString()).GetHashCode() ^
 				((this.Nama == null) ? string.Empty : this.Nama.ToString()).GetHashCode() ^
 				((this.Nohp == null) ? string.Empty : this.Nohp.ToString()).GetHashCode() ^

@@ -1019,11 +1019,11 @@ namespace DBtiketTool.Entities
 		/// <returns></returns>
 		public override int GetHashCode()
 		{
-		    // XOR of each field's string hash, with nulls hashed as an empty string. Nobooking has
-		    // no null guard and throws if it is null. The hash changes when any field changes, so
+		    // XOR of each field's string hash, with nulls hashed as an empty string.
+		    // The hash changes when any field changes, so
 		    // an entity must not be mutated while it is a key in a hashed collection.
 		    return (Tgltrans.HasValue?Tgltrans.ToString():String.Empty).GetHashCode() ^
-			       Nobooking.GetHashCode() ^
+			       (Nobooking==null?String.Empty:Nobooking).GetHashCode() ^
 			       (Nama==null?String.Empty:Nama.ToString()).GetHashCode() ^
 			       (Kodeagen==null?String.Empty:Kodeagen.ToString()).GetHashCode() ^
 			       (Kodetiket==null?String.Empty:Kodetiket.ToString()).GetHashCode() ^

@@ -1328,7 +1328,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return this.NoBooking.GetHashCode() ^
+			return (( this.NoBooking == null ) ? String.Empty : this.NoBooking).GetHashCode() ^
 				(( this.Rt == null ) ? String.Empty : this.Rt.ToString()).GetHashCode() ^
 				(( this.Rw == null ) ? String.Empty : this.Rw.ToString()).GetHashCode() ^
 				(( this.Dusun == null ) ? String.Empty : this.Dusun.ToString()).GetHashCode() ^

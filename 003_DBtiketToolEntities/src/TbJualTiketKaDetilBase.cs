@@ -329,7 +329,7 @@ namespace DBtiketTool.Entities
 			// The column hashes are combined with XOR. A null column hashes like an empty string,
 			// so null and "" give the same hash even though ValueEquals treats them as different.
 			// Umur 30 and HargaTiket 30 are hashed through their text, "30".
-			return 			(this.IdDetil.GetHashCode()) ^ 
+			return 			((this.IdDetil == null ? string.Empty : this.IdDetil).GetHashCode()) ^ 
 			((this.NoBooking == null ? string.Empty : this.NoBooking.ToString()).GetHashCode()) ^ 
 			((this.Nama == null ? string.Empty : this.Nama.ToString()).GetHashCode()) ^ 
 			((this.JenisKelamin == null ? string.Empty : this.JenisKelamin.ToString()).GetHashCode()) ^ 

@@ -1232,14 +1232,13 @@ namespace DBtiketTool.Entities
 		public override int GetHashCode()
 		{
 			#region GetHashCodeWithKeys 
-			// NoBooking is dereferenced without a null check, so hashing an entity whose NoBooking
-			// is null throws NullReferenceException; every other field is folded in as its string
+			// Every field is folded in as its string
 			// form, with null mapped to the empty string. Because XOR is order-free and equal
 			// values cancel, two fields holding the same text contribute nothing, e.g. Rt "1" and
 			// Rw "1" hash the same as both null. The hash depends on every mutable field, so
 			// changing any property after the entity is placed in a hash-based collection leaves
 			// it in the wrong bucket.
-			return NoBooking.GetHashCode() ^ 
+			return ((NoBooking == null) ? string.Empty : NoBooking).GetHashCode() ^ 
 					((Rt == null) ? string.Empty : Rt.ToString()).GetHashCode() ^ 
 					((Rw == null) ? string.Empty : Rw.ToString()).GetHashCode() ^ 
 					((Dusun == null) ? string.Empty : Dusun.ToString()).GetHashCode() ^ 

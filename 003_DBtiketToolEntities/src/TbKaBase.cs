@@ -496,7 +496,7 @@ namespace DBtiketTool.Entities
 		{
 			// Combines the same four fields that ValueEquals compares, so equal entities hash
 			// equal. A null Kode, Nama or Rute hashes like an empty string.
-			return Idka.GetHashCode()^((Kode==null)?string.Empty:Kode.ToString()).GetHashCode()^((Nama==null)?string.Empty:Nama.ToString()).GetHashCode()^((Rute==null)?string.Empty:Rute.ToString()).GetHashCode();
+			return ((Idka==null)?string.Empty:Idka).GetHashCode()^((Kode==null)?string.Empty:Kode.ToString()).GetHashCode()^((Nama==null)?string.Empty:Nama.ToString()).GetHashCode()^((Rute==null)?string.Empty:Rute.ToString()).GetHashCode();
 		}
 		
 		public virtual bool Equals(TbKaBase toObject)

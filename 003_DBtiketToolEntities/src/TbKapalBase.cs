@@ -579,9 +579,9 @@ namespace DBtiketTool.Entities
 		/// <returns>A hash code for the current <see cref="Object"/>.</returns>
 	    public override int GetHashCode()
         {
-            // IdKapal must not be null here or this throws. Because the hash uses mutable fields,
+            // Because the hash uses mutable fields,
             // changing them while the entity sits in a hash set or dictionary loses it there.
-            return ( IdKapal.GetHashCode() ^ ((Kode == null) ? System.String.Empty : Kode.ToString()).GetHashCode() ^ ((Nama == null) ? System.String.Empty : Nama.ToString()).GetHashCode() );
+            return ( ((IdKapal == null) ? System.String.Empty : IdKapal).GetHashCode() ^ ((Kode == null) ? System.String.Empty : Kode.ToString()).GetHashCode() ^ ((Nama == null) ? System.String.Empty : Nama.ToString()).GetHashCode() );
         } // GetHashCode
 	    
 		/// <summary>

@@ -447,7 +447,7 @@ namespace DBtiketTool.Entities
 		{
 			// Combines the same three fields that ValueEquals compares, so equal entities hash
 			// equal. A null Kode or Nama hashes like an empty string.
-			return Idkota.GetHashCode()^((Kode==null)?string.Empty:Kode.ToString()).GetHashCode()^((Nama==null)?string.Empty:Nama.ToString()).GetHashCode();
+			return ((Idkota==null)?string.Empty:Idkota).GetHashCode()^((Kode==null)?string.Empty:Kode.ToString()).GetHashCode()^((Nama==null)?string.Empty:Nama.ToString()).GetHashCode();
 		}
 		
 		public virtual bool Equals(TbKotaBase toObject)

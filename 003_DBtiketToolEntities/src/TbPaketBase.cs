@@ -794,9 +794,8 @@ namespace DBtiketTool.Entities
 		public override int GetHashCode()
 		{
 			// Combines all four column values, so the hash changes whenever a column changes; an
-			// entity used as a dictionary or hash set key must not be edited while stored. IdPaket
-			// is not null-guarded like the other columns.
-			return this.IdPaket.GetHashCode() ^ ((Kode == null ? String.Empty : Kode.ToString()).GetHashCode())  ^ ((Nama == null ? String.Empty : Nama.ToString()).GetHashCode())  ^ ((Perusahaan == null ? String.Empty : Perusahaan.ToString()).GetHashCode()) ;
+			// entity used as a dictionary or hash set key must not be edited while stored.
+			return (IdPaket == null ? String.Empty : IdPaket).GetHashCode() ^ ((Kode == null ? String.Empty : Kode.ToString()).GetHashCode())  ^ ((Nama == null ? String.Empty : Nama.ToString()).GetHashCode())  ^ ((Perusahaan == null ? String.Empty : Perusahaan.ToString()).GetHashCode()) ;
 		}
 		
 		/// <summary>

@@ -784,13 +784,13 @@ namespace DBtiketTool.Entities
 		public override int GetHashCode()
 		{
 		   	// All eight columns are XORed. Nullable and optional values are hashed through their
-		   	// string form, with empty text for null. The four key columns are hashed directly and
-		   	// throw when null. Editing any field changes the hash, so an entity should not be
+		   	// string form, with empty text for null; a null key column also hashes as empty text.
+		   	// Editing any field changes the hash, so an entity should not be
 		   	// edited while it is a key in a hashed collection.
-		   	return this.NoBukti.GetHashCode()
-		   		^ this.NoInvoice.GetHashCode()
-		   		^ this.NoAkun.GetHashCode()
-		   		^ this.NoTransaksi.GetHashCode()
+		   	return (this.NoBukti == null ? String.Empty : this.NoBukti).GetHashCode()
+		   		^ (this.NoInvoice == null ? String.Empty : this.NoInvoice).GetHashCode()
+		   		^ (this.NoAkun == null ? String.Empty : this.NoAkun).GetHashCode()
+		   		^ (this.NoTransaksi == null ? String.Empty : this.NoTransaksi).GetHashCode()
 		   		^ (!this.Pelunasan.HasValue ? string.Empty : this.Pelunasan.ToString()).GetHashCode()
 		   		^ (this.Keterangan == null ? String.Empty : this.Keterangan.ToString()).GetHashCode()
 		   		^ (!this.Tanggal.HasValue ? string.Empty : this.Tanggal.ToString()).GetHashCode()

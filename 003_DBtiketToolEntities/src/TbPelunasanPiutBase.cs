@@ -995,13 +995,13 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The four key fields are read without null checks and throw when null; the other
+			// Null key fields hash as an empty string; the other
 			// fields hash through their text, with null read as an empty string.
 			return 
-				this.NoBukti.GetHashCode() ^ 
-				this.NoAkun.GetHashCode() ^ 
-				this.NoTransaksi.GetHashCode() ^ 
-				this.NoConosment.GetHashCode() ^ 
+				((this.NoBukti == null)?string.Empty:NoBukti).GetHashCode() ^ 
+				((this.NoAkun == null)?string.Empty:NoAkun).GetHashCode() ^ 
+				((this.NoTransaksi == null)?string.Empty:NoTransaksi).GetHashCode() ^ 
+				((this.NoConosment == null)?string.Empty:NoConosment).GetHashCode() ^ 
 				((this.Potongan == null)?string.Empty:Potongan.ToString()).GetHashCode() ^ 
 				((this.Keterangan == null)?string.Empty:Keterangan.ToString()).GetHashCode() ^ 
 				((this.Tanggal == null)?string.Empty:Tanggal.ToString()).GetHashCode() ^ 

@@ -529,9 +529,9 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// IdPesawat must be non-null here. A null Kode or Nama hashes like the empty string.
+			// A null IdPesawat, Kode or Nama hashes like the empty string.
 			// The hash changes whenever any of the three fields changes.
-			return (this.IdPesawat.GetHashCode()^(this.Kode == null ? string.Empty : this.Kode.ToString()).GetHashCode()^(this.Nama == null ? string.Empty : this.Nama.ToString()).GetHashCode());
+			return ((this.IdPesawat == null ? string.Empty : this.IdPesawat).GetHashCode()^(this.Kode == null ? string.Empty : this.Kode.ToString()).GetHashCode()^(this.Nama == null ? string.Empty : this.Nama.ToString()).GetHashCode());
 		}
 				/// <summary>
 		/// Determines if the current TbPesawat is equal to specified entity.

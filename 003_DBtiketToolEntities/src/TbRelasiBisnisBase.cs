@@ -592,8 +592,8 @@ namespace DBtiketTool.Entities
 
 		public override int GetHashCode()
 		{
-		    // Every column must be non-null here, or the hash throws.
-		    return (this.IdBank.GetHashCode() ^ this.NamaBank.GetHashCode() ^ this.KantorCabang.GetHashCode() ^ this.NoRekening.GetHashCode());
+		    // A null column hashes as an empty string.
+		    return ((this.IdBank == null ? string.Empty : this.IdBank).GetHashCode() ^ (this.NamaBank == null ? string.Empty : this.NamaBank).GetHashCode() ^ (this.KantorCabang == null ? string.Empty : this.KantorCabang).GetHashCode() ^ (this.NoRekening == null ? string.Empty : this.NoRekening).GetHashCode());
 		}
 
 		public virtual bool Equals(TbRelasiBisnisBase toObject)

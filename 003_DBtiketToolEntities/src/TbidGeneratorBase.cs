@@ -777,10 +777,10 @@ namespace DBtiketTool.Entities
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // XOR of both fields. A null TableNama throws here. Equal NextNo and name always give
+            // XOR of both fields. Equal NextNo and name always give
             // an equal hash, which matches ValueEquals.
             return this.NextNo.GetHashCode() ^
-            	   this.TableNama.GetHashCode() ^
+            	   (this.TableNama == null ? string.Empty : this.TableNama).GetHashCode() ^
                    0;
         }
 

@@ -1418,10 +1418,9 @@ namespace DBtiketTool.Entities
  		/// <returns>The hashcode of the current instance.</returns>
 		public override int GetHashCode()
 		{
-			// Uraian is read without a null check, so a hash of an entity with a null Uraian
-			// throws. Nullable fields hash through their text, so a missing value and an empty
+			// Nullable fields hash through their text, so a missing value and an empty
 			// text hash alike; for example a null PD adds the hash of the empty string.
-			return this.Uraian.GetHashCode()
+			return (Uraian != null ? Uraian : string.Empty).GetHashCode()
 ^ (Tgl.HasValue ? Tgl.ToString() : string.Empty).GetHashCode()
 ^ (PD.HasValue ? PD.ToString() : string.Empty).GetHashCode()
 ^ (PA.HasValue ? PA.ToString() : string.Empty).GetHashCode()

@@ -664,10 +664,9 @@ namespace DBtiketTool.Entities
 		///</returns>
 		public override int GetHashCode()
 		{
-			// Idtransaksi is dereferenced without a null check, so hashing an entity with no id
-			// throws. Nullable fields hash through their string form, with null hashing like an
+			// Nullable fields hash through their string form, with null hashing like an
 			// empty string.
-			return  Idtransaksi.GetHashCode() ^ 
+			return  (Idtransaksi == null ? String.Empty : Idtransaksi).GetHashCode() ^ 
 				(Jenis == null ? String.Empty : Jenis.ToString()).GetHashCode() ^ 
 				(Nominal == null ? String.Empty : Nominal.ToString()).GetHashCode() ^ 
 				(Ket == null ? String.Empty : Ket.ToString()).GetHashCode() ^ 

@@ -764,10 +764,9 @@ namespace DBtiketTool.Entities
 		/// <returns>A hash code for the current Transaksiagen.</returns>
 	    public override int GetHashCode()
 	    {
-	        // NoTrans must not be null here or GetHashCode throws; the other fields use an empty
-	        // string for null.
+	        // Every field uses an empty string for null.
 	        return 
-				NoTrans.GetHashCode() ^ (KodeAgen == null ? string.Empty : KodeAgen.ToString()).GetHashCode() ^ (NamaAgen == null ? string.Empty : NamaAgen.ToString()).GetHashCode() ^ (Tgltrans == null ? string.Empty : Tgltrans.ToString()).GetHashCode();
+				(NoTrans == null ? string.Empty : NoTrans).GetHashCode() ^ (KodeAgen == null ? string.Empty : KodeAgen.ToString()).GetHashCode() ^ (NamaAgen == null ? string.Empty : NamaAgen.ToString()).GetHashCode() ^ (Tgltrans == null ? string.Empty : Tgltrans.ToString()).GetHashCode();
     	}
 
         /// <summary>

@@ -742,7 +742,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return this.Username.GetHashCode() ^
+			return (this.Username == null ? string.Empty : this.Username).GetHashCode() ^
 				(this.AdminType == null ? string.Empty : this.AdminType.ToString()).GetHashCode() ^
 				(this.Password == null ? string.Empty : this.Password.ToString()).GetHashCode() ^
 				(this.NamaLengkap == null ? string.Empty : this.NamaLengkap.ToString()).GetHashCode() ^
