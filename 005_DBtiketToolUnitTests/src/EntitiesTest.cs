@@ -170,6 +170,24 @@ namespace DBtiketTool.UnitTests
 			Assert.AreEqual("T3-1", list[0].Idkota, "a comparer made with no column sorts by the first one");
 			Assert.AreEqual("T3-4", list[3].Idkota);
 		}
+
+		/// <summary>
+		/// A new entity whose key is still null can be copied; the null key hashes as empty text.
+		/// </summary>
+		[Test]
+		public void Clone_NewEntityWithNullKey()
+		{
+			TbKota entity = new TbKota();
+			entity.Kode = "A";
+
+			TbKota clone = (TbKota)entity.Clone();
+			TbKota copy = entity.Copy();
+
+			Assert.AreNotSame(entity, clone);
+			Assert.IsNull(clone.Idkota);
+			Assert.AreEqual("A", clone.Kode);
+			Assert.AreEqual("A", copy.Kode);
+		}
 		#endregion
 
 		#region TList rules
