@@ -14,6 +14,7 @@ namespace DBtiketTool.Entities{
 
 		public TbRelasiBisnisComparer()
 		{
+			this.whichComparison = TbRelasiBisnisColumn.IdBank;
 		}
 
 		public TbRelasiBisnisComparer(TbRelasiBisnisColumn column)

@@ -13,6 +13,7 @@ namespace DBtiketTool.Entities{
 
 		public TbPesawatComparer()
 		{
+			this.whichComparison = TbPesawatColumn.IdPesawat;
 		}
 
 		public TbPesawatComparer(TbPesawatColumn column)

@@ -57,6 +57,7 @@ namespace DBtiketTool.Entities
         ///</summary>
 		public PiutangdetilComparer()
 		{		
+			this.whichComparison = PiutangdetilColumn.IdDetil;
 		}
 		
 		///<summary>

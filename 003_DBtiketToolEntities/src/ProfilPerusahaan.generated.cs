@@ -1071,7 +1071,7 @@ namespace DBtiketTool.Entities
 	public class ProfilPerusahaanComparer : System.Collections.Generic.IComparer<ProfilPerusahaan>
 	{
 		/// <summary>
-		/// When no column is given, this holds the enum's default value.
+		/// When no column is given, this holds the first column.
 		/// </summary>
 		ProfilPerusahaanColumn whichComparison;
 
@@ -1080,6 +1080,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public ProfilPerusahaanComparer()
 		{
+			this.whichComparison = ProfilPerusahaanColumn.NamaPerusahaan;
 		}
 		
 		/// <summary>

@@ -60,12 +60,13 @@ namespace DBtiketTool.Entities
 	{
 
 		/// <summary>
-		/// Left at the enum's default value when the parameterless constructor is used.
+		/// Set to the first column when the parameterless constructor is used.
 		/// </summary>
 		private TbJualTiketKaColumn whichComparison;
 
 		public TbJualTiketKaComparer()
 		{
+			this.whichComparison = TbJualTiketKaColumn.NoBooking;
 		}
 
 		public TbJualTiketKaComparer(TbJualTiketKaColumn column)

@@ -1001,6 +1001,7 @@ namespace DBtiketTool.Entities
         ///</summary>
 		public TandaTanganComparer()
 		{		
+			this.whichComparison = TandaTanganColumn.Kode;
 		}
 		
 		///<summary>

@@ -71,6 +71,7 @@ namespace DBtiketTool.Entities
 	 	///</summary>
 		public TbAkCoaComparer()
 		{
+			this.whichComparison = TbAkCoaColumn.NoAkun;
 		}
 
 		///<summary>

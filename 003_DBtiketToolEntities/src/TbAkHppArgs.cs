@@ -74,6 +74,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbAkHppComparer()
 		{
+			whichComparison = TbAkHppColumn.NoBukti;
 		}
 		
 		/// <summary>

@@ -49,6 +49,7 @@ namespace DBtiketTool.Entities
 
 		public TbAkHutangComparer()
 		{
+			this.whichComparison = TbAkHutangColumn.NoBukti;
 		}
 
 		public TbAkHutangComparer(TbAkHutangColumn column)

@@ -937,7 +937,10 @@ namespace DBtiketTool.Entities
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbAkKatCoaComparer"/> class.
 		/// </summary>
-		public TbAkKatCoaComparer(){}
+		public TbAkKatCoaComparer()
+		{
+			this.whichComparison = TbAkKatCoaColumn.IdKategori;
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbAkKatCoaComparer"/> class.

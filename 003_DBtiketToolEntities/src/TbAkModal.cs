@@ -61,6 +61,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbAkModalComparer()
 		{
+			this.whichComparison = TbAkModalColumn.NoBukti;
 		}
 		
 		/// <summary>

@@ -74,6 +74,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbAkPendapatanComparer()
 		{
+			whichComparison = TbAkPendapatanColumn.NoBukti;
 		}
 		
 		/// <summary>

@@ -64,7 +64,7 @@ namespace DBtiketTool.Entities
 	public class TbAkPostBukuBesarComparer : System.Collections.Generic.IComparer<TbAkPostBukuBesar>
 	{
 		/// <summary>
-		/// Left unset by the parameterless constructor, this holds the enum's default member until
+		/// Set by the parameterless constructor, this holds the first column until
 		/// WhichComparison is set.
 		/// </summary>
 		TbAkPostBukuBesarColumn whichComparison;
@@ -72,7 +72,10 @@ namespace DBtiketTool.Entities
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbAkPostBukuBesarComparer"/> class. 
 		/// </summary>
-		public TbAkPostBukuBesarComparer() { }
+		public TbAkPostBukuBesarComparer()
+		{
+			whichComparison = TbAkPostBukuBesarColumn.NoAkun;
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbAkPostBukuBesarComparer"/> class with the specified <see cref="TbAkPostBukuBesarColumn"/>. 

@@ -71,6 +71,7 @@ namespace DBtiketTool.Entities
 	 	///</summary>
 		public TbAkPostLabaRugiComparer()
 		{
+			this.whichComparison = TbAkPostLabaRugiColumn.NoAkun;
 		}
 
 		///<summary>
@@ -107,7 +108,7 @@ namespace DBtiketTool.Entities
 		public int Compare(TbAkPostLabaRugi a, TbAkPostLabaRugi b)
 		{				
 			// A new property comparer is built on every call, keyed by the enum member name; a
-			// default-constructed comparer uses the enum's zero value.
+			// default-constructed comparer uses the first column.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a,b);
 		}

@@ -29,6 +29,7 @@ namespace DBtiketTool.Entities
 		///</summary>
 		public TbAkPostNrcLajurComparer()
 		{
+			this.whichComparison = TbAkPostNrcLajurColumn.NoAkun;
 		}
         
 		/// <summary>
@@ -36,7 +37,7 @@ namespace DBtiketTool.Entities
 		///</summary>
 		public TbAkPostNrcLajurComparer(TbAkPostNrcLajurColumn column)
 		{
-			// Without a column, the comparer uses the enum's default value.
+			// Without a column, the comparer uses the first column.
 			this.whichComparison = column;
 		}
 		#endregion

@@ -1074,6 +1074,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbAkPostSaldoAwalBukuBesarComparer()
 		{
+			this.whichComparison = TbAkPostSaldoAwalBukuBesarColumn.NoAkun;
 		}
 
 		/// <summary>

@@ -73,7 +73,10 @@ namespace DBtiketTool.Entities
 		/// <summary>
 		/// The default constructor.
 		/// </summary>
-		public TbAkPostingComparer() {}
+		public TbAkPostingComparer()
+		{
+			this.whichComparison = TbAkPostingColumn.NoAkun;
+		}
 		
 		/// <summary>
 		/// Initializes the TbAkPostingComparer 
@@ -123,7 +126,7 @@ namespace DBtiketTool.Entities
 		{
             // A new comparer is built on every call from the column's enum name, so comparison is
             // by the property whose name matches that member; with the default constructor this is
-            // the enum's zero value.
+            // the first column.
             EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
             return comparer.Compare(a, b);
 		}

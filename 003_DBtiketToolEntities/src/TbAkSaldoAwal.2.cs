@@ -63,6 +63,7 @@ namespace DBtiketTool.Entities
 
 		public TbAkSaldoAwalComparer()
 		{
+			this.whichComparison = TbAkSaldoAwalColumn.NoAkun;
 		}
 
 		public TbAkSaldoAwalComparer(TbAkSaldoAwalColumn column)

@@ -61,6 +61,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbAkSubKatCoaComparer()
 		{
+			this.whichComparison = TbAkSubKatCoaColumn.IdSubKategori;
 		}
 		
 		/// <summary>

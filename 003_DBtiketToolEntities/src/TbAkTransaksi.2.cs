@@ -61,6 +61,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbAkTransaksiComparer()
 		{
+			this.whichComparison = TbAkTransaksiColumn.NoBukti;
 		}
 		
 		/// <summary>

@@ -63,6 +63,7 @@ namespace DBtiketTool.Entities
 
 		public TbBisComparer()
 		{
+			this.whichComparison = TbBisColumn.IdBis;
 		}
 
 		public TbBisComparer(TbBisColumn column)

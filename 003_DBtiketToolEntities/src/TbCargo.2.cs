@@ -49,6 +49,7 @@ namespace DBtiketTool.Entities
 
 		public TbCargoComparer()
 		{
+			this.whichComparison = TbCargoColumn.Idcargo;
 		}
 
 		public TbCargoComparer(TbCargoColumn column)

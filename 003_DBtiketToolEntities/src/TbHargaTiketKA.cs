@@ -63,6 +63,7 @@ namespace DBtiketTool.Entities
 
 		public TbHargaTiketKaComparer()
 		{
+			this.whichComparison = TbHargaTiketKaColumn.Kode;
 		}
 
 		public TbHargaTiketKaComparer(TbHargaTiketKaColumn column)

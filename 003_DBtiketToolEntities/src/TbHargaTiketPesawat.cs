@@ -51,10 +51,11 @@ namespace DBtiketTool.Entities {
 		TbHargaTiketPesawatColumn whichComparison;
 		
 		/// <summary>
-		/// With no column given, the comparison uses the enum's default member.
+		/// With no column given, the comparison uses the first column.
 		/// </summary>
 		public TbHargaTiketPesawatComparer()
 		{
+			this.whichComparison = TbHargaTiketPesawatColumn.Kode;
 		}
 		
 		public TbHargaTiketPesawatComparer(TbHargaTiketPesawatColumn column)

@@ -41,9 +41,12 @@ namespace DBtiketTool.Entities
 	{
 		TbHutangColumn whichComparison;
 		/// <summary>
-		/// With no column given, comparison uses the enum's default member.
+		/// With no column given, comparison uses the first column.
 		/// </summary>
-		public TbHutangComparer() {}
+		public TbHutangComparer()
+		{
+			this.whichComparison = TbHutangColumn.NoBukti;
+		}
 		public TbHutangComparer(TbHutangColumn column)
 		{
 			this.whichComparison = column;

@@ -75,6 +75,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbJualTiketPesawatDetilComparer()
 		{
+			whichComparison = TbJualTiketPesawatDetilColumn.IdDetil;
 		}
 		
 		/// <summary>
@@ -83,7 +84,7 @@ namespace DBtiketTool.Entities
 		/// <param name="column">the <see cref="TbJualTiketPesawatDetilColumn" /> for the comparison.</param>
 		public TbJualTiketPesawatDetilComparer(TbJualTiketPesawatDetilColumn column)
 		{
-			// Without this constructor the comparison column is the enum's default member, not an
+			// Without this constructor the comparison column is the first column, not an
 			// unset state.
 			whichComparison = column;
 		}

@@ -46,6 +46,7 @@ namespace DBtiketTool.Entities
 		
 		public TbJualTiketTravelComparer()
 		{
+			this.whichComparison = TbJualTiketTravelColumn.Tgltrans;
 		}
 		
 		public TbJualTiketTravelComparer(TbJualTiketTravelColumn column)

@@ -69,8 +69,7 @@ namespace DBtiketTool.Entities
 	{
 		#region Class Members
 		/// <summary>
-		/// Left at the enum default when the parameterless constructor is used, so sorting then
-		/// runs on the first column.
+		/// Set to the first column when the parameterless constructor is used.
 		/// </summary>
 		private TbLabaRugiColumn whichComparison;
 		#endregion Class Members
@@ -79,7 +78,10 @@ namespace DBtiketTool.Entities
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbLabaRugiComparer"/> class.
 		/// </summary>
-		public TbLabaRugiComparer(){}
+		public TbLabaRugiComparer()
+		{
+			this.whichComparison = TbLabaRugiColumn.EntryNum;
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbLabaRugiComparer"/> class.

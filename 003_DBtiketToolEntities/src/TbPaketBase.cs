@@ -1196,6 +1196,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbPaketComparer()
 		{
+			this.whichComparison = TbPaketColumn.IdPaket;
 		}
 		
 		/// <summary>

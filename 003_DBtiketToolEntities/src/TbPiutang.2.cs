@@ -28,6 +28,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbPiutangComparer()
 		{
+			this.whichComparison = TbPiutangColumn.NoBukti;
 		}
 
 		/// <summary>
@@ -72,7 +73,7 @@ namespace DBtiketTool.Entities
 		{
 			// Turns the enum member's name into a property name, so each TbPiutangColumn member
 			// must be spelled exactly like a TbPiutang property. A comparer built with the
-			// parameterless constructor sorts by the enum's default member.
+			// parameterless constructor sorts by the first column.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			
 			return comparer.Compare(a, b);

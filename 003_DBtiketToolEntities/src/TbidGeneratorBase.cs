@@ -171,7 +171,10 @@ namespace DBtiketTool.Entities
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbidGeneratorComparer"/> class.
 		/// </summary>
-		public TbidGeneratorComparer() { }
+		public TbidGeneratorComparer()
+		{
+			this.whichComparison = TbidGeneratorColumn.NextNo;
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="TbidGeneratorComparer"/> class.
@@ -215,7 +218,7 @@ namespace DBtiketTool.Entities
 		public int Compare(TbidGenerator a, TbidGenerator b)
 		{
             // The column enum's name is used as the property name to compare on. With the
-            // parameterless constructor the column is the enum's default value.
+            // parameterless constructor the column is the first column.
             EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
             return comparer.Compare(a, b);
         }

@@ -21,6 +21,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public TbjualPaketComparer()
 		{
+			whichComparison = TbjualPaketColumn.Idtran;
 		}
 		
 		/// <summary>
@@ -29,7 +30,7 @@ namespace DBtiketTool.Entities
 		/// <param name="column">the <see cref="TbjualPaketColumn" /> for the comparison.</param>
 		public TbjualPaketComparer(TbjualPaketColumn column)
 		{
-			// Without this constructor the comparison column is the enum's default member, not an
+			// Without this constructor the comparison column is the first column, not an
 			// unset state.
 			whichComparison = column;
 		}

@@ -132,6 +132,7 @@ namespace DBtiketTool.Entities
 		/// </summary>
 		public Tbtransaksiharian2Comparer()
 		{
+			this.whichComparison = Tbtransaksiharian2Column.Uraian;
 		}
 		
 		/// <summary>
@@ -140,7 +141,7 @@ namespace DBtiketTool.Entities
 		/// <param name="column">The column to sort on.</param>
 		public Tbtransaksiharian2Comparer(Tbtransaksiharian2Column column)
 		{
-			// Without a column the comparer sorts on the enum's default member.
+			// Without a column the comparer sorts on the first column.
 			this.whichComparison = column;
 		}
 		#endregion
