@@ -350,7 +350,7 @@ namespace DBtiketTool.Servise
 			{
 				// The sort columns become an order by string through ToString. A null sortColumns
 				// throws NullReferenceException here, before authorization runs.
-				return Find(parameters, ((object)sortColumns).ToString());
+				return Find(parameters, sortColumns.ToString());
 			}
 			
 			public virtual TList<User> Find(IFilterParameterCollection parameters, string orderBy)
@@ -381,7 +381,7 @@ namespace DBtiketTool.Servise
 			{
 				// As above, a null sortColumns throws NullReferenceException before the search
 				// starts.
-				return Find(parameters, ((object)sortColumns).ToString(), start, pageLength, out count);
+				return Find(parameters, sortColumns.ToString(), start, pageLength, out count);
 			}
 			
 			public virtual TList<User> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)

@@ -269,7 +269,7 @@ public abstract class ProfilPerusahaanProviderBaseCore : EntityProviderBase<DBti
 		entity.Email = (reader.IsDBNull(4))?null:(System.String)reader[4];
 		entity.Website = (reader.IsDBNull(5))?null:(System.String)reader[5];
 		entity.Logo = (reader.IsDBNull(6))?null:(System.Byte[])reader[6];
-		((IEntity)entity).AcceptChanges();
+		entity.AcceptChanges();
 	}
 	
 	/// <summary>
@@ -293,7 +293,7 @@ public abstract class ProfilPerusahaanProviderBaseCore : EntityProviderBase<DBti
 		entity.Email = Convert.IsDBNull(dataRow["Email"]) ? null : (System.String)dataRow["Email"];
 		entity.Website = Convert.IsDBNull(dataRow["Website"]) ? null : (System.String)dataRow["Website"];
 		entity.Logo = Convert.IsDBNull(dataRow["Logo"]) ? null : (System.Byte[])dataRow["Logo"];
-		((IEntity)entity).AcceptChanges();
+		entity.AcceptChanges();
 	}
 	#endregion
 	

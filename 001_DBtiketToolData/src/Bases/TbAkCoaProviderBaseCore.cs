@@ -388,7 +388,7 @@ namespace DBtiketTool.Data.Bases
 				{
 					if(child.NoAkunSource != null)
 					{
-						child.NoAkun = ((DBtiketTool.Entities.TbAkCoa)child.NoAkunSource).NoAkun;
+						child.NoAkun = child.NoAkunSource.NoAkun;
 					}
 					else
 					{
@@ -415,7 +415,7 @@ namespace DBtiketTool.Data.Bases
 				{
 					if(child.NoAkunSource != null)
 					{
-						child.NoAkun = ((DBtiketTool.Entities.TbAkCoa)child.NoAkunSource).NoAkun;
+						child.NoAkun = child.NoAkunSource.NoAkun;
 					}
 					else
 					{

@@ -383,7 +383,7 @@ namespace DBtiketTool.Data.Bases
 							.Append("|").Append(((reader.IsDBNull(2))?string.Empty:(System.String)reader[2]).ToString())
 							.Append("|").Append(((reader.IsDBNull(3))?(decimal)0:(System.Decimal)reader[3]).ToString())
 							.Append("|").Append(((reader.IsDBNull(4))?(decimal)0:(System.Decimal)reader[4]).ToString())
-							.Append("|").Append(((reader.IsDBNull(5))?(int)0:(System.Int32)reader[5]).ToString())
+							.Append("|").Append(((reader.IsDBNull(5))?0:(System.Int32)reader[5]).ToString())
 							.ToString();
 					// With tracking on, a row already loaded under the same key returns the
 					// existing instance, so two reads of one row share a single object.

@@ -233,10 +233,10 @@ namespace DBtiketTool.Data.Bases
 				// part and an empty one produce the same key. The date part uses
 				// DateTime.ToString(), so the key text depends on the current culture.
 				key = new System.Text.StringBuilder("TbAkHutang")
-					.Append('|').Append((reader.IsDBNull(0) ? (string)string.Empty : (System.String)reader[0]).ToString())
-					.Append('|').Append((reader.IsDBNull(1) ? (string)string.Empty : (System.String)reader[1]).ToString())
-					.Append('|').Append((reader.IsDBNull(2) ? (DateTime)DateTime.MinValue : (System.DateTime)reader[2]).ToString())
-					.Append('|').Append((reader.IsDBNull(3) ? (string)string.Empty : (System.String)reader[3]).ToString()).ToString();
+					.Append('|').Append((reader.IsDBNull(0) ? string.Empty : (System.String)reader[0]).ToString())
+					.Append('|').Append((reader.IsDBNull(1) ? string.Empty : (System.String)reader[1]).ToString())
+					.Append('|').Append((reader.IsDBNull(2) ? DateTime.MinValue : (System.DateTime)reader[2]).ToString())
+					.Append('|').Append((reader.IsDBNull(3) ? string.Empty : (System.String)reader[3]).ToString()).ToString();
 				// LocateOrCreate may return an instance that is already tracked and not a new one.
 				// That is why the state check below decides whether the row values are applied at
 				// all.

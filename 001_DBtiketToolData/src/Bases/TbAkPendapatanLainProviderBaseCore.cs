@@ -235,7 +235,7 @@ namespace DBtiketTool.Data.Bases
 					key = new System.Text.StringBuilder("TbAkPendapatanLain")
 					.Append("|").Append((reader.IsDBNull(0) ? string.Empty : (System.String)reader[0]).ToString())
 					.Append("|").Append((reader.IsDBNull(1) ? string.Empty : (System.String)reader[1]).ToString())
-					.Append("|").Append((reader.IsDBNull(2) ? (System.DateTime) DateTime.MinValue : (System.DateTime)reader[2]).ToString())
+					.Append("|").Append((reader.IsDBNull(2) ? DateTime.MinValue : (System.DateTime)reader[2]).ToString())
 					.Append("|").Append((reader.IsDBNull(3) ? string.Empty : (System.String)reader[3]).ToString()).ToString();		
 					// Returns the tracked instance for this key if one exists, otherwise a new
 					// one. A row seen twice therefore yields the same object, and it is added to

@@ -222,7 +222,7 @@ namespace DBtiketTool.Data.Bases
 					// DateTime.MinValue instead of failing here.
 					key = new System.Text.StringBuilder("TbAkPosting")
 					.Append("|").Append(((reader.IsDBNull(0))?string.Empty:(System.String)reader[0]).ToString())
-					.Append("|").Append(((reader.IsDBNull(1))?(DateTime)DateTime.MinValue:(DateTime)reader[1]).ToString())
+					.Append("|").Append(((reader.IsDBNull(1))?DateTime.MinValue:(DateTime)reader[1]).ToString())
 					.Append("|").Append(((reader.IsDBNull(2))?string.Empty:(System.String)reader[2]).ToString())
 					.ToString();
 					// With tracking on, a row already loaded under the same key returns that same

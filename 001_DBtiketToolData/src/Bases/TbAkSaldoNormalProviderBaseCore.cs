@@ -319,7 +319,7 @@ namespace DBtiketTool.Data.Bases
 					// with NoID "A" and NoAkun "B" gives "TbAkSaldoNormal|<date>|A|B|..." in that
 					// order.
 					key = new System.Text.StringBuilder("TbAkSaldoNormal")
-					.Append("|").Append((reader.IsDBNull(0) ? (System.DateTime) System.DateTime.MinValue : (System.DateTime)(reader[0]))).Append("|").Append((reader.IsDBNull(1) ? string.Empty : (System.String)(reader[1]))).Append("|").Append((reader.IsDBNull(2) ? string.Empty : (System.String)(reader[2]))).Append("|").Append((reader.IsDBNull(3) ? string.Empty : (System.String)(reader[3]))).Append("|").Append((reader.IsDBNull(4) ? string.Empty : (System.String)(reader[4]))).ToString();
+					.Append("|").Append((reader.IsDBNull(0) ? System.DateTime.MinValue : (System.DateTime)(reader[0]))).Append("|").Append((reader.IsDBNull(1) ? string.Empty : (System.String)(reader[1]))).Append("|").Append((reader.IsDBNull(2) ? string.Empty : (System.String)(reader[2]))).Append("|").Append((reader.IsDBNull(3) ? string.Empty : (System.String)(reader[3]))).Append("|").Append((reader.IsDBNull(4) ? string.Empty : (System.String)(reader[4]))).ToString();
 					// Returns the tracked instance for this key if one exists, so the same row
 					// read twice can yield the same object.
 					c = DBtiketTool.Entities.EntityManager.LocateOrCreate<TbAkSaldoNormal>(

@@ -190,7 +190,7 @@ namespace DBtiketTool.Data.Bases
 				// maps to the same tracked record.
 				key = new System.Text.StringBuilder("TbAkStatus")
 									.Append("|")
-									.Append((reader.IsDBNull(0))?(int)0:(System.Int32)reader[((int)TbAkStatusColumn.EntryNum - 1)]).ToString();
+									.Append((reader.IsDBNull(0))?0:(System.Int32)reader[((int)TbAkStatusColumn.EntryNum - 1)]).ToString();
 				// With entity tracking on, a row whose key is already tracked resolves to the
 				// existing instance rather than a new one. Loading the same entry number twice
 				// therefore yields the same object.

@@ -267,7 +267,7 @@ public abstract class TbBisProviderBaseCore : EntityProviderBase<DBtiketTool.Ent
 		entity.OriginalIdBis = (System.String)reader["IDBis"];
 		entity.Kode = (reader.IsDBNull(1))?null:(System.String)reader[1];
 		entity.Nama = (reader.IsDBNull(2))?null:(System.String)reader[2];
-		((IEntity)entity).AcceptChanges();
+		entity.AcceptChanges();
 	}
 	
 	/// <summary>
@@ -285,7 +285,7 @@ public abstract class TbBisProviderBaseCore : EntityProviderBase<DBtiketTool.Ent
 		entity.OriginalIdBis = (System.String)dataRow["IDBis"];
 		entity.Kode = Convert.IsDBNull(dataRow["Kode"]) ? null : (System.String)dataRow["Kode"];
 		entity.Nama = Convert.IsDBNull(dataRow["Nama"]) ? null : (System.String)dataRow["Nama"];
-		((IEntity)entity).AcceptChanges();
+		entity.AcceptChanges();
 	}
 	#endregion
 	

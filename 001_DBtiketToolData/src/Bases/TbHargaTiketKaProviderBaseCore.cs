@@ -340,21 +340,21 @@ namespace DBtiketTool.Data.Bases
 					// SELECT must return its columns in the same order as TbHargaTiketKaColumn.
 					entity.SuppressEntityEvents = true;
 					
-					((TbHargaTiketKaBase)entity).Kode = (System.String)reader[((int)TbHargaTiketKaColumn.Kode - 1)];
-					((TbHargaTiketKaBase)entity).OriginalKode = ((TbHargaTiketKaBase)entity).Kode;
-					((TbHargaTiketKaBase)entity).Asal = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Asal - 1)))?null:(System.String)reader[((int)TbHargaTiketKaColumn.Asal - 1)];
-					((TbHargaTiketKaBase)entity).Tujuan = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Tujuan - 1)))?null:(System.String)reader[((int)TbHargaTiketKaColumn.Tujuan - 1)];
-					((TbHargaTiketKaBase)entity).Nama = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Nama - 1)))?null:(System.String)reader[((int)TbHargaTiketKaColumn.Nama - 1)];
-					((TbHargaTiketKaBase)entity).HargaDewasa = (reader.IsDBNull(((int)TbHargaTiketKaColumn.HargaDewasa - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.HargaDewasa - 1)];
-					((TbHargaTiketKaBase)entity).HargaAnak = (reader.IsDBNull(((int)TbHargaTiketKaColumn.HargaAnak - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.HargaAnak - 1)];
-					((TbHargaTiketKaBase)entity).Kelas = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Kelas - 1)))?null:(System.String)reader[((int)TbHargaTiketKaColumn.Kelas - 1)];
-					((TbHargaTiketKaBase)entity).Asuransi = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Asuransi - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.Asuransi - 1)];
-					((TbHargaTiketKaBase)entity).Komisi = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Komisi - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.Komisi - 1)];
-					((TbHargaTiketKaBase)entity).KomisiAgen = (reader.IsDBNull(((int)TbHargaTiketKaColumn.KomisiAgen - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.KomisiAgen - 1)];
-					((TbHargaTiketKaBase)entity).Transport = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Transport - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.Transport - 1)];
-					((TbHargaTiketKaBase)entity).Jual = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Jual - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.Jual - 1)];
-					((TbHargaTiketKaBase)entity).Perusahaan = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Perusahaan - 1)))?null:(System.String)reader[((int)TbHargaTiketKaColumn.Perusahaan - 1)];
-					((TbHargaTiketKaBase)entity).KodeKa = (reader.IsDBNull(((int)TbHargaTiketKaColumn.KodeKa - 1)))?null:(System.String)reader[((int)TbHargaTiketKaColumn.KodeKa - 1)];
+					entity.Kode = (System.String)reader[((int)TbHargaTiketKaColumn.Kode - 1)];
+					entity.OriginalKode = entity.Kode;
+					entity.Asal = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Asal - 1)))?null:(System.String)reader[((int)TbHargaTiketKaColumn.Asal - 1)];
+					entity.Tujuan = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Tujuan - 1)))?null:(System.String)reader[((int)TbHargaTiketKaColumn.Tujuan - 1)];
+					entity.Nama = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Nama - 1)))?null:(System.String)reader[((int)TbHargaTiketKaColumn.Nama - 1)];
+					entity.HargaDewasa = (reader.IsDBNull(((int)TbHargaTiketKaColumn.HargaDewasa - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.HargaDewasa - 1)];
+					entity.HargaAnak = (reader.IsDBNull(((int)TbHargaTiketKaColumn.HargaAnak - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.HargaAnak - 1)];
+					entity.Kelas = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Kelas - 1)))?null:(System.String)reader[((int)TbHargaTiketKaColumn.Kelas - 1)];
+					entity.Asuransi = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Asuransi - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.Asuransi - 1)];
+					entity.Komisi = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Komisi - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.Komisi - 1)];
+					entity.KomisiAgen = (reader.IsDBNull(((int)TbHargaTiketKaColumn.KomisiAgen - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.KomisiAgen - 1)];
+					entity.Transport = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Transport - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.Transport - 1)];
+					entity.Jual = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Jual - 1)))?null:(System.Decimal?)reader[((int)TbHargaTiketKaColumn.Jual - 1)];
+					entity.Perusahaan = (reader.IsDBNull(((int)TbHargaTiketKaColumn.Perusahaan - 1)))?null:(System.String)reader[((int)TbHargaTiketKaColumn.Perusahaan - 1)];
+					entity.KodeKa = (reader.IsDBNull(((int)TbHargaTiketKaColumn.KodeKa - 1)))?null:(System.String)reader[((int)TbHargaTiketKaColumn.KodeKa - 1)];
 					// When the entity factory is not used, key is still null here, so the entity
 					// gets no tracking key.
 					entity.EntityTrackingKey = key;

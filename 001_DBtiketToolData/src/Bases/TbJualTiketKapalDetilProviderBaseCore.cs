@@ -246,7 +246,7 @@ namespace DBtiketTool.Data.Bases
 					// example, id D001 gives "TbJualTiketKapalDetil|D001". A null id gives
 					// "TbJualTiketKapalDetil|", so every row with a null id shares one key.
 					key = new System.Text.StringBuilder("TbJualTiketKapalDetil")
-					.Append("|").Append((reader.IsDBNull(0))?(string)String.Empty:(string)reader[0]).ToString();
+					.Append("|").Append((reader.IsDBNull(0))?String.Empty:(string)reader[0]).ToString();
 					// With tracking on, a row whose key is already tracked returns that same
 					// instance instead of a new object, so callers holding it see the reload.
 					c = EntityManager.LocateOrCreate<TbJualTiketKapalDetil>(

@@ -284,7 +284,7 @@ namespace DBtiketTool.Data.Bases
 					// the same key used for lookup, so one booking number always maps to one
 					// tracked instance.
 					key = new System.Text.StringBuilder("TbJualTiketPesawat")
-					.Append("|").Append((reader.IsDBNull(0) ? (string)string.Empty : (System.String)reader[0])).ToString();
+					.Append("|").Append((reader.IsDBNull(0) ? string.Empty : (System.String)reader[0])).ToString();
 					c = EntityManager.LocateOrCreate<TbJualTiketPesawat>(
 					key.ToString(), // EntityTrackingKey
 					"TbJualTiketPesawat",	//Creational Type

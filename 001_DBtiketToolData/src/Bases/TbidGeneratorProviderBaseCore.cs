@@ -208,7 +208,7 @@ namespace DBtiketTool.Data.Bases
 					// the same key as 0, and a NULL TableNama builds the same key as an empty
 					// string.
 					key = new System.Text.StringBuilder("TbidGenerator")					
-					.Append("|").Append((reader.IsDBNull(0) ? (int)0 : (System.Int32)reader[0])).ToString();
+					.Append("|").Append((reader.IsDBNull(0) ? 0 : (System.Int32)reader[0])).ToString();
 					key += new System.Text.StringBuilder("|").Append((reader.IsDBNull(1) ? string.Empty : (System.String)reader[1])).ToString();
 					// May hand back an instance already tracked under this key rather than a new
 					// one. This is why its EntityState is checked before its values are

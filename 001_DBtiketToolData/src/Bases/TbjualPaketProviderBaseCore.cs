@@ -286,7 +286,7 @@ namespace DBtiketTool.Data.Bases
 				if (enumerable)
 				{				
 					entityKey = new StringBuilder("TbjualPaket")
-						.Append("|").Append((reader.IsDBNull(0) ? (string)string.Empty : (System.String)reader[((int)TbjualPaketColumn.Idtran - 1)])).ToString();
+						.Append("|").Append((reader.IsDBNull(0) ? string.Empty : (System.String)reader[((int)TbjualPaketColumn.Idtran - 1)])).ToString();
 					entity = EntityManager.LocateOrCreate<TbjualPaket>(
 					entityKey.ToString(),
 					"TbjualPaket",
