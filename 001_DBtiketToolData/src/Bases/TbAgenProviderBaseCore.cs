@@ -179,7 +179,7 @@ namespace DBtiketTool.Data.Bases
 		{
 		    // Settings are read once so the whole page uses one consistent policy.
 		    NetTiersProvider currentProvider = DataRepository.Provider;
-            bool hasIdentity = currentProvider.UseEntityFactory;
+            bool useEntityFactory = currentProvider.UseEntityFactory;
 		    bool useEntityTracking = currentProvider.EnableEntityTracking;
 		    LoadPolicy currentLoadPolicy = currentProvider.CurrentLoadPolicy;
 		    
@@ -199,7 +199,7 @@ namespace DBtiketTool.Data.Bases
 				string key = null;
 
 				DBtiketTool.Entities.TbAgen c = null;
-				if (hasIdentity)
+				if (useEntityFactory)
 				{
 					// The tracking key is "TbAgen|" followed by the agent id, with a DB null
 					// written as an empty string; for example id 7 gives "TbAgen|7".

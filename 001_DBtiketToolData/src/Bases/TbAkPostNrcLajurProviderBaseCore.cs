@@ -470,9 +470,9 @@ namespace DBtiketTool.Data.Bases
 			// loop below runs no savers.
 			System.Collections.Generic.Dictionary<string, KeyValuePair<System.Delegate, object>> collectionDictionary = new System.Collections.Generic.Dictionary<string, KeyValuePair<System.Delegate, object>>();
 		
-			foreach(KeyValuePair<System.Delegate, object> key in collectionDictionary.Values)
+			foreach(KeyValuePair<System.Delegate, object> pair in collectionDictionary.Values)
 			{
-				key.Key.DynamicInvoke((object[])key.Value);
+				pair.Key.DynamicInvoke((object[])pair.Value);
 			}
 			
 			if (entity.IsDeleted)

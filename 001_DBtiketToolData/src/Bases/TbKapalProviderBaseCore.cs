@@ -313,7 +313,7 @@ namespace DBtiketTool.Data.Bases
 				return;
 			
 			// Load Child Properties
-			Dictionary<string, KeyValuePair<Delegate, object>> tmpMgrHandler = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 			#region List<TbHargaTiketKapal>
 			// The price list is loaded only when CanDeepLoad accepts it for this deepLoadType and
 			// session. The string names both the collection type and the property.
@@ -329,7 +329,7 @@ namespace DBtiketTool.Data.Bases
 				{
 					// The array elements must follow the parameter order of DeepLoadHandle,
 					// because DynamicInvoke binds them by position.
-					tmpMgrHandler.Add("TbHargaTiketKapalCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<DBtiketTool.Entities.TbHargaTiketKapal>) DataRepository.TbHargaTiketKapalProvider.DeepLoad,
+					deepHandles.Add("TbHargaTiketKapalCollection", new KeyValuePair<Delegate, object>((DeepLoadHandle<DBtiketTool.Entities.TbHargaTiketKapal>) DataRepository.TbHargaTiketKapalProvider.DeepLoad,
 						new object[] { transactionManager, entity.TbHargaTiketKapalCollection, deep, deepLoadType, childTypes, innerList }
 					));
 				}
@@ -337,11 +337,11 @@ namespace DBtiketTool.Data.Bases
 			#endregion 
 
 			// Queued child loads run only after every collection on this entity has been assigned.
-			foreach (KeyValuePair <Delegate, object> pair in tmpMgrHandler.Values)
+			foreach (KeyValuePair <Delegate, object> pair in deepHandles.Values)
 			{
 				pair.Key.DynamicInvoke(pair.Value as Object[]);
 			}
-			tmpMgrHandler = null;
+			deepHandles = null;
 		}
 		
 		/// <summary>
@@ -367,7 +367,7 @@ namespace DBtiketTool.Data.Bases
 
 			#region Child/Recursive Saves
 			
-			Dictionary<string, KeyValuePair<Delegate, object>> tmpMgrHandler = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 			
 			// Save Root Child Property List<TbHargaTiketKapal>
 			if (CanDeepSave(entity.TbHargaTiketKapalCollection, "List<TbHargaTiketKapal>|TbHargaTiketKapalCollection", deepSaveType, innerList))
@@ -394,14 +394,14 @@ namespace DBtiketTool.Data.Bases
 				{	
 					// The array elements must follow the parameter order of DeepSaveHandle,
 					// because DynamicInvoke binds them by position.
-					tmpMgrHandler.Add("TbHargaTiketKapalCollection", new KeyValuePair<Delegate, object>((DeepSaveHandle<DBtiketTool.Entities.TbHargaTiketKapal>) DataRepository.TbHargaTiketKapalProvider.DeepSave,
+					deepHandles.Add("TbHargaTiketKapalCollection", new KeyValuePair<Delegate, object>((DeepSaveHandle<DBtiketTool.Entities.TbHargaTiketKapal>) DataRepository.TbHargaTiketKapalProvider.DeepSave,
 						new object[] { transactionManager, entity.TbHargaTiketKapalCollection, deepSaveType, childTypes, innerList }
 					));
 				}
 
 			}
 
-			foreach (KeyValuePair <Delegate, object> pair in tmpMgrHandler.Values)
+			foreach (KeyValuePair <Delegate, object> pair in deepHandles.Values)
 			{
 				pair.Key.DynamicInvoke(pair.Value as Object[]);
 			}
@@ -409,7 +409,7 @@ namespace DBtiketTool.Data.Bases
 			if (entity.IsDeleted)
 				this.Save(transactionManager, entity); // save the parent
 
-			tmpMgrHandler = null;
+			deepHandles = null;
 			#endregion
 			
 			return true;

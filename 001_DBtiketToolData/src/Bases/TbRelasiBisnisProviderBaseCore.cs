@@ -212,7 +212,7 @@ namespace DBtiketTool.Data.Bases
 		    NetTiersProvider currentProvider = DataRepository.Provider;
             // When the entity factory is used, rows are looked up in the entity manager by a
             // tracking key instead of always being newly created.
-            bool hasIdentity = currentProvider.UseEntityFactory;
+            bool useEntityFactory = currentProvider.UseEntityFactory;
             bool useEntityTracking = currentProvider.EnableEntityTracking;
             LoadPolicy currentLoadPolicy = currentProvider.CurrentLoadPolicy;
             
@@ -234,7 +234,7 @@ namespace DBtiketTool.Data.Bases
 				string key = null;
 
 				DBtiketTool.Entities.TbRelasiBisnis c = null;
-				if (hasIdentity)
+				if (useEntityFactory)
 				{
 					// The tracking key is the type name and all four key columns joined by bars,
 					// with a DB null written as an empty string. For example, values A, B, C and 1

@@ -258,7 +258,7 @@ namespace DBtiketTool.Data.Bases
 		public static TList<TbjualPaket> Fill(IDataReader reader, TList<TbjualPaket> rows, int start, int pageLength)
 		{
 			NetTiersProvider currentProvider = DataRepository.Provider;
-			bool enumerable = currentProvider.UseEntityFactory; // use the EntityFactory or not
+			bool useEntityFactory = currentProvider.UseEntityFactory; // use the EntityFactory or not
 			bool tracking = currentProvider.EnableEntityTracking; // track entities or not
 			LoadPolicy currentLoadPolicy = currentProvider.CurrentLoadPolicy; // current load policy
 
@@ -283,7 +283,7 @@ namespace DBtiketTool.Data.Bases
 				// With UseEntityFactory on, entities come from the EntityManager keyed by Idtran,
 				// so one row maps to one shared instance. Otherwise a fresh object is created for
 				// every row.
-				if (enumerable)
+				if (useEntityFactory)
 				{				
 					entityKey = new StringBuilder("TbjualPaket")
 						.Append("|").Append((reader.IsDBNull(0) ? string.Empty : (System.String)reader[((int)TbjualPaketColumn.Idtran - 1)])).ToString();

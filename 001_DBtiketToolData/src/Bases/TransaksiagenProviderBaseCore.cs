@@ -317,12 +317,12 @@ namespace DBtiketTool.Data.Bases
 				return;
 			
 			// Load Child Properties
-			Dictionary<string, KeyValuePair<Delegate, object>> tmpMgrHandler = new Dictionary<string, KeyValuePair<Delegate, object>>();
-			foreach (KeyValuePair <Delegate, object> pair in tmpMgrHandler.Values)
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			foreach (KeyValuePair <Delegate, object> pair in deepHandles.Values)
 			{
 				pair.Key.DynamicInvoke(pair.Value as Object[]);
 			}
-			tmpMgrHandler = null;
+			deepHandles = null;
 		}
 		
 		/// <summary>
@@ -348,8 +348,8 @@ namespace DBtiketTool.Data.Bases
 
 			#region Child/Recursive Saves
 			
-			Dictionary<string, KeyValuePair<Delegate, object>> tmpMgrHandler = new Dictionary<string, KeyValuePair<Delegate, object>>();
-			foreach (KeyValuePair <Delegate, object> pair in tmpMgrHandler.Values)
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			foreach (KeyValuePair <Delegate, object> pair in deepHandles.Values)
 			{
 				pair.Key.DynamicInvoke(pair.Value as Object[]);
 			}
@@ -357,7 +357,7 @@ namespace DBtiketTool.Data.Bases
 			if (entity.IsDeleted)
 				this.Save(transactionManager, entity); // save the parent
 
-			tmpMgrHandler = null;
+			deepHandles = null;
 			#endregion
 			
 			return true;
