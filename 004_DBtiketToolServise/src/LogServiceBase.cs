@@ -55,7 +55,7 @@ namespace DBtiketTool.Servise
 				
 		#region Factory Methods
 
-		#region PotraitLog Creation Methods
+		#region Log Creation Methods
 		
 		/// <summary>
 		/// Creates a new <see cref="Log"/> instance.

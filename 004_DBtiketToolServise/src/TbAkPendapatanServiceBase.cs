@@ -513,7 +513,7 @@ namespace DBtiketTool.Servise
 		/// <summary>
 		/// Updates rows in a data source. If one update fails, the transaction is aborted. 
 		/// </summary>
-		/// <param name="entityCollection">A collection of Tup objects that contains the rows to update.</param>
+		/// <param name="entityCollection">A collection of TbAkPendapatan objects that contains the rows to update.</param>
 		/// <returns>Returns the updated collection of <see cref="TList{TbAkPendapatan}"/> objects.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update)]	
 		public virtual TList<TbAkPendapatan> Update(TList<TbAkPendapatan> entityCollection)

@@ -19,7 +19,7 @@ using DBtiketTool.Data.Bases;
 namespace DBtiketTool.Data.Bases
 {	
 	///<summary>
-	/// This class is the base class for any <see cref="PiutangdetilProviderCore"/> implementation.
+	/// This class is the base class for any <see cref="PiutangdetilProviderBase"/> implementation.
 	/// It exposes predefined (overloaded) versions of the standard CRUD DataAccess Methods.
 	///</summary>
 	public abstract class PiutangdetilProviderBaseCore : EntityProviderBase<DBtiketTool.Entities.Piutangdetil, DBtiketTool.Entities.PiutangdetilKey>
@@ -464,7 +464,7 @@ if (!enableEntityTracking ||
 	
 	
 	///<summary>
-	/// This class is the base class for any <see cref="PiutangdetilProviderCore"/> implementation.
+	/// This class is the base class for any <see cref="PiutangdetilProviderBase"/> implementation.
 	/// It exposes predefined (overloaded) versions of the standard CRUD DataAccess Methods.
 	///</summary>
 	public abstract class PiutangdetilProviderBase : PiutangdetilProviderBaseCore

@@ -16,7 +16,7 @@ namespace DBtiketTool.Data.Bases
 	/// It exposes methods to get/manipulate entites of type <see cref="TList{TbAkPosting}"/> that are mapped to the database table <c>tbAkPosting</c>.
 	/// </summary>
 	///	<seealso cref="TList&lt;TbAkPosting&gt;, DBtiketTool.Entities.TbAkPosting, System.Data.SqlClient.SqlConnection, System.Data.SqlClient.SqlTransaction"/>
-	#region TbAkPostingProviderBaseCore Class
+	#region TbAkPostingProviderBase Class
 	
 	public abstract class TbAkPostingProviderBase : TbAkPostingProviderBaseCore
 	{

@@ -20,7 +20,7 @@ namespace DBtiketTool.Data.Bases
 	/// <summary>
 	/// This class is the base class for any <see cref="TbAkSaldoNormalProviderBase"/> implementation.
 	/// It exposes methods which allows you to query, insert, update and delete data
-	/// in the 'dbo.tb_ak_saldo_normal' table.
+	/// in the 'dbo.TB_AK_SaldoNormal' table.
 	/// </summary>
 
 	public abstract class TbAkSaldoNormalProviderBaseCore : EntityProviderBase<DBtiketTool.Entities.TbAkSaldoNormal, DBtiketTool.Entities.TbAkSaldoNormalKey>

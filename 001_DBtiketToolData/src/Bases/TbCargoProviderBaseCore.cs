@@ -366,7 +366,7 @@ namespace DBtiketTool.Data.Bases
 	} // end class
 	#endregion
 
-	#region TbCargoSqlSortBuilder Class
+	#region TbCargoSortBuilder Class
 	///<summary>
 	/// Sort builder for the columns of the TbCargo table.
 	///</summary>	

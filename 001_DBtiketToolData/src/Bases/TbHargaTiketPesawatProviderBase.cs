@@ -599,7 +599,7 @@ namespace DBtiketTool.Data.Bases
 		
 	} // End Class
 	
-	#region TbHargaTiketPesawatProviderBaseCore
+	#region TbHargaTiketPesawatProviderBase
 
 	
 	///<summary>

@@ -18,7 +18,7 @@ namespace DBtiketTool.Data.Bases
 {	
 	///<summary>
 	/// The base data access class for the <see cref="DBtiketTool.Entities.TbJualTiketKaDetil"/> object.
-	/// Encapsulates all data access methods and functions for the <c>TB_JualTiketKADetail</c> table.
+	/// Encapsulates all data access methods and functions for the <c>TBJualTiketKADetil</c> table.
 	/// </summary>
 	public abstract class TbJualTiketKaDetilProviderBase : TbJualTiketKaDetilProviderBaseCore
 	{	

@@ -22,7 +22,7 @@ namespace DBtiketTool.Data.Bases
 {	
 	///<summary>
 	/// This class is the base class for any <see cref="TbJualTiketKaDetilProviderBase"/> implementation.
-	/// It exposes methods to retrieve, insert, update, and delete records from the <c>TB_JualTiketKADetail</c> table that maps to the <c>TbJualTiketKaDetil</c> Entity.
+	/// It exposes methods to retrieve, insert, update, and delete records from the <c>TBJualTiketKADetil</c> table that maps to the <c>TbJualTiketKaDetil</c> Entity.
 	/// </summary>
 	public abstract class TbJualTiketKaDetilProviderBaseCore : EntityProviderBase<DBtiketTool.Entities.TbJualTiketKaDetil, DBtiketTool.Entities.TbJualTiketKaDetilKey>
 	{	

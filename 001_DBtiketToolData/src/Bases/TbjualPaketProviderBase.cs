@@ -13,10 +13,10 @@ namespace DBtiketTool.Data.Bases
 {
 	///<summary>
 	/// This class is the base class for any <see cref="TbjualPaketProviderBase"/> implementation.
-	/// It exposes methods to get/manipulate entites of type <see cref="TList{TbjualPaket}"/> that are mapped to the database table <c>tbPaket</c>.
+	/// It exposes methods to get/manipulate entites of type <see cref="TList{TbjualPaket}"/> that are mapped to the database table <c>TBjualPaket</c>.
 	/// </summary>
 	///	<seealso cref="TList&lt;TbjualPaket&gt;, DBtiketTool.Entities.TbjualPaket, System.Data.SqlClient.SqlConnection, System.Data.SqlClient.SqlTransaction"/>
-	#region TbjualPaketProviderBaseCore Class
+	#region TbjualPaketProviderBase Class
 	
 	public abstract class TbjualPaketProviderBase : TbjualPaketProviderBaseCore
 	{
