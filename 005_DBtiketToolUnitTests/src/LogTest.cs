@@ -466,7 +466,7 @@ namespace DBtiketTool.UnitTests
 
 			using(StreamReader reader = File.OpenText( tempFile ))
 			{
-				Log target = (Log) EntityHelper.DeserializeEntityXml<Log>(reader.ReadToEnd());
+				Log target = EntityHelper.DeserializeEntityXml<Log>(reader.ReadToEnd());
 				reader.Close();
 			}
 
@@ -594,7 +594,7 @@ namespace DBtiketTool.UnitTests
 				
 				// The first result is replaced on the next line, so only Clone's output is
 				// compared with ValueEquals.
-				Log copy = (Log) mock.Copy();
+				Log copy = mock.Copy();
 				copy = (Log) mock.Clone();
 	
 				// ValueEquals compares property values, so this passes only if Clone copies every

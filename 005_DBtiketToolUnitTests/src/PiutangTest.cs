@@ -210,7 +210,7 @@ namespace DBtiketTool.UnitTests
                 // Walk Object Graph related to Piutang (DeepLoad)
                 if (mockCollection.Count > 0)
                 {			
-					DataRepository.PiutangProvider.DeepLoad(tm, mockCollection[0] as Piutang);
+					DataRepository.PiutangProvider.DeepLoad(tm, mockCollection[0]);
 					Console.WriteLine("Piutang instance correctly deep loaded at 1 level.");
 					
 					// The fresh mock is added only after the deep load, so it is never deep loaded
@@ -275,7 +275,7 @@ namespace DBtiketTool.UnitTests
 
 			using(StreamReader sr = File.OpenText(xmlFileName))
 			{
-				object obj = (Piutang) EntityHelper.DeserializeEntityXml<Piutang>(sr.ReadToEnd());
+				object obj = EntityHelper.DeserializeEntityXml<Piutang>(sr.ReadToEnd());
 				sr.Close();
 			}
 			File.Delete(xmlFileName);
@@ -347,7 +347,7 @@ namespace DBtiketTool.UnitTests
 			
 			    // This looks up the row just inserted in the same transaction by its Idtrans
 			    // value.
-			    Piutang fetched = (DataRepository.PiutangProvider as PiutangProviderBaseCore).GetByIdtrans(tm, entity.Idtrans);
+			    Piutang fetched = DataRepository.PiutangProvider.GetByIdtrans(tm, entity.Idtrans);
 			}
 		}//End of IndexTest() Method
 		
@@ -361,7 +361,7 @@ namespace DBtiketTool.UnitTests
 			{
 				mock = CreateMockInstance(tm);
 				// This result is overwritten on the next line, so only Clone is compared.
-				Piutang newEntity = mock.Copy() as Piutang;
+				Piutang newEntity = mock.Copy();
 				newEntity = mock.Clone() as Piutang;
         		// ValueEquals compares the clone's field values with the mock's.
         		Assert.IsTrue(PiutangBase.ValueEquals(newEntity, mock), "Clone is not working");

@@ -212,7 +212,7 @@ private TList<TbAkCoa> mockCollection = null;
 			
 			using (StreamReader sr = File.OpenText(path))
 			{
-				TbAkCoa entity = (TbAkCoa)EntityHelper.DeserializeEntityXml<TbAkCoa>(sr.ReadToEnd());
+				TbAkCoa entity = EntityHelper.DeserializeEntityXml<TbAkCoa>(sr.ReadToEnd());
 				sr.Close();
 			}
 			
@@ -302,7 +302,7 @@ private TList<TbAkCoa> mockCollection = null;
 			mock = CreateMockInstance(tm);
 			
 			// Clone the mock to a new instance using the EntityBase helper methods.
-			TbAkCoa mockCopy = (TbAkCoa)mock.Copy();
+			TbAkCoa mockCopy = mock.Copy();
 	
 			// Clone the item.
 			mockCopy = (TbAkCoa)mock.Clone();

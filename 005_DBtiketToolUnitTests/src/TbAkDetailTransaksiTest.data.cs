@@ -48,10 +48,10 @@ namespace DBtiketTool.UnitTests
 			// The two calls build different text here, so the updated value always differs from
 			// the inserted one.
 			entity.Keterangan = "IFAAJKWBBJKTIZHQMKAHJXHENBCBCOHJAGUXQUTUDJEVTZAGY4d";	
-			entity.Debet = (Decimal)142;	
-			entity.Kredit = (Decimal)142;	
+			entity.Debet = 142;	
+			entity.Kredit = 142;	
 			// No is a Byte, so any value set here must stay within 0 to 255. The value 142 fits.
-			entity.No = (Byte)142;	
+			entity.No = 142;	
             // Create mock dependant entity 
             TbAkCoa tempNoAkunSource = TbAkCoaTest.CreateMockInstance(tm);
             DataRepository.TbAkCoaProvider.Insert(tm, tempNoAkunSource);
@@ -75,9 +75,9 @@ namespace DBtiketTool.UnitTests
 			// Only Keterangan and the two foreign keys change. Debet, Kredit and No keep the
 			// values given at creation.
 			mock.Keterangan = "IFAAJKWBBJKTIZHQMKAHJXHENBCBCOHJAGUXQUTUDJEVTZAGYff2";	
-			mock.Debet = (Decimal)142;	
-			mock.Kredit = (Decimal)142;	
-			mock.No = (Byte)142;	
+			mock.Debet = 142;	
+			mock.Kredit = 142;	
+			mock.No = 142;	
             // Create mock dependant entity
             TbAkCoa tempNoAkunSource = TbAkCoaTest.CreateMockInstance(tm);
             TbAkCoaTest.UpdateMockInstance(tm, tempNoAkunSource);
@@ -242,7 +242,7 @@ namespace DBtiketTool.UnitTests
 			{
 				// The cast and the read only have to succeed. The fields of the loaded entity are
 				// never compared.
-				TbAkDetailTransaksi testEntity = (TbAkDetailTransaksi)EntityHelper.DeserializeEntityXml<TbAkDetailTransaksi>(reader.ReadToEnd());
+				TbAkDetailTransaksi testEntity = EntityHelper.DeserializeEntityXml<TbAkDetailTransaksi>(reader.ReadToEnd());
 				reader.Close();
 			}
 			
@@ -340,7 +340,7 @@ namespace DBtiketTool.UnitTests
                 mock = CreateMockInstance(tm);
                 // The Copy result is overwritten on the next line, so only Clone is checked by the
                 // assert.
-                TbAkDetailTransaksi entityClone = (TbAkDetailTransaksi)mock.Copy();
+                TbAkDetailTransaksi entityClone = mock.Copy();
                 entityClone = (TbAkDetailTransaksi)mock.Clone();
                 // ValueEquals compares field values, not references, so a distinct clone passes.
                 Assert.IsTrue(TbAkDetailTransaksi.ValueEquals(entityClone, mock), "Clone is not working");

@@ -294,18 +294,17 @@ namespace DBtiketTool.UnitTests
 		/// </remarks>
 		public static TbAkHpp CreateMockInstance_Generated(TransactionManager tm)
 		{
-		   	// Fields are set through the base type, which holds the generated column properties.
 		   	TbAkHpp entity = new TbAkHpp();
 
-            ((TbAkHppBase)entity).NoBukti = "HWOSBORNZDZFDZUAZXIQATBLe8";
-            ((TbAkHppBase)entity).NoAkun = "HWOSBORNZDZFDZUAZXIQATBLe8";
-            ((TbAkHppBase)entity).Tanggal = new System.DateTime(2011, 9, 29, 16, 23, 3, 531);
-            ((TbAkHppBase)entity).Keterangan = "IFAAJKWBBJKTIZHQMKAHJXHENBCBCOHJAGUXQUTUDJEVTZAGY22";
-            ((TbAkHppBase)entity).Debet = new System.Nullable<decimal>(new System.Decimal(116));
-            ((TbAkHppBase)entity).Kredit = new System.Nullable<decimal>(new System.Decimal(116));
-            ((TbAkHppBase)entity).EntryNum = new System.Nullable<int>(((System.Int32)116));
-            ((TbAkHppBase)entity).Bulan = new System.Nullable<int>(((System.Int32)116));
-            ((TbAkHppBase)entity).Tahun = new System.Nullable<int>(((System.Int32)116));
+            entity.NoBukti = "HWOSBORNZDZFDZUAZXIQATBLe8";
+            entity.NoAkun = "HWOSBORNZDZFDZUAZXIQATBLe8";
+            entity.Tanggal = new System.DateTime(2011, 9, 29, 16, 23, 3, 531);
+            entity.Keterangan = "IFAAJKWBBJKTIZHQMKAHJXHENBCBCOHJAGUXQUTUDJEVTZAGY22";
+            entity.Debet = new System.Nullable<decimal>(new System.Decimal(116));
+            entity.Kredit = new System.Nullable<decimal>(new System.Decimal(116));
+            entity.EntryNum = new System.Nullable<int>(116);
+            entity.Bulan = new System.Nullable<int>(116);
+            entity.Tahun = new System.Nullable<int>(116);
 			// Adding and then removing the entity leaves the list empty; the returned entity is
 			// the only result.
 			TList<TbAkHpp> source = new TList<TbAkHpp>();
@@ -618,7 +617,7 @@ namespace DBtiketTool.UnitTests
                 
                 // The Copy result is replaced at once by Clone, so only Clone is checked by the
                 // assertion below.
-                TbAkHpp copyInstance = (TbAkHpp)mock.Copy();
+                TbAkHpp copyInstance = mock.Copy();
                 copyInstance = (TbAkHpp)mock.Clone();
                 
                 // ValueEquals compares field values, so a clone that is a distinct object still
@@ -652,9 +651,9 @@ namespace DBtiketTool.UnitTests
 			mock.Keterangan = "IFAAJKWBBJKTIZHQMKAHJXHENBCBCOHJAGUXQUTUDJEVTZAGY752";
 			mock.Debet = new System.Nullable<decimal>(new System.Decimal(116));
 			mock.Kredit = new System.Nullable<decimal>(new System.Decimal(116));
-			mock.EntryNum = new System.Nullable<int>(((System.Int32)116));
-			mock.Bulan = new System.Nullable<int>(((System.Int32)116));
-			mock.Tahun = new System.Nullable<int>(((System.Int32)116));
+			mock.EntryNum = new System.Nullable<int>(116);
+			mock.Bulan = new System.Nullable<int>(116);
+			mock.Tahun = new System.Nullable<int>(116);
 		}
 
 		#endregion Generated Update Methods

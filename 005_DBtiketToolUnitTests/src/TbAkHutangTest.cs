@@ -498,7 +498,7 @@ namespace DBtiketTool.UnitTests
 
 			// Copy is called but its result is replaced by Clone on the next line; only the Clone
 			// result is compared.
-			TbAkHutang clone = mock.Copy() as TbAkHutang;
+			TbAkHutang clone = mock.Copy();
 
 			clone = (TbAkHutang) mock.Clone();
 			

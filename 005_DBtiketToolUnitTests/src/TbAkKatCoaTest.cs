@@ -265,9 +265,9 @@ namespace DBtiketTool.UnitTests
 			// straight into using blocks, which C# permits because a null resource is simply not
 			// disposed.
 			TransactionManager transaction = null;
-			if (((NetTiersProvider)DataRepository.Provider).IsTransactionSupported)
+			if (DataRepository.Provider.IsTransactionSupported)
 			{
-				transaction = ((NetTiersProvider)DataRepository.Provider).CreateTransaction();
+				transaction = DataRepository.Provider.CreateTransaction();
 				// Read-uncommitted lets queries inside this transaction see rows the same tests
 				// have inserted but not committed.
 				transaction.BeginTransaction(System.Data.IsolationLevel.ReadUncommitted);
@@ -488,7 +488,7 @@ namespace DBtiketTool.UnitTests
 		    {
 		       // The result is only required not to throw; its fields are not compared with the
 		       // serialized mock.
-		       object entity = (object)EntityHelper.DeserializeEntityXml<TbAkKatCoa>(file.ReadToEnd());
+		       object entity = EntityHelper.DeserializeEntityXml<TbAkKatCoa>(file.ReadToEnd());
 		       // Close is redundant with the using block but harmless, since disposing a closed
 		       // reader does nothing more.
 		       file.Close();

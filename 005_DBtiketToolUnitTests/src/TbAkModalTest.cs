@@ -245,7 +245,7 @@ namespace DBtiketTool.UnitTests
 				int count = -1;
 				// A null filter, an empty sort and start 0 with page length 10 return at most the
 				// first 10 rows. The total row count comes back through count.
-				mockCollection = DataRepository.TbAkModalProvider.Find(tm, (IFilterParameterCollection)null, "", 0, 10, out count);
+				mockCollection = DataRepository.TbAkModalProvider.Find(tm, null, "", 0, 10, out count);
 				Assert.IsTrue( count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 				Console.WriteLine("DataRepository.TbAkModalProvider.Find():");
 				Console.WriteLine(mockCollection);
@@ -353,7 +353,7 @@ namespace DBtiketTool.UnitTests
 			using ( StreamReader MockStream = File.OpenText(FilePath) )
 			{
 				// This local hides the mock field, so the shared field keeps its earlier value.
-				TbAkModal mock = (TbAkModal)EntityHelper.DeserializeEntityXml<TbAkModal>(MockStream.ReadToEnd());
+				TbAkModal mock = EntityHelper.DeserializeEntityXml<TbAkModal>(MockStream.ReadToEnd());
 				MockStream.Close();
 			}
 			
@@ -445,7 +445,7 @@ namespace DBtiketTool.UnitTests
 				TbAkModal copy;
 				// This Copy result is overwritten on the next line. Only the Clone result is
 				// compared.
-				copy = mock.Copy() as TbAkModal;
+				copy = mock.Copy();
 				copy = mock.Clone() as TbAkModal;
 				// Compares by field values, not by reference, because a clone is a different
 				// object.
@@ -464,8 +464,8 @@ namespace DBtiketTool.UnitTests
 			instance.NoAkun = @"HWOSBORNZDZFDZUAZXIQATBL51";
 			instance.Tanggal = new DateTime(2011, 9, 29, 16, 22, 55, 810);
 			instance.Keterangan = @"IFAAJKWBBJKTIZHQMKAHJXHENBCBCOHJAGUXQUTUDJEVTZAGY56";
-			instance.Debet = (decimal)74;
-			instance.Kredit = (decimal)74;
+			instance.Debet = 74;
+			instance.Kredit = 74;
 			// Convert.ToInt32(74) is just 74. The same value is used for the amounts, the entry
 			// number and the period fields.
 			instance.EntryNum = Convert.ToInt32(74);
@@ -494,8 +494,8 @@ namespace DBtiketTool.UnitTests
 			mock.NoAkun = @"HWOSBORNZDZFDZUAZXIQATBLbb2";
 			mock.Tanggal = new DateTime(2011, 9, 29, 16, 22, 55, 811);
 			mock.Keterangan = @"IFAAJKWBBJKTIZHQMKAHJXHENBCBCOHJAGUXQUTUDJEVTZAGY022";
-			mock.Debet = (decimal)74;
-			mock.Kredit = (decimal)74;
+			mock.Debet = 74;
+			mock.Kredit = 74;
 			mock.EntryNum = Convert.ToInt32(74);
 			mock.Bulan = Convert.ToInt32(74);
 			mock.Tahun = Convert.ToInt32(74);

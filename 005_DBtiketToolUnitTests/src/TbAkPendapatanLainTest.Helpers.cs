@@ -298,7 +298,7 @@ namespace DBtiketTool.UnitTests
 			{
 				mock = CreateMockInstance(transaction);
 		
-				TbAkPendapatanLain copy = (TbAkPendapatanLain)mock.Copy();
+				TbAkPendapatanLain copy = mock.Copy();
 				copy = (TbAkPendapatanLain)mock.Clone();
 				Assert.IsTrue(TbAkPendapatanLain.ValueEquals(copy, mock), "Clone is not working");
 			}

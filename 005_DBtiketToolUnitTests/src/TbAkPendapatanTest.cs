@@ -204,7 +204,7 @@ namespace DBtiketTool.UnitTests
 			{
 				// The deserialized entity is not checked further; the step passes as long as
 				// parsing does not throw.
-				TbAkPendapatan deserializedMock = (TbAkPendapatan) EntityHelper.DeserializeEntityXml<TbAkPendapatan>(reader.ReadToEnd());
+				TbAkPendapatan deserializedMock = EntityHelper.DeserializeEntityXml<TbAkPendapatan>(reader.ReadToEnd());
 
 				reader.Close();
 			}
@@ -305,7 +305,7 @@ namespace DBtiketTool.UnitTests
 
 				// Only the Clone result is compared with ValueEquals; the Copy result is not
 				// asserted.
-				TbAkPendapatan tmpMock1 = mock.Copy() as TbAkPendapatan;
+				TbAkPendapatan tmpMock1 = mock.Copy();
 				TbAkPendapatan tmpMock2 = (TbAkPendapatan) mock.Clone();
 
 				Assert.IsTrue(TbAkPendapatan.ValueEquals(tmpMock2, mock), "Clone is not working" );
@@ -320,15 +320,15 @@ namespace DBtiketTool.UnitTests
 			// tm is not used here. The values are fixed, so repeated calls give the same unique
 			// index key.
 			TbAkPendapatan mock = new TbAkPendapatan();
-			mock.NoBukti = (System.String)"HWOSBORNZDZFDZUAZXIQATBL0c";
-			mock.NoAkun = (System.String)"HWOSBORNZDZFDZUAZXIQATBL06";
-			mock.Tanggal = (System.DateTime)new DateTime(2011, 9, 29, 16, 22, 57, 573);
-			mock.Keterangan = (System.String)"IFAAJKWBBJKTIZHQMKAHJXHENBCBCOHJAGUXQUTUDJEVTZAGYb3";
-			mock.Debet = (System.Nullable<decimal>)(decimal)83;
-			mock.Kredit = (System.Nullable<decimal>)(decimal)83;
-			mock.EntryNum = (System.Nullable<int>)83;
-			mock.Bulan = (System.Nullable<int>)83;
-			mock.Tahun = (System.Nullable<int>)83;
+			mock.NoBukti = "HWOSBORNZDZFDZUAZXIQATBL0c";
+			mock.NoAkun = "HWOSBORNZDZFDZUAZXIQATBL06";
+			mock.Tanggal = new DateTime(2011, 9, 29, 16, 22, 57, 573);
+			mock.Keterangan = "IFAAJKWBBJKTIZHQMKAHJXHENBCBCOHJAGUXQUTUDJEVTZAGYb3";
+			mock.Debet = 83;
+			mock.Kredit = 83;
+			mock.EntryNum = 83;
+			mock.Bulan = 83;
+			mock.Tahun = 83;
 
 			// The entity is added and removed at once, so the list operations run on it; the
 			// returned mock belongs to no list.
@@ -347,15 +347,15 @@ namespace DBtiketTool.UnitTests
 				// The four index columns differ from the values in CreateMockInstance_Generated;
 				// for example, Tanggal is 574 ms instead of 573 ms. This keeps the updated row
 				// apart from one inserted with the create values.
-				mock.NoBukti = (System.String)"HWOSBORNZDZFDZUAZXIQATBL152";
-				mock.NoAkun = (System.String)"HWOSBORNZDZFDZUAZXIQATBLb12";
-				mock.Tanggal = (System.DateTime)new DateTime(2011, 9, 29, 16, 22, 57, 574);
-				mock.Keterangan = (System.String)"IFAAJKWBBJKTIZHQMKAHJXHENBCBCOHJAGUXQUTUDJEVTZAGY102";
-				mock.Debet = (System.Nullable<decimal>)(decimal)83;
-				mock.Kredit = (System.Nullable<decimal>)(decimal)83;
-				mock.EntryNum = (System.Nullable<int>)83;
-				mock.Bulan = (System.Nullable<int>)83;
-				mock.Tahun = (System.Nullable<int>)83;
+				mock.NoBukti = "HWOSBORNZDZFDZUAZXIQATBL152";
+				mock.NoAkun = "HWOSBORNZDZFDZUAZXIQATBLb12";
+				mock.Tanggal = new DateTime(2011, 9, 29, 16, 22, 57, 574);
+				mock.Keterangan = "IFAAJKWBBJKTIZHQMKAHJXHENBCBCOHJAGUXQUTUDJEVTZAGY102";
+				mock.Debet = 83;
+				mock.Kredit = 83;
+				mock.EntryNum = 83;
+				mock.Bulan = 83;
+				mock.Tahun = 83;
 		}
 
 		/// <summary>

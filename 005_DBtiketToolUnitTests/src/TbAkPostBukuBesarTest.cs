@@ -418,7 +418,7 @@ namespace DBtiketTool.UnitTests
 			// get the xml string from a file and de-serialize it
 			using(StreamReader reader = File.OpenText(file))
 			{
-				 TbAkPostBukuBesar entity = (TbAkPostBukuBesar)EntityHelper.DeserializeEntityXml<TbAkPostBukuBesar>(reader.ReadToEnd());
+				 TbAkPostBukuBesar entity = EntityHelper.DeserializeEntityXml<TbAkPostBukuBesar>(reader.ReadToEnd());
 				 
 				// close the StreamReader
 				reader.Close();
@@ -531,7 +531,7 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(transaction);
 
 				// clone the entity 
-				TbAkPostBukuBesar newMock1 = (TbAkPostBukuBesar) mock.Copy();
+				TbAkPostBukuBesar newMock1 = mock.Copy();
 				TbAkPostBukuBesar newMock2 = (TbAkPostBukuBesar) mock.Clone();
 				
 				// check if the copied values are equal 

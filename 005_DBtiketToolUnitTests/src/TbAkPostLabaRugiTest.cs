@@ -577,8 +577,8 @@ namespace DBtiketTool.UnitTests
 			mockInstance.NoAkun = "HWOSBORNZDZFDZUAZXIQATBL59"; // varchar(50)
 			mockInstance.Nama = "HWOSBORNZDZFDZUAZXIQATBL"; // varchar(50)
 			mockInstance.NamaKategori = "HWOSBORNZDZFDZUAZXIQATBL"; // varchar(50)
-			mockInstance.Debet = (decimal)21; // decimal
-			mockInstance.Kredit = (decimal)21; // decimal
+			mockInstance.Debet = 21; // decimal
+			mockInstance.Kredit = 21; // decimal
 			mockInstance.SaldoNormal = "HWOSBORNZDZFDZUAZXIQATBL"; // varchar(50)
 			mockInstance.Info = "HWOSBORNZDZFDZUAZXIQATBL"; // varchar(50)
 			mockInstance.Kategori = "HWOSBORNZDZFDZUAZXIQATBL"; // varchar(50)
@@ -606,8 +606,8 @@ namespace DBtiketTool.UnitTests
 			mock.NoAkun = "HWOSBORNZDZFDZUAZXIQATBL632"; // varchar(50)
 			mock.Nama = "HWOSBORNZDZFDZUAZXIQATBL2"; // varchar(50)
 			mock.NamaKategori = "HWOSBORNZDZFDZUAZXIQATBL2"; // varchar(50)
-			mock.Debet = (decimal)21; // decimal
-			mock.Kredit = (decimal)21; // decimal
+			mock.Debet = 21; // decimal
+			mock.Kredit = 21; // decimal
 			mock.SaldoNormal = "HWOSBORNZDZFDZUAZXIQATBL2"; // varchar(50)
 			mock.Info = "HWOSBORNZDZFDZUAZXIQATBL2"; // varchar(50)
 			mock.Kategori = "HWOSBORNZDZFDZUAZXIQATBL2"; // varchar(50)

@@ -114,7 +114,7 @@ namespace DBtiketTool.UnitTests
 				// count of zero or more.
 				int count = -1;				
 				mockCollection = DataRepository.TbAkPostLabarugiNeracaProvider.Find(tm, null, @"", 0, 10, out count);
-				Assert.IsTrue(count >= 0 && (object)mockCollection != null, "Query Failed to issue Find Command.");
+				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 				Console.WriteLine("DataRepository.TbAkPostLabarugiNeracaProvider.Find():");
 				Console.WriteLine(mockCollection);
 			
@@ -122,7 +122,7 @@ namespace DBtiketTool.UnitTests
 				// by the Find result.
 				count = -1;				
 				mockCollection = DataRepository.TbAkPostLabarugiNeracaProvider.GetPaged(tm, 0, 10, out count);
-				Assert.IsTrue(count >= 0 && (object)mockCollection != null, "Query Failed to issue GetPaged Command.");
+				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue GetPaged Command.");
 				Console.WriteLine("#get paged count: " + count);
 			}
 			#endregion Step_02_SelectAll_Generated
@@ -453,8 +453,8 @@ namespace DBtiketTool.UnitTests
 			entity.NamaKategori = @"HWOSBORNZDZFDZUAZXIQATBL";
 			// Debet and Kredit are both 137, here and after the update, so an update test cannot
 			// tell whether the amounts were written.
-			entity.Debet = (Decimal)137;
-			entity.Kredit = (Decimal)137;
+			entity.Debet = 137;
+			entity.Kredit = 137;
 			entity.SaldoNormal = @"HWOSBORNZDZFDZUAZXIQATBL";
 			entity.Info = @"HWOSBORNZDZFDZUAZXIQATBL";
 			
@@ -481,8 +481,8 @@ namespace DBtiketTool.UnitTests
 		    mock.NoAkun = @"HWOSBORNZDZFDZUAZXIQATBL342";
 			mock.Nama = @"HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.NamaKategori = @"HWOSBORNZDZFDZUAZXIQATBL2";
-			mock.Debet = (Decimal)137;
-			mock.Kredit = (Decimal)137;
+			mock.Debet = 137;
+			mock.Kredit = 137;
 			mock.SaldoNormal = @"HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.Info = @"HWOSBORNZDZFDZUAZXIQATBL2";
 		}

@@ -288,7 +288,7 @@ namespace DBtiketTool.UnitTests
 	
 			using (StreamReader sr = File.OpenText(path))
 			{
-				TbAkPostNeraca deserailized = (TbAkPostNeraca)EntityHelper.DeserializeEntityXml<TbAkPostNeraca>(sr.ReadToEnd());
+				TbAkPostNeraca deserailized = EntityHelper.DeserializeEntityXml<TbAkPostNeraca>(sr.ReadToEnd());
 				sr.Close();
 			}
 			
@@ -421,11 +421,11 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(tm);
 				
 				// Test CloneEntity method
-				TbAkPostNeraca copy = ((TbAkPostNeracaBase)mock).Copy();
+				TbAkPostNeraca copy = mock.Copy();
 
-				copy = (TbAkPostNeraca)((TbAkPostNeracaBase)mock).Clone();
+				copy = (TbAkPostNeraca)mock.Clone();
 				// Checks that the clone holds the same field values as the mock.
-				Assert.IsTrue(TbAkPostNeracaBase.ValueEquals((TbAkPostNeracaBase)copy, (TbAkPostNeracaBase)mock), "Clone is not working");
+				Assert.IsTrue(TbAkPostNeracaBase.ValueEquals(copy, mock), "Clone is not working");
 			}
 		}
 

@@ -393,7 +393,7 @@ namespace DBtiketTool.UnitTests
 			{
 				mock = CreateMockInstance(tm);				
 				// The Copy result is overwritten at once. Only Clone is compared with ValueEquals.
-				TbAkPostNrcLajur val = (TbAkPostNrcLajur) mock.Copy();
+				TbAkPostNrcLajur val = mock.Copy();
 				val = (TbAkPostNrcLajur) mock.Clone();
 				Assert.IsTrue(TbAkPostNrcLajurBase.ValueEquals(val, mock), "Clone is not working");
 			}

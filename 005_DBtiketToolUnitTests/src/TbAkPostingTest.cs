@@ -312,7 +312,7 @@ namespace DBtiketTool.UnitTests
                 // non-negative total through the out parameter.
                 int count = -1;
                 // Execute Method
-                mockCollection = DataRepository.TbAkPostingProvider.Find(transaction as TransactionManager, null as IFilterParameterCollection, "", 0, 10, out count);
+                mockCollection = DataRepository.TbAkPostingProvider.Find(transaction, null, "", 0, 10, out count);
                 Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
                 
                 // Output Collection To Console
@@ -323,7 +323,7 @@ namespace DBtiketTool.UnitTests
                 count = -1;
                 // This uses the same page window as Find. Only the reported count is printed, not
                 // the rows.
-                mockCollection = DataRepository.TbAkPostingProvider.GetPaged(transaction as TransactionManager, 0, 10, out count);
+                mockCollection = DataRepository.TbAkPostingProvider.GetPaged(transaction, 0, 10, out count);
                 Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue GetPaged Command.");
                 
                 // Output Collection To Console
@@ -591,7 +591,7 @@ namespace DBtiketTool.UnitTests
                 mock = CreateMockInstance(transaction);
                 // Only the Clone result reaches the assertion, because this variable is reassigned
                 // on the next line.
-                TbAkPosting CloneTarget = mock.Copy() as TbAkPosting;
+                TbAkPosting CloneTarget = mock.Copy();
 				CloneTarget = mock.Clone() as TbAkPosting;
 
 				// ValueEquals compares field values, so the clone must match the mock's data
@@ -624,9 +624,9 @@ namespace DBtiketTool.UnitTests
             // every other numeric field, not a real month or year.
             mock.Debet = 182m;
             mock.Kredit = 182m;
-            mock.EntryNum = (System.Int32)182;
-            mock.Bulan = (System.Int32)182;
-            mock.Tahun = (System.Int32)182;
+            mock.EntryNum = 182;
+            mock.Bulan = 182;
+            mock.Tahun = 182;
 			     
                 // This local list shadows the fixture field. The Add then Remove leaves it empty,
                 // and the mock belongs to no collection when returned.
@@ -653,9 +653,9 @@ namespace DBtiketTool.UnitTests
             mock.Keterangan = @"IFAAJKWBBJKTIZHQMKAHJXHENBCBCOHJAGUXQUTUDJEVTZAGY692";
             mock.Debet = 182m;
             mock.Kredit = 182m;
-            mock.EntryNum = (System.Int32)182;
-            mock.Bulan = (System.Int32)182;
-            mock.Tahun = (System.Int32)182;
+            mock.EntryNum = 182;
+            mock.Bulan = 182;
+            mock.Tahun = 182;
  			    
             #endregion
 		}

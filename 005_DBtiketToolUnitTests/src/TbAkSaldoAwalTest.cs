@@ -279,7 +279,7 @@ namespace DBtiketTool.UnitTests
 				int count = -1;
 				// A null filter with an empty sort asks for all rows; start index 0 and page
 				// length 10 take the first page, and count receives the total.
-				mockCollection = DataRepository.TbAkSaldoAwalProvider.Find(tm, null as IFilterParameterCollection, string.Empty, 0, 10, out count);
+				mockCollection = DataRepository.TbAkSaldoAwalProvider.Find(tm, null, string.Empty, 0, 10, out count);
 	
 				//Assert to ensure the query works and the results return correct the correct type.
 				Assert.IsTrue(count >=0 && mockCollection != null, "Query Failed to issue Find Command.");
@@ -523,7 +523,7 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(tm);
 
 				// Clone
-				TbAkSaldoAwal clone = (TbAkSaldoAwal)mock.Copy();
+				TbAkSaldoAwal clone = mock.Copy();
 				clone = (TbAkSaldoAwal)mock.Clone();
 
 				// ValueEquals compares field values, so this checks the clone holds the same data

@@ -176,9 +176,9 @@ namespace DBtiketTool.UnitTests
 
 			// If the provider has no transaction support this returns null, and every test then
 			// passes a null manager to the provider calls.
-			if (((NetTiersProvider)DataRepository.Provider).IsTransactionSupported	)
+			if (DataRepository.Provider.IsTransactionSupported	)
 			{
-				tm = ((NetTiersProvider)DataRepository.Provider).CreateTransaction();
+				tm = DataRepository.Provider.CreateTransaction();
 				// Each test runs in its own transaction that is never committed, so when the using
 				// block disposes the manager the inserted rows are not kept. ReadUncommitted lets
 				// the later reads in the same test see those rows.

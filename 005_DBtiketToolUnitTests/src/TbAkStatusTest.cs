@@ -465,10 +465,10 @@ namespace DBtiketTool.UnitTests
 		{
 			TbAkStatus entity = new TbAkStatus();
 			// Every mock uses EntryNum 72, so each insert in this fixture uses the same key value.
-			entity.EntryNum = (int)72;
-			entity.Bulan = (string)"HWOSBORNZDZFDZUAZXIQATBL";
-			entity.Tahun = (int)72;
-			entity.Status = (int)72;
+			entity.EntryNum = 72;
+			entity.Bulan = "HWOSBORNZDZFDZUAZXIQATBL";
+			entity.Tahun = 72;
+			entity.Status = 72;
 			
 			// Adding to and removing from a list runs the entity through collection handling
 			// without keeping it in any list.
@@ -487,12 +487,12 @@ namespace DBtiketTool.UnitTests
 		public static void UpdateMockInstance_Generated(TransactionManager tm, TbAkStatus mock)
 		{
 			// EntryNum stays 72 so Update after Insert still finds the row by the same key.
-			mock.EntryNum = (int)72;
+			mock.EntryNum = 72;
 			// Only Bulan differs from the created mock, by the trailing "2", so an update changes
 			// one field that can be seen.
-			mock.Bulan = (string)"HWOSBORNZDZFDZUAZXIQATBL2";
-			mock.Tahun = (int)72;
-			mock.Status = (int)72;
+			mock.Bulan = "HWOSBORNZDZFDZUAZXIQATBL2";
+			mock.Tahun = 72;
+			mock.Status = 72;
 		}
 		
 		

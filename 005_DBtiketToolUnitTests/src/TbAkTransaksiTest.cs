@@ -396,7 +396,7 @@ namespace DBtiketTool.UnitTests
         	{
 				mock = TbAkTransaksiTest.CreateMockInstance(tm);
 				// The Copy result is overwritten at once, so the assertion only checks Clone.
-				TbAkTransaksi entityCopy = (TbAkTransaksi)mock.Copy();
+				TbAkTransaksi entityCopy = mock.Copy();
 				entityCopy = (TbAkTransaksi)mock.Clone();
 				Assert.IsTrue(TbAkTransaksi.ValueEquals(entityCopy, mock), "Clone is not working");
 			}  // using

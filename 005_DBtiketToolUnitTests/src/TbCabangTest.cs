@@ -120,7 +120,7 @@ namespace DBtiketTool.UnitTests
 				int count = -1;
 
 				// Find all 
-				mockCollection = DataRepository.TbCabangProvider.Find(tm, null as IFilterParameterCollection, "", 0, 10, out count);
+				mockCollection = DataRepository.TbCabangProvider.Find(tm, null, "", 0, 10, out count);
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 				Console.WriteLine("DataRepository.TbCabangProvider.Find():");
 				Console.WriteLine(mockCollection);
@@ -358,7 +358,7 @@ namespace DBtiketTool.UnitTests
 				Assert.IsTrue(res, "Could Not Test IX, Insert Failed");
 				// The returned object is not checked; this step only shows that the lookup by key
 				// runs without an error after the insert.
-				TbCabang readObject = ((TbCabangProviderBaseCore)DataRepository.TbCabangProvider).GetByIdCabang(tm, mockObject.IdCabang);
+				TbCabang readObject = DataRepository.TbCabangProvider.GetByIdCabang(tm, mockObject.IdCabang);
 			}
 		}
 		/// <summary>

@@ -322,7 +322,7 @@ namespace DBtiketTool.UnitTests
 				// A null filter and an empty order string ask for unfiltered rows. The 0 and 10
 				// arguments limit the result, and count receives the total the provider reports.
 				// Starting count at -1 lets the assertion detect a call that never set it.
-				mockCollection = DataRepository.TbHargaTiketBisProvider.Find(tm, null as IFilterParameterCollection, "", 0, 10, out count);
+				mockCollection = DataRepository.TbHargaTiketBisProvider.Find(tm, null, "", 0, 10, out count);
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 				Console.WriteLine("DataRepository.TbHargaTiketBisProvider.Find():");
 				Console.WriteLine(mockCollection);

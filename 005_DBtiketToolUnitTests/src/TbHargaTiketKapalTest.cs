@@ -433,7 +433,7 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(tm);
 				// The Copy result is overwritten by Clone, so only Clone is compared by value.
 				// Copy is checked only for not throwing.
-				TbHargaTiketKapal tmp = (TbHargaTiketKapal)mock.Copy();
+				TbHargaTiketKapal tmp = mock.Copy();
 				tmp = (TbHargaTiketKapal)mock.Clone();
 
 				// ValueEquals compares field values, not references, so the clone must match the

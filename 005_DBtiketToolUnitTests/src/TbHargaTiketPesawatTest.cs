@@ -146,7 +146,7 @@ namespace DBtiketTool.UnitTests
 				int count = -1; 
 
 				// Test Query
-				mockCollection = DataRepository.TbHargaTiketPesawatProvider.Find(tm, (IFilterParameterCollection)null, String.Empty, 0, 10, out count);
+				mockCollection = DataRepository.TbHargaTiketPesawatProvider.Find(tm, null, String.Empty, 0, 10, out count);
 				// count starts at -1, so a Find call that never assigns the total fails this
 				// check. An empty table passes with a count of 0.
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");

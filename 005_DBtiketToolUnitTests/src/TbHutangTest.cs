@@ -494,7 +494,7 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(tm);
 
 				// Copy the Entity
-				TbHutang copiedEntity = mock.Copy() as TbHutang;
+				TbHutang copiedEntity = mock.Copy();
 				// ValueEquals below compares the clone against the original, field by field as
 				// defined by the base class.
 				copiedEntity = mock.Clone() as TbHutang;

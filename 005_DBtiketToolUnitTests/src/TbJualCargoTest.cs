@@ -229,14 +229,14 @@ namespace DBtiketTool.UnitTests
 				mockCollection = DataRepository.TbJualCargoProvider.Find(tm, null, "", 0, 10, out count);
 				// The cast to object keeps the null check off any == operator the entity list type
 				// may define.
-				Assert.IsTrue(count >= 0 && (object)mockCollection != null, "Query Failed to issue Find Command.");
+				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 				Console.WriteLine("DataRepository.TbJualCargoProvider.Find():");
 				Console.WriteLine(mockCollection.ToString());
 				
 				// call paging method on Interface (which calls on Proxy/Factory)
 				count = -1;
 				mockCollection = DataRepository.TbJualCargoProvider.GetPaged(tm, 0, 10, out count);
-				Assert.IsTrue(count >= 0 && (object)mockCollection != null, "Query Failed to issue GetPaged Command.");
+				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue GetPaged Command.");
 				Console.WriteLine("#get paged count: " + count);
 			}
 		}
@@ -262,7 +262,7 @@ namespace DBtiketTool.UnitTests
 				if (mockCollection.Count > 0)
 				{
 					// test the DeepLoad method
-					DataRepository.TbJualCargoProvider.DeepLoad(tm, mockCollection[0] as TbJualCargo);
+					DataRepository.TbJualCargoProvider.DeepLoad(tm, mockCollection[0]);
 					Console.WriteLine("TbJualCargo instance correctly deep loaded at 1 level.");
 					// add the test object back to the collection for Deep Save test
 					mockCollection.Add(mock);

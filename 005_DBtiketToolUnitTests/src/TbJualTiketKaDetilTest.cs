@@ -220,7 +220,7 @@ namespace DBtiketTool.UnitTests
 				// A null filter with an empty order string asks for the first page of ten rows,
 				// with no condition and no sort. total starts at -1, so the assert only passes
 				// once Find has written a count.
-				mockCollection = DataRepository.TbJualTiketKaDetilProvider.Find(tm, (IFilterParameterCollection)null, string.Empty, 0, 10, out total);
+				mockCollection = DataRepository.TbJualTiketKaDetilProvider.Find(tm, null, string.Empty, 0, 10, out total);
 				Assert.IsTrue(total >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 			
 				Console.WriteLine("DataRepository.TbJualTiketKaDetilProvider.Find():");

@@ -276,13 +276,13 @@ namespace DBtiketTool.UnitTests
 			mock.NoBooking = "HWOSBORNZDZFDZUAZXIQATBL";
 			mock.Nama = "HWOSBORNZDZFDZUAZXIQATBL";
 			mock.JenisKelamin = "HWOSBORNZDZFDZUAZXIQATBL";
-			mock.Umur = (int)49;
+			mock.Umur = 49;
 			mock.Kelas = "HWOSBORNZDZFDZUAZXIQATBL";
-			mock.HargaTiket = (decimal)49;
+			mock.HargaTiket = 49;
 			mock.Rombongan = "HWOSBORNZDZFDZUAZXIQATBL";
-			mock.D = (decimal)49;
-			mock.A = (decimal)49;
-			mock.B = (decimal)49;
+			mock.D = 49;
+			mock.A = 49;
+			mock.B = 49;
 			
 
 			// Adding and then removing the mock checks that TList accepts and drops the entity;
@@ -304,13 +304,13 @@ namespace DBtiketTool.UnitTests
 			mock.JenisKelamin = "HWOSBORNZDZFDZUAZXIQATBL2";
 			// Umur, HargaTiket, D, A and B keep their value of 49, so only the string fields
 			// differ after an update.
-			mock.Umur = (int)49;
+			mock.Umur = 49;
 			mock.Kelas = "HWOSBORNZDZFDZUAZXIQATBL2";
-			mock.HargaTiket = (decimal)49;
+			mock.HargaTiket = 49;
 			mock.Rombongan = "HWOSBORNZDZFDZUAZXIQATBL2";
-			mock.D = (decimal)49;
-			mock.A = (decimal)49;
-			mock.B = (decimal)49;
+			mock.D = 49;
+			mock.A = 49;
+			mock.B = 49;
 		}
 	
 		[Test]

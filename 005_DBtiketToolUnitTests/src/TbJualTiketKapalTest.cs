@@ -309,7 +309,7 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance( transactionManager );
 				
 				// Copy's result is replaced on the next line, so only Clone is compared below.
-				TbJualTiketKapal copy = (TbJualTiketKapal) mock.Copy();
+				TbJualTiketKapal copy = mock.Copy();
 				copy = (TbJualTiketKapal) mock.Clone();
 				
 				// ValueEquals compares field values, not references, so a separate clone with the

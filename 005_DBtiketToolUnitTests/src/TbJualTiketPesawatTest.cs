@@ -333,7 +333,7 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(transactionManager);
 				// The Copy result is overwritten straight away by Clone, so only Clone is checked
 				// for value equality.
-				TbJualTiketPesawat _tmp = (TbJualTiketPesawat) mock.Copy();
+				TbJualTiketPesawat _tmp = mock.Copy();
 				_tmp = (TbJualTiketPesawat) mock.Clone();
 				Assert.IsTrue(TbJualTiketPesawat.ValueEquals(_tmp, mock), "Clone is not working");
 			}

@@ -306,16 +306,16 @@ namespace DBtiketTool.UnitTests
 			mock.Nama = "HWOSBORNZDZFDZUAZXIQATBL";
 			mock.Kodeagen = "HWOSBORNZDZFDZUAZXIQATBL";
 			mock.Tujuan = "HWOSBORNZDZFDZUAZXIQATBL";
-			mock.Harga = (decimal)29;
-			mock.Jumlah = (decimal)29;
+			mock.Harga = 29;
+			mock.Jumlah = 29;
 			mock.Ket = "HWOSBORNZDZFDZUAZXIQATBL";
 			mock.Tglberangkat = new System.DateTime(2011, 9, 29, 16, 22, 25, 699);
 			mock.Jam = new System.DateTime(2011, 9, 29, 16, 22, 25, 699);
-			mock.Total = (decimal)29;
-			mock.Diskon = (decimal)29;
-			mock.Bayar = (decimal)29;
-			mock.Sisa = (decimal)29;
-			mock.Komisi = (decimal)29;
+			mock.Total = 29;
+			mock.Diskon = 29;
+			mock.Bayar = 29;
+			mock.Sisa = 29;
+			mock.Komisi = 29;
 			// The record needs an existing travel company; one is created and inserted in the same
 			// transaction so the foreign key holds and is rolled back with it.
 			TbTravel tbTravel = TbTravelTest.CreateMockInstance(tm);
@@ -343,16 +343,16 @@ namespace DBtiketTool.UnitTests
 			mock.Nama = "HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.Kodeagen = "HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.Tujuan = "HWOSBORNZDZFDZUAZXIQATBL2";
-			mock.Harga = (decimal)29;
-			mock.Jumlah = (decimal)29;
+			mock.Harga = 29;
+			mock.Jumlah = 29;
 			mock.Ket = "HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.Tglberangkat = new System.DateTime(2011, 9, 29, 16, 22, 25, 707);
 			mock.Jam = new System.DateTime(2011, 9, 29, 16, 22, 25, 707);
-			mock.Total = (decimal)29;
-			mock.Diskon = (decimal)29;
-			mock.Bayar = (decimal)29;
-			mock.Sisa = (decimal)29;
-			mock.Komisi = (decimal)29;
+			mock.Total = 29;
+			mock.Diskon = 29;
+			mock.Bayar = 29;
+			mock.Sisa = 29;
+			mock.Komisi = 29;
 			TbTravel tbTravel = TbTravelTest.CreateMockInstance(tm);
 			TbTravelTest.UpdateMockInstance(tm, tbTravel);
 			DataRepository.TbTravelProvider.Insert(tm, tbTravel);

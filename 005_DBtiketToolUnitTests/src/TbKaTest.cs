@@ -541,7 +541,7 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(tm);
 
 				// Make a copy
-				TbKa copy = mock.Copy() as TbKa;
+				TbKa copy = mock.Copy();
 
 				// Clone a new instance from a clone
 				copy = mock.Clone() as TbKa;

@@ -224,7 +224,7 @@ namespace DBtiketTool.UnitTests
 					// A null filter and an empty sort string with start 0 and page length 10 ask
 					// for the first 10 rows unfiltered. The out count is preset to -1 so the
 					// assert can tell a real count of zero from no answer.
-					mockCollection = DataRepository.TbKapalProvider.Find(transaction, null as IFilterParameterCollection, String.Empty, 0, 10, out count);
+					mockCollection = DataRepository.TbKapalProvider.Find(transaction, null, String.Empty, 0, 10, out count);
 					Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 					System.Console.WriteLine("DataRepository.TbKapalProvider.Find():");
 					System.Console.WriteLine(mockCollection);
@@ -433,7 +433,7 @@ namespace DBtiketTool.UnitTests
 				using(TransactionManager transaction = TbKapalTest.CreateTransaction())
 				{
 					mock = CreateMockInstance(transaction);
-					TbKapal clone = (TbKapal) mock.Copy();
+					TbKapal clone = mock.Copy();
 					// Only the Clone result reaches the ValueEquals check, because it replaces the
 					// value from Copy.
 					clone = (TbKapal) mock.Clone();

@@ -413,11 +413,11 @@ private void	Step_20_TestEntityHelper_Generated()
 		mock = CreateMockInstance(tm);
 
 		// copy the 'entity' object into a new entity object
-		DBtiketTool.Entities.TbPaket target = mock.Copy() as TbPaket;
+		DBtiketTool.Entities.TbPaket target = mock.Copy();
 		// Create a clone of the 'entity' object
 		target = (DBtiketTool.Entities.TbPaket)mock.Clone();
 		// compare mock and target, the compared values must be identical
-		Assert.IsTrue(TbPaketBase.ValueEquals((TbPaketBase)target, (TbPaketBase)mock), "Clone is not working");
+		Assert.IsTrue(TbPaketBase.ValueEquals(target, mock), "Clone is not working");
 	}
 }
 

@@ -536,11 +536,11 @@ namespace DBtiketTool.UnitTests
 			// NoTransaksi - nvarchar
 			entity.NoTransaksi = "LMCMHLYZC4a";			
 			// Pelunasan - numeric
-			entity.Pelunasan = (System.Decimal?)58;			
+			entity.Pelunasan = 58;			
 			// Keterangan - nvarchar
 			entity.Keterangan = "HWOSBORNZDZFDZUAZXIQATBL";			
 			// Tanggal - datetime
-			entity.Tanggal = (System.DateTime?)new DateTime(2011, 9, 29, 16, 22, 48, 802);			
+			entity.Tanggal = new DateTime(2011, 9, 29, 16, 22, 48, 802);			
 			// Pembayaran - nvarchar
 			entity.Pembayaran = "HWOSBORNZDZFDZUAZXIQATBL";			
             // Start - Customize testing data here
@@ -567,11 +567,11 @@ namespace DBtiketTool.UnitTests
 			// NoTransaksi - nvarchar
 			mock.NoTransaksi = "LMCMHLYZC352";			
 			// Pelunasan - numeric
-			mock.Pelunasan = (System.Decimal?)58;			
+			mock.Pelunasan = 58;			
 			// Keterangan - nvarchar
 			mock.Keterangan = "HWOSBORNZDZFDZUAZXIQATBL2";			
 			// Tanggal - datetime
-			mock.Tanggal = (System.DateTime?)new DateTime(2011, 9, 29, 16, 22, 48, 802);			
+			mock.Tanggal = new DateTime(2011, 9, 29, 16, 22, 48, 802);			
 			// Pembayaran - nvarchar
 			mock.Pembayaran = "HWOSBORNZDZFDZUAZXIQATBL2";			
             // Start - Customize testing data here

@@ -285,7 +285,7 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(transaction);
 				
 				// Test Copy
-				TbRelasiBisnis tmp = mock.Copy() as TbRelasiBisnis;
+				TbRelasiBisnis tmp = mock.Copy();
 				
 				// Test Clone
 				tmp = mock.Clone() as TbRelasiBisnis;

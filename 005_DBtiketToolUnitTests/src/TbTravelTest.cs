@@ -430,7 +430,7 @@ namespace DBtiketTool.UnitTests
         TbTravel entity;
         mock = CreateMockInstance(tm);
         // The Copy result is replaced at once by Clone, so only the clone is compared below.
-        entity = (TbTravel) mock.Copy();
+        entity = mock.Copy();
         entity = (TbTravel) mock.Clone();
         Assert.IsTrue(TbTravel.ValueEquals(entity, mock), "Clone is not working");
       }

@@ -542,7 +542,7 @@ namespace DBtiketTool.UnitTests
 					mock = CreateMockInstance(tm);
 
 				   	// Clone
-					TbidGenerator clonedEntity = (TbidGenerator)mock.Copy();
+					TbidGenerator clonedEntity = mock.Copy();
 					clonedEntity = (TbidGenerator)mock.Clone();
 					Assert.IsTrue( TbidGenerator.ValueEquals(clonedEntity, mock), "Clone is not working");
 			}

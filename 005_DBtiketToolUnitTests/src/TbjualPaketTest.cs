@@ -444,7 +444,7 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(tm);
 		
 				// CreateCopy Method
-				TbjualPaket copy = (TbjualPaket)mock.Copy();
+				TbjualPaket copy = mock.Copy();
 				// The clone replaces the earlier copy, so only Clone is checked for value
 				// equality.
 				copy = (TbjualPaket)mock.Clone();
@@ -475,12 +475,12 @@ namespace DBtiketTool.UnitTests
             newInstance.Tglkirim = new DateTime(2011, 9, 29, 16, 22, 35, 595); //System.DateTime
             newInstance.Jam = new DateTime(2011, 9, 29, 16, 22, 35, 595); //System.DateTime
             newInstance.Ket = "HWOSBORNZDZFDZUAZXIQATBL"; 
-            newInstance.Harga = (decimal)106; 
+            newInstance.Harga = 106; 
             newInstance.Jml = 106; //System.Int32
-            newInstance.Total = (decimal)106; 
-            newInstance.Diskon = (decimal)106; 
-            newInstance.Bayar = (decimal)106; 
-            newInstance.Bon = (decimal)106; 
+            newInstance.Total = 106; 
+            newInstance.Diskon = 106; 
+            newInstance.Bayar = 106; 
+            newInstance.Bon = 106; 
 			//TbPaket
             TbPaket tempTbPaket = TbPaketTest.CreateMockInstance(tm);
             DataRepository.TbPaketProvider.Insert(tm, tempTbPaket);
@@ -518,12 +518,12 @@ namespace DBtiketTool.UnitTests
             mock.Tglkirim = new DateTime(2011, 9, 29, 16, 22, 35, 597); //System.DateTime
             mock.Jam = new DateTime(2011, 9, 29, 16, 22, 35, 597); //System.DateTime
             mock.Ket = "HWOSBORNZDZFDZUAZXIQATBL2"; //System.String
-            mock.Harga = (decimal)106; //System.Decimal
+            mock.Harga = 106; //System.Decimal
             mock.Jml = 106; //System.Int32
-            mock.Total = (decimal)106; //System.Decimal
-            mock.Diskon = (decimal)106; //System.Decimal
-            mock.Bayar = (decimal)106; //System.Decimal
-            mock.Bon = (decimal)106; //System.Decimal
+            mock.Total = 106; //System.Decimal
+            mock.Diskon = 106; //System.Decimal
+            mock.Bayar = 106; //System.Decimal
+            mock.Bon = 106; //System.Decimal
 
 	        TbPaket tempTbPaket2 = TbPaketTest.CreateMockInstance(tm);
 	        TbPaketTest.UpdateMockInstance(tm, tempTbPaket2);

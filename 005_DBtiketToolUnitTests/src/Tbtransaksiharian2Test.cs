@@ -428,11 +428,11 @@ namespace DBtiketTool.UnitTests
                 mock = CreateMockInstance(tm);
 
                 // use Copy()
-                Tbtransaksiharian2 mockCopy = (Tbtransaksiharian2)mock.Copy();
+                Tbtransaksiharian2 mockCopy = mock.Copy();
                 // Replaces the result of Copy before anything is compared, so only Clone is
                 // checked by the assertion below.
                 mockCopy = (Tbtransaksiharian2)mock.Clone();
-                Assert.IsTrue(Tbtransaksiharian2.ValueEquals((Tbtransaksiharian2Base)mockCopy, (Tbtransaksiharian2Base)mock), "Clone is not working");
+                Assert.IsTrue(Tbtransaksiharian2.ValueEquals(mockCopy, mock), "Clone is not working");
             }
         }
 

@@ -258,7 +258,7 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				this.mock = CreateMockInstance(tm);
-				Transaksiagen copy = ((TransaksiagenBase)this.mock).Copy();
+				Transaksiagen copy = this.mock.Copy();
 				// The Copy result is overwritten, so only Clone is compared by the assertion
 				// below.
 				copy = (Transaksiagen)this.mock.Clone();

@@ -234,7 +234,7 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(tm);
 				
 				// shallow copy
-				Transaksiagendetil mockReference = (Transaksiagendetil)mock.Copy();
+				Transaksiagendetil mockReference = mock.Copy();
 
 				// deep copy
 				mockReference = (Transaksiagendetil) mock.Clone();
