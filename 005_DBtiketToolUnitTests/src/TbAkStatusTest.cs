@@ -274,7 +274,7 @@ namespace DBtiketTool.UnitTests
 					// Cancels deep loading once the session list holds more than 3 entries, so
 					// related data stops being followed at that depth, e.g. a fourth entry stops
 					// the load.
-					if ( ((List<string>) e.DeepSession).Count > 3)
+					if ( e.DeepSession.Count > 3)
 					e.Cancel = true;
 				});
 				

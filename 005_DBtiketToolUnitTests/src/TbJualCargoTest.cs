@@ -473,7 +473,7 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(tm);	
                 // The Copy result is overwritten at once; only the Clone result is compared with
                 // ValueEquals.
-                DBtiketTool.Entities.TbJualCargo clone = mock.Copy() as DBtiketTool.Entities.TbJualCargo;
+                DBtiketTool.Entities.TbJualCargo clone = mock.Copy();
                 clone = mock.Clone() as DBtiketTool.Entities.TbJualCargo;
                 Assert.IsTrue(DBtiketTool.Entities.TbJualCargo.ValueEquals(clone, mock), "Clone is not working");
 			}

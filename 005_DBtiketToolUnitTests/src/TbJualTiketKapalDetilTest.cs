@@ -115,7 +115,7 @@ namespace DBtiketTool.UnitTests
 				// run and never removed, so repeated runs stack identical handlers on the shared
 				// provider.
 				DataRepository.TbJualTiketKapalDetilProvider.DeepLoading += delegate(object sender, DeepSessionEventArgs e)
-				{ if (((List<string>)e.DeepSession).Count > 3) e.Cancel = true; };
+				{ if (e.DeepSession.Count > 3) e.Cancel = true; };
 				
 				// An empty table gives nothing to deep load, and the step then passes without
 				// loading anything.
