@@ -205,9 +205,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// The transaction manager is passed along only for keys generated from a sequence. It
 			// may be null when the provider has no transactions.
-			Log entity = CreateMockInstance_Generated(tm);
-
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

@@ -495,8 +495,7 @@ namespace DBtiketTool.UnitTests
 		/// <param name="tm">Specifies the current transaction using <see cref="TransactionManager"/></param>
 		public static PeriodePenggajian CreateMockInstance(TransactionManager tm)
 		{
-			PeriodePenggajian entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

@@ -101,8 +101,7 @@ namespace DBtiketTool.UnitTests
 		
 		public static Piutang CreateMockInstance(DBtiketTool.Data.TransactionManager tm)
 		{
-            Piutang entity = CreateMockInstance_Generated(tm);	
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		public static void UpdateMockInstance(DBtiketTool.Data.TransactionManager tm, Piutang mock)

@@ -547,8 +547,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// This wrapper and UpdateMockInstance are where hand-written adjustments to the
 			// generated values belong, and every step builds its entities through them.
-			Piutangdetil mock = CreateMockInstance_Generated(tm);
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

@@ -356,8 +356,7 @@ namespace DBtiketTool.UnitTests
 		/// </summary>
 		public static ProfilPerusahaan CreateMockInstance(TransactionManager tm)
 		{
-			ProfilPerusahaan mock = CreateMockInstance_Generated(tm);
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		static partial void PreCreateMockInstance(TransactionManager tm);

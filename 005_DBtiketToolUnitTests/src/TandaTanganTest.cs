@@ -517,9 +517,7 @@ using (TransactionManager transactionManager = CreateTransaction())
 		/// </summary>
 		public static TandaTangan CreateMockInstance(TransactionManager tm)
 		{
-			TandaTangan entity = CreateMockInstance_Generated(tm);
-			
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		/// <summary>

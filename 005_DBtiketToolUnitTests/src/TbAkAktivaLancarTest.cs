@@ -133,8 +133,7 @@ namespace DBtiketTool.UnitTests
 		/// </returns>
 		public static TbAkAktivaLancar CreateMockInstance(TransactionManager tm)
 		{
-            TbAkAktivaLancar instance = CreateMockInstance_Generated(tm);
-			return instance;
+			return CreateMockInstance_Generated(tm);
 		}
 		#endregion CreateMockInstance 
 		

@@ -458,8 +458,7 @@ private TList<TbAkCoa> mockCollection = null;
 		///</summary>
 		public static TbAkCoa CreateMockInstance(TransactionManager tm)
 		{
-			TbAkCoa mock = CreateMockInstance_Generated(tm);
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		///<summary>

@@ -186,8 +186,7 @@ namespace DBtiketTool.UnitTests
         /// </remarks>
         public static TbAkDetailTransaksi CreateMockInstance(TransactionManager tm)
         {
-            TbAkDetailTransaksi entity = CreateMockInstance_Generated(tm);
-            return entity;
+            return CreateMockInstance_Generated(tm);
         }
         
         /// <summary>

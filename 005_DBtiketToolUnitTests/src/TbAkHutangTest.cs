@@ -195,8 +195,7 @@ namespace DBtiketTool.UnitTests
 		/// <returns>TbAkHutang instance.</returns>
 		public static TbAkHutang CreateMockInstance(TransactionManager tm)
 		{
-			TbAkHutang entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

@@ -674,8 +674,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// This wrapper is the place to adjust generated mock values without editing the
 			// generated method.
-			TbAkKatCoa mock = CreateMockInstance_Generated(tm);
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

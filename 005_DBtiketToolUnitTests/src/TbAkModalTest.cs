@@ -173,8 +173,7 @@ namespace DBtiketTool.UnitTests
 		{	
 			// Other fixtures can call this to get an entity that has not been saved. The
 			// transaction is passed along, but the generated body does not use it.
-			TbAkModal instance = CreateMockInstance_Generated(tm);
-			return instance;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

@@ -176,9 +176,7 @@ namespace DBtiketTool.UnitTests
         {
             // Builds the entity in memory only; the caller has to insert it inside its own
             // transaction.
-            TbAkPendapatanLain entity = CreateMockInstance_Generated(tm);
-            
-            return entity;
+            return CreateMockInstance_Generated(tm);
         } 
         
         /// <summary>

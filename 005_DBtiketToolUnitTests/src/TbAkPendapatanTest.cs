@@ -457,9 +457,7 @@ namespace DBtiketTool.UnitTests
 		public static TbAkPendapatan CreateMockInstance(DBtiketTool.Data.TransactionManager tm)
 		{
 			// A hook around the fixed values, so callers need not change if the values change.
-			TbAkPendapatan mock = CreateMockInstance_Generated(tm);
-
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

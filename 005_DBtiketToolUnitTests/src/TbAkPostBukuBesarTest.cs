@@ -168,8 +168,7 @@ namespace DBtiketTool.UnitTests
 		///</summary>
 		public static TbAkPostBukuBesar CreateMockInstance(TransactionManager tm)
 		{
-			TbAkPostBukuBesar entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		/// <summary>

@@ -216,9 +216,7 @@ namespace DBtiketTool.UnitTests
 		/// <returns>TbAkPostLabaRugi - Newly created mock instance</returns>
 		public static TbAkPostLabaRugi CreateMockInstance(TransactionManager tm)
 		{
-			TbAkPostLabaRugi mockInstance = CreateMockInstance_Generated(tm);
-
-			return mockInstance;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		/// <summary>

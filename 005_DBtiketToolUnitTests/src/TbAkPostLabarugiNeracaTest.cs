@@ -423,8 +423,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// CreateMockInstance and UpdateMockInstance are kept as wrappers over the generated
 			// methods so custom test data can be set here.
-			TbAkPostLabarugiNeraca entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		/// <summary>

@@ -442,8 +442,7 @@ namespace DBtiketTool.UnitTests
 		/// </summary>
 		public static TbAkPostNeraca CreateMockInstance(TransactionManager tm) 
 		{
-		    TbAkPostNeraca entity = CreateMockInstance_Generated(tm);
-		    return entity;
+		    return CreateMockInstance_Generated(tm);
 		}
 		
 		public static TbAkPostNeraca CreateMockInstance_Generated(TransactionManager tm)

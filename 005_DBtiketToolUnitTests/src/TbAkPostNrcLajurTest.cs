@@ -404,8 +404,7 @@ namespace DBtiketTool.UnitTests
 		#region Mocks
 		public static TbAkPostNrcLajur CreateMockInstance(TransactionManager tm)
 		{
-			TbAkPostNrcLajur instance = CreateMockInstance_Generated(tm);
-			return instance;
+			return CreateMockInstance_Generated(tm);
 		}
 
         public static TbAkPostNrcLajur CreateMockInstance_Generated(TransactionManager tm)

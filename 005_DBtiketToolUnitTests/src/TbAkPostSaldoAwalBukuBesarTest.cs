@@ -467,9 +467,7 @@ namespace DBtiketTool.UnitTests
 		public static TbAkPostSaldoAwalBukuBesar CreateMockInstance(TransactionManager tm)
 		{	
 			// Wrapper so the mock data can be changed here without touching the _Generated method.
-			TbAkPostSaldoAwalBukuBesar mock = CreateMockInstance_Generated(tm);
-
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 		/// <summary>
 		/// Update a mock <see cref="TbAkPostSaldoAwalBukuBesar"/> instance with mock data.

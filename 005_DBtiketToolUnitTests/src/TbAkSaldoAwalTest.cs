@@ -184,9 +184,7 @@ namespace DBtiketTool.UnitTests
 		/// </summary>
 		public static TbAkSaldoAwal CreateMockInstance(TransactionManager tm)
 		{
-			TbAkSaldoAwal instance = CreateMockInstance_Generated(tm);
-	
-			return instance;		
+			return CreateMockInstance_Generated(tm);		
 		}
 		
 		/// <summary>

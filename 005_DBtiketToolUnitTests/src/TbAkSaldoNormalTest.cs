@@ -157,9 +157,7 @@ namespace DBtiketTool.UnitTests
 
 		public static TbAkSaldoNormal CreateMockInstance(TransactionManager tm)
 		{
-			TbAkSaldoNormal entity = CreateMockInstance_Generated(tm);
-			
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		/// <summary>

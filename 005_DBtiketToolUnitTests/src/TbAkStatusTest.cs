@@ -158,8 +158,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// Returns a new, unsaved entity on every call; tm is passed on but the shown code
 			// never uses it.
-			TbAkStatus entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		/// <summary>

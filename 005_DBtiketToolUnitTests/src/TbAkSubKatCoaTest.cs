@@ -359,9 +359,7 @@ namespace DBtiketTool.UnitTests
 
 		public static DBtiketTool.Entities.TbAkSubKatCoa CreateMockInstance(DBtiketTool.Data.TransactionManager tm)
 		{
-			DBtiketTool.Entities.TbAkSubKatCoa mock = CreateMockInstance_Generated(tm);
-
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		/// <summary>

@@ -138,9 +138,7 @@ namespace DBtiketTool.UnitTests
         /// </summary>
         public static TbAkTransaksi CreateMockInstance(TransactionManager tm)
         {
-            TbAkTransaksi entity = CreateMockInstance_Generated(tm);
-            
-            return entity;
+            return CreateMockInstance_Generated(tm);
         }
         
         /// <summary>

@@ -402,9 +402,7 @@ namespace DBtiketTool.UnitTests
 		/// </summary>
 		public static TbBis CreateMockInstance(TransactionManager tm)
 		{
-			TbBis mock = CreateMockInstance_Generated(tm);
-
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		public static void UpdateMockInstance(TransactionManager tm, TbBis mock)

@@ -390,9 +390,7 @@ namespace DBtiketTool.UnitTests
 		///</summary>
 		public static TbCabang CreateMockInstance(TransactionHelper tm)
 		{
-			TbCabang mock = CreateMockInstance_Generated(tm);
-			
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

@@ -227,8 +227,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// Shared by other fixtures that need a TbHargaTiketBis. The instance is built but not
 			// inserted.
-			TbHargaTiketBis entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		} // end CreateInstance
 
 		/// <summary>

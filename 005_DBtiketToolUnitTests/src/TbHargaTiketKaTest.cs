@@ -164,9 +164,7 @@ namespace DBtiketTool.UnitTests
 		/// <param name="tm">transaction manager is necessary since other entities may be used</param>
 		public static TbHargaTiketKa CreateMockInstance(TransactionManager tm)
 		{
-			TbHargaTiketKa mock = CreateMockInstance_Generated(tm);
-
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

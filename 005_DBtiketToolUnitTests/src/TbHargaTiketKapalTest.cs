@@ -455,8 +455,7 @@ namespace DBtiketTool.UnitTests
 		/// </summary>
 		public static TbHargaTiketKapal CreateMockInstance( TransactionManager tm )
 		{
-			TbHargaTiketKapal _tbHargaTiketKapal = CreateMockInstance_Generated(tm);
-			return _tbHargaTiketKapal;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		public static TbHargaTiketKapal CreateMockInstance_Generated( TransactionManager tm )

@@ -738,10 +738,8 @@ namespace DBtiketTool.UnitTests
 			)
 		{
 			// Wrapper that keeps the call point apart from the generated body. Custom defaults can
-			// be applied to obj here before it is returned.
-			TbHargaTiketPesawat obj = CreateMockInstance_Generated(tm);
-
-			return obj;
+			// be applied here before it is returned.
+			return CreateMockInstance_Generated(tm);
 		}
 
 		// Update an edited instance ...

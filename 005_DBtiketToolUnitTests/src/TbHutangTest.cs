@@ -178,9 +178,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// Thin wrapper around the generated builder, so the values can be adjusted without
 			// touching the generated code.
-			DBtiketTool.Entities.TbHutang entity = CreateMockInstance_Generated(tm);
-			
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		/// <summary>

@@ -145,8 +145,7 @@ namespace DBtiketTool.UnitTests
 
 		public static DBtiketTool.Entities.TbJualCargo CreateMockInstance(DBtiketTool.Data.TransactionManager tm)
 		{
-			DBtiketTool.Entities.TbJualCargo entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		public static void UpdateMockInstance(DBtiketTool.Data.TransactionManager tm, 

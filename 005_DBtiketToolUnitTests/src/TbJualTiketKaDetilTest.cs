@@ -140,9 +140,7 @@ namespace DBtiketTool.UnitTests
 		/// </summary>
 		public static TbJualTiketKaDetil CreateMockInstance(TransactionManager tm)
 		{	
-			TbJualTiketKaDetil entity = CreateMockInstance_Generated(tm);
-			
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		public static void UpdateMockInstance(TransactionManager tm, TbJualTiketKaDetil mock)

@@ -150,8 +150,7 @@ namespace DBtiketTool.UnitTests
 		/// <returns>An TbJualTiketKa Entity Object</returns>
 		public static TbJualTiketKa CreateMockInstance(TransactionManager tm)
 		{
-			TbJualTiketKa entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}	
 		
 		/// <summary>

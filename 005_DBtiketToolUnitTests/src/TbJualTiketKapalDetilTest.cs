@@ -392,8 +392,7 @@ namespace DBtiketTool.UnitTests
 		/// </summary>
 		public static TbJualTiketKapalDetil CreateMockInstance(TransactionManager tm)
 		{
-			TbJualTiketKapalDetil mock = CreateMockInstance_Generated(tm);
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		public static void UpdateMockInstance(TransactionManager tm, TbJualTiketKapalDetil mock)

@@ -551,9 +551,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// Public and static, so other fixtures can use it to build a sale row. It inserts a
 			// parent price row through tm.
-			TbJualTiketKapal newInstance = CreateMockInstance_Generated(tm);
-						 
-			return newInstance;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

@@ -490,8 +490,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// Tests call this rather than the generated method, keeping one place to change how
 			// mocks are built.
-			TbJualTiketPesawatDetil mock = CreateMockInstance_Generated(tm);
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

@@ -346,9 +346,7 @@ namespace DBtiketTool.UnitTests
 		///</summary>
 		public static TbJualTiketPesawat CreateMockInstance(TransactionManager tm)
 		{
-			TbJualTiketPesawat mock = CreateMockInstance_Generated(tm);
-
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		/// <summary>

@@ -197,8 +197,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// Each call also inserts a new travel company row through the same transaction, so
 			// callers must pass the transaction they will dispose.
-			Entity entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		
 		}
 		

@@ -224,9 +224,7 @@ namespace DBtiketTool.UnitTests
 		/// </remarks>
 		public static TbKa CreateMockInstance(TransactionManager tm)
 		{
-			TbKa mock = CreateMockInstance_Generated(tm);
-
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

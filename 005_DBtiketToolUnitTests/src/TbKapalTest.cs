@@ -491,9 +491,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// Each call builds a new instance, so steps that store the mock in the shared field
 			// replace whatever an earlier step left there.
-			TbKapal mock = CreateMockInstance_Generated(tm);
-
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 		#endregion
 

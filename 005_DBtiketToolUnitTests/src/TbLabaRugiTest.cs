@@ -456,8 +456,7 @@ namespace DBtiketTool.UnitTests
         /// <returns>A mock instance of TbLabaRugi</returns>
         public static TbLabaRugi CreateMockInstance(TransactionManager tm)
         {
-            TbLabaRugi entity = CreateMockInstance_Generated(tm);
-            return entity;
+            return CreateMockInstance_Generated(tm);
         } 
 
 		#region Generated Helper Methods

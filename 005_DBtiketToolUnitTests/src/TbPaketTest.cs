@@ -432,9 +432,7 @@ private void	Step_20_TestEntityHelper_Generated()
 		/// </summary>
 		public static DBtiketTool.Entities.TbPaket CreateMockInstance(TransactionManager tm) 
 		{
-			DBtiketTool.Entities.TbPaket mock = CreateMockInstance_Generated(tm);
-
-            return mock;
+            return CreateMockInstance_Generated(tm);
         }
 		
 		public static void UpdateMockInstance(TransactionManager tm, DBtiketTool.Entities.TbPaket mock) 

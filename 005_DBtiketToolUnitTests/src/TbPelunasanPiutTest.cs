@@ -157,8 +157,7 @@ namespace DBtiketTool.UnitTests
 		///<returns></returns>
 		public static TbPelunasanPiut CreateMockInstance(TransactionManager tm)
 		{
-			TbPelunasanPiut instance = TbPelunasanPiutTest.CreateMockInstance_Generated(tm);
-			return instance;
+			return TbPelunasanPiutTest.CreateMockInstance_Generated(tm);
 		}
 		
 		///<summary>

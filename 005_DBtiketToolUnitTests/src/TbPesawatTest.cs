@@ -210,8 +210,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// Every Step method gets its entity through here, so values set in the generated
 			// method apply to all steps.
-			TbPesawat entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		/// <summary>

@@ -175,8 +175,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// Gives tests in other fixtures one place to get a populated entity without calling
 			// the generated method directly.
-			TbPiutang entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

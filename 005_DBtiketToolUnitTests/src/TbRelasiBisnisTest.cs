@@ -187,8 +187,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// Every step builds its test entity through this method, so changes to the values it
 			// sets affect all tests.
-			TbRelasiBisnis entity = CreateMockInstance_Generated(tm);	
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 	
 		/// <summary>

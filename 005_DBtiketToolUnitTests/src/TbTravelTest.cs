@@ -186,8 +186,7 @@ namespace DBtiketTool.UnitTests
 		/// </summary>
 		public static TbTravel CreateMockInstance(DBtiketTool.Data.TransactionManager tm)
 		{
-			TbTravel entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 		#endregion CreateMockInstance
 

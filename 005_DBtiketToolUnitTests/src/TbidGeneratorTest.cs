@@ -556,8 +556,7 @@ namespace DBtiketTool.UnitTests
 		/// <returns>The mock instance.</returns>
 		public static TbidGenerator CreateMockInstance(TransactionManager tm)
 		{
-			TbidGenerator mock = CreateMockInstance_Generated(tm);
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

@@ -163,8 +163,7 @@ namespace DBtiketTool.UnitTests
 		/// </summary> 
 		public static TbjualPaket CreateMockInstance(TransactionManager tm)
 		{ 	
-			TbjualPaket newInstance = CreateMockInstance_Generated(tm);
-			return newInstance; 
+			return CreateMockInstance_Generated(tm); 
 		}
 		
 		/// <summary>

@@ -462,8 +462,7 @@ namespace DBtiketTool.UnitTests
         /// </summary>
         public static Tbtransaksiharian2 CreateMockInstance( TransactionManager tm)
         {
-            Tbtransaksiharian2 entity = CreateMockInstance_Generated(tm);
-            return entity;
+            return CreateMockInstance_Generated(tm);
         }
 
         /// <summary>

@@ -253,9 +253,7 @@ namespace DBtiketTool.UnitTests
 		/// </summary>
 		public static Tbtransaksilain CreateMockInstance(TransactionManager tm)
 		{
-			Tbtransaksilain mock = CreateMockInstance_Generated(tm);
-
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 
 		/// <summary>

@@ -161,8 +161,7 @@ namespace DBtiketTool.UnitTests
 		/// <param name="tm">The TransactionManager this entity should use.</param>
 		public static Transaksiagen CreateMockInstance(TransactionManager tm)
 		{
-			Transaksiagen entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		/// <summary>

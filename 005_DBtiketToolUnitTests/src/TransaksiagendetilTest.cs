@@ -190,8 +190,7 @@ namespace DBtiketTool.UnitTests
 		public static Transaksiagendetil CreateMockInstance(TransactionManager tm)
 		{
 			// tm is passed through but not used when the entity is built, so null is accepted.
-			Transaksiagendetil entity = CreateMockInstance_Generated(tm);
-			return entity;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		/// <summary>

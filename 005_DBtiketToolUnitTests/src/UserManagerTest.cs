@@ -471,8 +471,7 @@ namespace DBtiketTool.UnitTests
 		/// <returns>An instance of the <see cref="UserManager"/> class.</returns>
 		public static UserManager CreateMockInstance(TransactionManager tm)
 		{
-			UserManager mock = CreateMockInstance_Generated(tm);
-			return mock;
+			return CreateMockInstance_Generated(tm);
 		}
 		
 		/// <summary>

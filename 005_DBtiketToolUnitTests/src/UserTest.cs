@@ -170,8 +170,7 @@ namespace DBtiketTool.UnitTests
 		{
 			// Wraps the shared setup so that values specific to one test can be set here after the
 			// generic ones.
-			User mock = CreateMockInstance_Generated(tm); // do generic setting
-			return mock;
+			return CreateMockInstance_Generated(tm); // do generic setting
 		}
 		
 		
