@@ -11,7 +11,6 @@ using DBtiketTool.Entities;
 
 using DBtiketTool.Data;
 using DBtiketTool.Data.Bases;
-using dbTiket = DBtiketTool.Data.DataRepository;
 
 namespace DBtiketTool.UnitTests
 {
@@ -32,9 +31,9 @@ namespace DBtiketTool.UnitTests
 		private static TransactionManager CreateTransaction()
 		{
 			TransactionManager tm = null;
-			if(dbTiket.Provider.IsTransactionSupported)
+			if(DataRepository.Provider.IsTransactionSupported)
 			{
-				tm = dbTiket.Provider.CreateTransaction();
+				tm = DataRepository.Provider.CreateTransaction();
 				// ReadUncommitted lets the queries in these steps see rows written earlier in the
 				// same transaction.
 				tm.BeginTransaction(IsolationLevel.ReadUncommitted);		
@@ -45,7 +44,7 @@ namespace DBtiketTool.UnitTests
         public static void Init_Generated()
 		{
 			Console.WriteLine(new string('-', 75));
-			Console.WriteLine("-- Testing the TbAkSubKatCoa Entity with the {0} --", dbTiket.Provider.Name);
+			Console.WriteLine("-- Testing the TbAkSubKatCoa Entity with the {0} --", DataRepository.Provider.Name);
 			Console.WriteLine(new string('-', 75));
 		}
 				
@@ -64,7 +63,7 @@ namespace DBtiketTool.UnitTests
 			{
 								
 				mock = CreateMockInstance(tm);
-				Assert.IsTrue(dbTiket.TbAkSubKatCoaProvider.Insert(tm, mock), "Insert failed");
+				Assert.IsTrue(DataRepository.TbAkSubKatCoaProvider.Insert(tm, mock), "Insert failed");
 				Console.WriteLine("DataRepository.TbAkSubKatCoaProvider.Insert(mock):");
 				Console.WriteLine(mock);
 			}
@@ -77,14 +76,14 @@ namespace DBtiketTool.UnitTests
 				// Starts at -1 so the check below only passes if the call sets count to 0 or more.
 				int count = -1;
 				
-				mockCollection = dbTiket.TbAkSubKatCoaProvider.Find(tm, null, "", 0, 10, out count);
+				mockCollection = DataRepository.TbAkSubKatCoaProvider.Find(tm, null, "", 0, 10, out count);
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue Find Command.");
 				Console.WriteLine("DataRepository.TbAkSubKatCoaProvider.Find():");
 				Console.WriteLine(mockCollection);
 				
 				// Reset so the next check sees only the count set by GetPaged.
 				count = -1;
-				mockCollection = dbTiket.TbAkSubKatCoaProvider.GetPaged(tm, 0, 10, out count);
+				mockCollection = DataRepository.TbAkSubKatCoaProvider.GetPaged(tm, 0, 10, out count);
 				Assert.IsTrue(count >= 0 && mockCollection != null, "Query Failed to issue GetPaged Command.");
 				Console.WriteLine("#get paged count: " + count.ToString());
 			}				
@@ -96,16 +95,16 @@ namespace DBtiketTool.UnitTests
 			{
 				int count = -1;
 				mock = CreateMockInstance(tm);
-				mockCollection = dbTiket.TbAkSubKatCoaProvider.GetPaged(tm, 0, 10, out count);
+				mockCollection = DataRepository.TbAkSubKatCoaProvider.GetPaged(tm, 0, 10, out count);
 				
 				// Define Loading differences
-				dbTiket.TbAkSubKatCoaProvider.DeepLoading += delegate(object sender, DeepSessionEventArgs e)  { if (e.DeepSession.Count > 3)	e.Cancel = true; };
+				DataRepository.TbAkSubKatCoaProvider.DeepLoading += delegate(object sender, DeepSessionEventArgs e)  { if (e.DeepSession.Count > 3)	e.Cancel = true; };
 				
 				// An empty page is allowed; in that case nothing is deep-loaded and the collection
 				// stays as fetched.
 				if (mockCollection.Count > 0)
 				{
-					dbTiket.TbAkSubKatCoaProvider.DeepLoad(tm, mockCollection[0]);
+					DataRepository.TbAkSubKatCoaProvider.DeepLoad(tm, mockCollection[0]);
 					Console.WriteLine("TbAkSubKatCoa instance correctly deep loaded at 1 level.");
 					
 					// Incorporate back into our collection
@@ -124,9 +123,9 @@ namespace DBtiketTool.UnitTests
 				UpdateMockInstance(tm, mock);
 				
 				bool result;
-				result = dbTiket.TbAkSubKatCoaProvider.Insert(tm, mock);
+				result = DataRepository.TbAkSubKatCoaProvider.Insert(tm, mock);
 				Assert.IsTrue(result, "Insert failed");
-				result = dbTiket.TbAkSubKatCoaProvider.Update(tm, mock);
+				result = DataRepository.TbAkSubKatCoaProvider.Update(tm, mock);
 				Assert.IsTrue(result, "Update failed.");	
 				Console.WriteLine("DataRepository.TbAkSubKatCoaProvider.Update(mock):");
 				Console.WriteLine(mock);
@@ -140,8 +139,8 @@ namespace DBtiketTool.UnitTests
 				bool result;	
 				// The row is inserted in this same transaction so that Delete has a row to remove.
 				mock = CreateMockInstance(tm);
-				result = dbTiket.TbAkSubKatCoaProvider.Insert(tm, mock);
-				result = dbTiket.TbAkSubKatCoaProvider.Delete(tm, mock);
+				result = DataRepository.TbAkSubKatCoaProvider.Insert(tm, mock);
+				result = DataRepository.TbAkSubKatCoaProvider.Delete(tm, mock);
 				Assert.IsTrue(result, "Delete failed.");
 				Console.WriteLine("DataRepository.TbAkSubKatCoaProvider.Delete(mock):");
 				Console.WriteLine(mock);
@@ -229,7 +228,7 @@ namespace DBtiketTool.UnitTests
 		{
 			using(TransactionManager tm = CreateTransaction())
 			{
-				Assert.IsTrue(dbTiket.TbAkSubKatCoaProvider.Insert(tm, CreateMockInstance(tm)), "Could Not Test FK, Insert Failed");
+				Assert.IsTrue(DataRepository.TbAkSubKatCoaProvider.Insert(tm, CreateMockInstance(tm)), "Could Not Test FK, Insert Failed");
 			}		
 		}
 		
@@ -241,10 +240,10 @@ namespace DBtiketTool.UnitTests
 				TbAkSubKatCoa entity = CreateMockInstance(tm);
 				// The unique-key lookup below runs on the row inserted here, inside the same
 				// transaction.
-				Assert.IsTrue(dbTiket.TbAkSubKatCoaProvider.Insert(tm, entity), "Could Not Test IX, Insert Failed");
+				Assert.IsTrue(DataRepository.TbAkSubKatCoaProvider.Insert(tm, entity), "Could Not Test IX, Insert Failed");
 				
 				// Retrieve it back
-				TbAkSubKatCoa byIdSubKategori = dbTiket.TbAkSubKatCoaProvider.GetByIdSubKategori(tm, entity.IdSubKategori);
+				TbAkSubKatCoa byIdSubKategori = DataRepository.TbAkSubKatCoaProvider.GetByIdSubKategori(tm, entity.IdSubKategori);
 			}		
 		}
 		

@@ -8,7 +8,6 @@ using System.Data;
 using System.Data.SqlClient;
 using DBtiketTool.Data;
 using DBtiketTool.Data.Bases;
-using TransactionHelper=DBtiketTool.Data.TransactionManager;
 using DBtiketTool.Entities;
 
 namespace DBtiketTool.UnitTests
@@ -28,12 +27,12 @@ namespace DBtiketTool.UnitTests
 		TList<TbCabang> mockCollection;
 		
 		
-		private static TransactionHelper CreateTransaction()
+		private static TransactionManager CreateTransaction()
 		{
 			// Stays null when the provider has no transaction support; every caller passes the
 			// result to a using block, which skips Dispose on null, and passes it as tm to
 			// provider calls.
-			TransactionHelper tm = null;
+			TransactionManager tm = null;
 			if (DataRepository.Provider.IsTransactionSupported)
 			{
 				tm = DataRepository.Provider.CreateTransaction();
@@ -93,7 +92,7 @@ namespace DBtiketTool.UnitTests
 		}
 		private void Step_01_Insert_Generated()
 		{
-			using (TransactionHelper tm = CreateTransaction())
+			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
 				
@@ -113,7 +112,7 @@ namespace DBtiketTool.UnitTests
 		}
 		private void Step_02_SelectAll_Generated()
 		{
-			using (TransactionHelper tm = CreateTransaction())
+			using (TransactionManager tm = CreateTransaction())
 			{
 				// Starts at -1 so the count >= 0 check fails if the provider never writes the out
 				// value. It is reset before the second query for the same reason.
@@ -141,7 +140,7 @@ namespace DBtiketTool.UnitTests
 		}
 		private void Step_03_DeepLoad_Generated()
 		{ // Deep Load within a transaction        
-			using (TransactionHelper tm = CreateTransaction())
+			using (TransactionManager tm = CreateTransaction())
 			{
 				int count = -1;
 				
@@ -175,7 +174,7 @@ namespace DBtiketTool.UnitTests
 		private void Step_04_Update_Generated()
 		{
 			// Update within a transaction    
-			using (TransactionHelper tm = CreateTransaction())
+			using (TransactionManager tm = CreateTransaction())
 			{
 				// Create a new mock instance.
 				mock = CreateMockInstance(tm);
@@ -203,7 +202,7 @@ namespace DBtiketTool.UnitTests
 		}
 		private void Step_05_Delete_Generated()
 		{
-			using (TransactionHelper tm = CreateTransaction())
+			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
 				
@@ -226,7 +225,7 @@ namespace DBtiketTool.UnitTests
 		}
 		private void Step_06_SerializeEntity_Generated()
 		{
-			using (TransactionHelper tm = CreateTransaction())
+			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
 				
@@ -276,7 +275,7 @@ namespace DBtiketTool.UnitTests
 		}
 		private void Step_08_SerializeCollection_Generated()
 		{
-			using (TransactionHelper tm = CreateTransaction())
+			using (TransactionManager tm = CreateTransaction())
 			{
 				string tempPath = Path.Combine(Path.GetTempPath(), "temp_TbCabangCollection.xml");
 				
@@ -332,7 +331,7 @@ namespace DBtiketTool.UnitTests
 		}
 		private void Step_10_FK_Generated()
 		{
-			using (TransactionHelper tm = CreateTransaction())
+			using (TransactionManager tm = CreateTransaction())
 			{
 				TbCabang mockObject = CreateMockInstance(tm);
 				bool res = DataRepository.TbCabangProvider.Insert(tm, mockObject);
@@ -351,7 +350,7 @@ namespace DBtiketTool.UnitTests
 		}
 		private void Step_11_IX_Generated()
 		{
-			using (TransactionHelper tm = CreateTransaction())
+			using (TransactionManager tm = CreateTransaction())
 			{
 				TbCabang mockObject = CreateMockInstance(tm);
 				bool res = DataRepository.TbCabangProvider.Insert(tm, mockObject);
@@ -370,7 +369,7 @@ namespace DBtiketTool.UnitTests
 		}
 		private void Step_20_TestEntityHelper_Generated()
 		{
-			using (TransactionHelper tm = CreateTransaction())
+			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
 				
@@ -388,7 +387,7 @@ namespace DBtiketTool.UnitTests
 		/// <summary>
 		///Create an instance with initialized members.
 		///</summary>
-		public static TbCabang CreateMockInstance(TransactionHelper tm)
+		public static TbCabang CreateMockInstance(TransactionManager tm)
 		{
 			return CreateMockInstance_Generated(tm);
 		}
@@ -396,7 +395,7 @@ namespace DBtiketTool.UnitTests
 		/// <summary>
 		///Create an instance with initialized members.
 		///</summary>
-		public static TbCabang CreateMockInstance_Generated(TransactionHelper tm)
+		public static TbCabang CreateMockInstance_Generated(TransactionManager tm)
 		{
 			// Create new instance in memory.
 			TbCabang mock = new TbCabang();
@@ -420,7 +419,7 @@ namespace DBtiketTool.UnitTests
 		/// <summary>
 		///Updates an existing instance with modified members
 		///</summary>
-		public static void UpdateMockInstance(TransactionHelper tm, TbCabang mock)
+		public static void UpdateMockInstance(TransactionManager tm, TbCabang mock)
 		{
 			UpdateMockInstance_Generated(tm, mock);
 		}
@@ -428,7 +427,7 @@ namespace DBtiketTool.UnitTests
 		/// <summary>
 		///Updates an existing instance with modified members
 		///</summary>
-		public static void UpdateMockInstance_Generated(TransactionHelper tm, TbCabang mock)
+		public static void UpdateMockInstance_Generated(TransactionManager tm, TbCabang mock)
 		{
 			// Update IdCabang
 			mock.IdCabang = "HWOSBORNZDZFDZUAZXIQATBL782";
