@@ -617,9 +617,9 @@ namespace DBtiketTool.UnitTests
 		
 		// The entity is added and then removed, so the temporary list ends empty and the returned
 		// entity belongs to no collection.
-		TList<Log> tmpForeach = new TList<Log>();
-		tmpForeach.Add(entity);
-		tmpForeach.Remove(entity);
+		TList<Log> tempList = new TList<Log>();
+		tempList.Add(entity);
+		tempList.Remove(entity);
 		
 
 		return entity;

@@ -210,9 +210,9 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(tm);
 				// The file goes to the user's temp folder under a fixed name, so Step_07 can find
 				// it.
-				string tempKey = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "temp_ProfilPerusahaan.xml");
-				EntityHelper.SerializeXml(mock, tempKey);
-				Assert.IsTrue(File.Exists(tempKey), "Serialized mock not found");
+				string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "temp_ProfilPerusahaan.xml");
+				EntityHelper.SerializeXml(mock, tempFile);
+				Assert.IsTrue(File.Exists(tempFile), "Serialized mock not found");
 				Console.WriteLine("mock correctly serialized to a temporary file.");
 			}
 		}
@@ -229,15 +229,15 @@ namespace DBtiketTool.UnitTests
 		/// </summary>
 		private void Step_07_DeserializeEntity_Generated()
 		{
-			string tempKey = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "temp_ProfilPerusahaan.xml");
-			Assert.IsTrue(File.Exists(tempKey), "Serialized mock file not found to deserialize");
-			using (System.IO.StreamReader reader = File.OpenText(tempKey))
+			string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "temp_ProfilPerusahaan.xml");
+			Assert.IsTrue(File.Exists(tempFile), "Serialized mock file not found to deserialize");
+			using (System.IO.StreamReader reader = File.OpenText(tempFile))
 			{
 				object myEntity = EntityHelper.DeserializeEntityXml<ProfilPerusahaan>(reader.ReadToEnd());
 				reader.Close();
 			}
 			// Deletes the file so a later run cannot pass on an old file from a previous run.
-			File.Delete(tempKey);
+			File.Delete(tempFile);
 			Console.WriteLine("mock correctly deserialized from a temporary file.");
 		}
 		
@@ -252,12 +252,12 @@ namespace DBtiketTool.UnitTests
 		{
 			using (TransactionManager tm = CreateTransaction())
 			{
-				string tempKey = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "temp_ProfilPerusahaanCollection.xml");
+				string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "temp_ProfilPerusahaanCollection.xml");
 				mock = CreateMockInstance(tm);
 				TList<ProfilPerusahaan> mockCol = new TList<ProfilPerusahaan>();
 				mockCol.Add(mock);
-				EntityHelper.SerializeXml<ProfilPerusahaan>(mockCol, tempKey);
-				Assert.IsTrue(File.Exists(tempKey), "Serialized mock collection not found");
+				EntityHelper.SerializeXml<ProfilPerusahaan>(mockCol, tempFile);
+				Assert.IsTrue(File.Exists(tempFile), "Serialized mock collection not found");
 				Console.WriteLine("TList<ProfilPerusahaan> correctly serialized to a temporary file.");
 			}
 		}
@@ -274,16 +274,16 @@ namespace DBtiketTool.UnitTests
 		/// </summary>
 		private void Step_09_DeserializeCollection_Generated()
 		{
-			string tempKey = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "temp_ProfilPerusahaanCollection.xml");
-			Assert.IsTrue(File.Exists(tempKey), "Serialized mock file not found to deserialize");
+			string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "temp_ProfilPerusahaanCollection.xml");
+			Assert.IsTrue(File.Exists(tempFile), "Serialized mock file not found to deserialize");
 			
 			XmlSerializer serializer = new XmlSerializer(typeof(TList<ProfilPerusahaan>));
-			using (FileStream fs = new FileStream(tempKey, FileMode.Open))
+			using (FileStream fs = new FileStream(tempFile, FileMode.Open))
 			{
 				TList<ProfilPerusahaan> mockCol = (TList<ProfilPerusahaan>)serializer.Deserialize(fs);
 				fs.Close();
 			}
-			File.Delete(tempKey);
+			File.Delete(tempFile);
 			Console.WriteLine("TList<ProfilPerusahaan> correctly deserialized from a temporary file.");
 		}
 
@@ -320,7 +320,7 @@ namespace DBtiketTool.UnitTests
 				Assert.IsTrue(result, "Could Not Test IX, Insert Failed");
 				// The record is inserted first, so the lookup by company name has a matching row
 				// inside this transaction.
-				ProfilPerusahaan mockCol = DataRepository.ProfilPerusahaanProvider.GetByNamaPerusahaan(tm,entity.NamaPerusahaan);
+				ProfilPerusahaan fetched = DataRepository.ProfilPerusahaanProvider.GetByNamaPerusahaan(tm,entity.NamaPerusahaan);
 				
 						
 			}

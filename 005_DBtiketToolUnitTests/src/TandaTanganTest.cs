@@ -249,7 +249,7 @@ namespace DBtiketTool.UnitTests
 			using (StreamReader sr = File.OpenText(xmlFileName))
 			{
 				xml = sr.ReadToEnd();			
-				object o = EntityHelper.DeserializeEntityXml<TandaTangan>(xml);
+				object deserialized = EntityHelper.DeserializeEntityXml<TandaTangan>(xml);
 				sr.Close();
 			}
 		

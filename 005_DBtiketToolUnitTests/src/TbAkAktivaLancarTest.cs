@@ -327,7 +327,7 @@ namespace DBtiketTool.UnitTests
 			
 			using ( StreamReader streamReader = File.OpenText(tempFile) )
 			{
-				TbAkAktivaLancar o = EntityHelper.DeserializeEntityXml<TbAkAktivaLancar>(streamReader.ReadToEnd());
+				TbAkAktivaLancar deserialized = EntityHelper.DeserializeEntityXml<TbAkAktivaLancar>(streamReader.ReadToEnd());
 				streamReader.Close();
 			}
 
@@ -372,7 +372,7 @@ namespace DBtiketTool.UnitTests
 			XmlSerializer serializer = new XmlSerializer(typeof(TList<TbAkAktivaLancar>));
 			using (FileStream fs = new FileStream(tempFile, FileMode.Open))
 			{
-				TList<TbAkAktivaLancar> o = (TList<TbAkAktivaLancar>)serializer.Deserialize(fs);
+				TList<TbAkAktivaLancar> deserializedCollection = (TList<TbAkAktivaLancar>)serializer.Deserialize(fs);
 				fs.Close();
 			}
 			

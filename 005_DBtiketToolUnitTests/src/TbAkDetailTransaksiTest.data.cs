@@ -60,9 +60,9 @@ namespace DBtiketTool.UnitTests
             TbAkTransaksi tempNoBuktiSource = TbAkTransaksiTest.CreateMockInstance(tm);
             DataRepository.TbAkTransaksiProvider.Insert(tm, tempNoBuktiSource);
             entity.NoBukti = tempNoBuktiSource.NoBukti;
-    		TList<TbAkDetailTransaksi> tI = new TList<TbAkDetailTransaksi>();
-			tI.Add(entity);
-			tI.Remove(entity);
+    		TList<TbAkDetailTransaksi> tempList = new TList<TbAkDetailTransaksi>();
+			tempList.Add(entity);
+			tempList.Remove(entity);
 
 			return entity;
 		}
@@ -286,7 +286,7 @@ namespace DBtiketTool.UnitTests
 			{
 				// A plain XmlSerializer reads back what EntityHelper.SerializeXml wrote, which
 				// checks that the two formats agree.
-				TList<TbAkDetailTransaksi> testEntity = (TList<TbAkDetailTransaksi>)s.Deserialize(stream);
+				TList<TbAkDetailTransaksi> deserializedCollection = (TList<TbAkDetailTransaksi>)s.Deserialize(stream);
 				stream.Close();
 			}
 

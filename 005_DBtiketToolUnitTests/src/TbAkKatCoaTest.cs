@@ -544,14 +544,14 @@ namespace DBtiketTool.UnitTests
 			Assert.IsTrue(File.Exists(fileName), "Serialized mock file not found to deserialize");
 				
 			// get your serialized mock collection
-			XmlSerializer serializer2 = new XmlSerializer(typeof(TList<TbAkKatCoa>));				
-   			TList<TbAkKatCoa> entity2;
+			XmlSerializer serializer = new XmlSerializer(typeof(TList<TbAkKatCoa>));				
+   			TList<TbAkKatCoa> deserializedCollection;
    			
    			using (FileStream stream = new FileStream(fileName, FileMode.Open)) 
    			{
    			    // The cast requires the XML root to describe a TList of this entity, which holds
    			    // when Step_08 wrote it.
-   			    entity2 = (TList<TbAkKatCoa>) serializer2.Deserialize(stream);
+   			    deserializedCollection = (TList<TbAkKatCoa>) serializer.Deserialize(stream);
    			    stream.Close();
    			}
     			

@@ -234,7 +234,7 @@ namespace DBtiketTool.UnitTests
        
 	        using (FileStream fs = new FileStream(tempFile, FileMode.Open))
 	        {
-		      TList<DBtiketTool.Entities.TbAkPendapatanLain> p = ( TList<DBtiketTool.Entities.TbAkPendapatanLain> ) serializer.Deserialize( fs );
+		      TList<DBtiketTool.Entities.TbAkPendapatanLain> deserializedCollection = ( TList<DBtiketTool.Entities.TbAkPendapatanLain> ) serializer.Deserialize( fs );
 		      fs.Close();
 		    }
 			File.Delete(tempFile);

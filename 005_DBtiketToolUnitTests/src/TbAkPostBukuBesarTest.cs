@@ -471,7 +471,7 @@ namespace DBtiketTool.UnitTests
 			
 			using(FileStream fs = new FileStream(file, FileMode.Open))
 			{
-				TList<TbAkPostBukuBesar> entity = (TList<TbAkPostBukuBesar>) deserializer.Deserialize(fs);
+				TList<TbAkPostBukuBesar> deserializedCollection = (TList<TbAkPostBukuBesar>) deserializer.Deserialize(fs);
 				
 				// close the stream
 				fs.Close();

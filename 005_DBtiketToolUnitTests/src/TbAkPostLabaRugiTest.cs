@@ -438,7 +438,7 @@ namespace DBtiketTool.UnitTests
 			{
 				// The entity is only deserialized, never compared with the mock; the step fails
 				// only if parsing throws.
-				object e = EntityHelper.DeserializeEntityXml<TbAkPostLabaRugi>( sr.ReadToEnd() );
+				object deserialized = EntityHelper.DeserializeEntityXml<TbAkPostLabaRugi>( sr.ReadToEnd() );
 				sr.Close();
 			}
 			
@@ -495,7 +495,7 @@ namespace DBtiketTool.UnitTests
 			XmlSerializer xs = new XmlSerializer(typeof( TList<TbAkPostLabaRugi> ));
 			using ( FileStream fs = new FileStream(filename, FileMode.Open) )
 			{
-				TList<TbAkPostLabaRugi> e = (TList<TbAkPostLabaRugi>) xs.Deserialize(fs);
+				TList<TbAkPostLabaRugi> deserializedCollection = (TList<TbAkPostLabaRugi>) xs.Deserialize(fs);
 				fs.Close();
 			}
 			

@@ -288,7 +288,7 @@ namespace DBtiketTool.UnitTests
 	
 			using (StreamReader sr = File.OpenText(path))
 			{
-				TbAkPostNeraca deserailized = EntityHelper.DeserializeEntityXml<TbAkPostNeraca>(sr.ReadToEnd());
+				TbAkPostNeraca deserialized = EntityHelper.DeserializeEntityXml<TbAkPostNeraca>(sr.ReadToEnd());
 				sr.Close();
 			}
 			
@@ -347,7 +347,7 @@ namespace DBtiketTool.UnitTests
 			XmlSerializer xSer = new XmlSerializer(typeof(TList<TbAkPostNeraca>));
 			using (FileStream fileStream = new FileStream(path, FileMode.Open))
 			{
-				TList<TbAkPostNeraca> deserailizedCollection = (TList<TbAkPostNeraca>)xSer.Deserialize(fileStream);
+				TList<TbAkPostNeraca> deserializedCollection = (TList<TbAkPostNeraca>)xSer.Deserialize(fileStream);
 				fileStream.Close();
 			}
 			

@@ -25,7 +25,7 @@ namespace DBtiketTool.UnitTests
 		/// This handler is never attached; Step_03 adds its own inline copy instead. Both cancel
 		/// deep loading once the session holds more than three entries.
 		/// </summary>
-		static DBtiketTool.Data.Bases.EntityProviderBaseCore<TbAkPostNrcLajur, TbAkPostNrcLajurKey>.DeepLoadingEventHandler p = delegate(object sender, DBtiketTool.Data.Bases.DeepSessionEventArgs e)
+		static DBtiketTool.Data.Bases.EntityProviderBaseCore<TbAkPostNrcLajur, TbAkPostNrcLajurKey>.DeepLoadingEventHandler deepLoadingHandler = delegate(object sender, DBtiketTool.Data.Bases.DeepSessionEventArgs e)
 			{
 				if(e.DeepSession.Count > 3)
 					e.Cancel = true;
@@ -37,16 +37,16 @@ namespace DBtiketTool.UnitTests
 
 		static TransactionManager CreateTransaction()
 		{
-			TransactionManager provider = null;
+			TransactionManager tm = null;
 			if(DataRepository.Provider.IsTransactionSupported)
 			{
-				provider = DataRepository.Provider.CreateTransaction();
+				tm = DataRepository.Provider.CreateTransaction();
 				// ReadUncommitted lets the step's queries read rows from other uncommitted
 				// transactions, so counts in Find and GetPaged may include data that is never
 				// saved.
-				provider.BeginTransaction( System.Data.IsolationLevel.ReadUncommitted );
+				tm.BeginTransaction( System.Data.IsolationLevel.ReadUncommitted );
 			}
-			return provider;
+			return tm;
 		}
 
 		#endregion

@@ -31,15 +31,15 @@ namespace DBtiketTool.UnitTests
 		{
 			// Stays null when the provider has no transaction support, so every caller's using
 			// block must accept a null manager; disposing null in a using statement is a no-op.
-			TransactionManager bulkTran = null;
+			TransactionManager tran = null;
 			if (DataRepository.Provider.IsTransactionSupported)
 			{
-				bulkTran = DataRepository.Provider.CreateTransaction();
+				tran = DataRepository.Provider.CreateTransaction();
 				// ReadUncommitted lets the queries in a step see rows that the same or other open
 				// transactions inserted but never committed.
-				bulkTran.BeginTransaction(IsolationLevel.ReadUncommitted);
+				tran.BeginTransaction(IsolationLevel.ReadUncommitted);
 			}
-			return bulkTran;
+			return tran;
 		}
 
 		#endregion Private Methods

@@ -503,7 +503,7 @@ namespace DBtiketTool.UnitTests
 				Assert.IsTrue(success, "Could Not Test IX, Insert Failed");
 			
 				// Test by index.
-					TbAkSaldoAwal tmp0 = DataRepository.TbAkSaldoAwalProvider.GetByNoAkunTanggalKeterangan(tm, mock.NoAkun, mock.Tanggal, mock.Keterangan);
+					TbAkSaldoAwal fetched = DataRepository.TbAkSaldoAwalProvider.GetByNoAkunTanggalKeterangan(tm, mock.NoAkun, mock.Tanggal, mock.Keterangan);
 			}
 		}
 

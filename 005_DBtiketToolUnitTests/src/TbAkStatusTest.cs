@@ -471,9 +471,9 @@ namespace DBtiketTool.UnitTests
 			
 			// Adding to and removing from a list runs the entity through collection handling
 			// without keeping it in any list.
-			TList<TbAkStatus> parent = new TList<TbAkStatus>(); 
-			parent.Add(entity);
-			parent.Remove(entity);
+			TList<TbAkStatus> tempList = new TList<TbAkStatus>(); 
+			tempList.Add(entity);
+			tempList.Remove(entity);
 			
 			return entity;
 		}

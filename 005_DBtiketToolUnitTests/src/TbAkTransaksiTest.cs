@@ -346,10 +346,10 @@ namespace DBtiketTool.UnitTests
 			// The serializer is built for TList<TbAkTransaksi>, so the XML must have the root that
 			// EntityHelper.SerializeXml<TbAkTransaksi> writes for a list.
 			XmlSerializer serializer = new XmlSerializer(typeof(TList<TbAkTransaksi>));
-			using (FileStream objStreamReader = new FileStream(tempFilePath, FileMode.Open))
+			using (FileStream objFileStream = new FileStream(tempFilePath, FileMode.Open))
 			{
-			    TList<TbAkTransaksi> mockCollectionTest = (TList<TbAkTransaksi>)serializer.Deserialize(objStreamReader);
-			    objStreamReader.Close();
+			    TList<TbAkTransaksi> mockCollectionTest = (TList<TbAkTransaksi>)serializer.Deserialize(objFileStream);
+			    objFileStream.Close();
 			}
 			// cleanup
 			File.Delete(tempFilePath);

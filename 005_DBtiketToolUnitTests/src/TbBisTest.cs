@@ -275,7 +275,7 @@ namespace DBtiketTool.UnitTests
 
 			using (StreamReader sr = File.OpenText(path))
 			{
-				object newInstance = EntityHelper.DeserializeEntityXml<TbBis>(sr.ReadToEnd());
+				object deserialized = EntityHelper.DeserializeEntityXml<TbBis>(sr.ReadToEnd());
 				sr.Close();
 			}
 			// Removes the file so a later run cannot pass Step_07 on a file from an earlier run.
@@ -310,7 +310,7 @@ namespace DBtiketTool.UnitTests
 		    XmlSerializer s = new XmlSerializer(typeof(TList<TbBis>));
 			using (FileStream fs = new FileStream(path, FileMode.Open))
 			{
-				TList<TbBis> newInstance = (TList<TbBis>)s.Deserialize(fs);
+				TList<TbBis> deserializedCollection = (TList<TbBis>)s.Deserialize(fs);
 				fs.Close();
 			}
 			// Removes the file so a later run cannot pass Step_09 on a file from an earlier run.

@@ -530,9 +530,9 @@ namespace DBtiketTool.UnitTests
 			
 			// Adding and removing the record leaves the list empty and the record unchanged in its
 			// fields; nothing later uses this list.
-			TList<TbCargo> parent = new TList<TbCargo>();
-			parent.Add(mock);
-			parent.Remove(mock);
+			TList<TbCargo> tempList = new TList<TbCargo>();
+			tempList.Add(mock);
+			tempList.Remove(mock);
 			
 			// You can choose to override enum and default values, or override any properties in custom partial class		
 

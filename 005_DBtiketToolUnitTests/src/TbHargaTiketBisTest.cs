@@ -591,9 +591,9 @@ namespace DBtiketTool.UnitTests
                 // Get the first instance found in the datasource
                 mock.IdBis = tbBisCol[0].IdBis;
 			}
-			TList<TbHargaTiketBis> tmpHoldDataBeforeDeletingForITest = new TList<TbHargaTiketBis>();
-			tmpHoldDataBeforeDeletingForITest.Add(mock);
-			tmpHoldDataBeforeDeletingForITest.Remove(mock);
+			TList<TbHargaTiketBis> tempList = new TList<TbHargaTiketBis>();
+			tempList.Add(mock);
+			tempList.Remove(mock);
 			return mock;
 		} // end CreateInstance
 

@@ -32,7 +32,7 @@ namespace DBtiketTool.UnitTests
 		/// holds more than three entries, the load is cancelled, so cyclic or long relation chains
 		/// cannot make a deep load run away.
 		/// </summary>
-		private static TbHargaTiketPesawatProviderBaseCore.DeepLoadingEventHandler dd = delegate(object sender, DeepSessionEventArgs e)
+		private static TbHargaTiketPesawatProviderBaseCore.DeepLoadingEventHandler deepLoadingHandler = delegate(object sender, DeepSessionEventArgs e)
 		{
 			// The limit is a strict greater-than. A session of three entries still loads, and the
 			// fourth entry cancels the load.
@@ -188,7 +188,7 @@ namespace DBtiketTool.UnitTests
 				mockCollection = DataRepository.TbHargaTiketPesawatProvider.GetPaged(tm, 0, 10, out count);
 
 				// Add event handler to cancel a deep load
-				DataRepository.TbHargaTiketPesawatProvider.DeepLoading += dd;
+				DataRepository.TbHargaTiketPesawatProvider.DeepLoading += deepLoadingHandler;
 			
 				// Deep Load
 				if ( mockCollection.Count > 0 )
@@ -339,13 +339,13 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(tm);
 
 				// Create our object that we want to test
-				TList<TbHargaTiketPesawat> o = new TList<TbHargaTiketPesawat>();
+				TList<TbHargaTiketPesawat> collection = new TList<TbHargaTiketPesawat>();
 				// The collection holds exactly one entity, so the XML file describes a list of
 				// length one.
-				o.Add(mock);
+				collection.Add(mock);
 
 				// Serialize the mock collection
-				EntityHelper.SerializeXml<TbHargaTiketPesawat>(o, filepath);
+				EntityHelper.SerializeXml<TbHargaTiketPesawat>(collection, filepath);
 			
 				// Assert the file exists on the disk
 				Assert.IsTrue(File.Exists(filepath), "Serialized mock collection not found");
@@ -375,7 +375,7 @@ namespace DBtiketTool.UnitTests
 			using (FileStream fs = new FileStream(filepath, FileMode.Open))
 			{
 				// generic type
-				TList<TbHargaTiketPesawat> o = (TList<TbHargaTiketPesawat>)serializer.Deserialize(fs);
+				TList<TbHargaTiketPesawat> deserializedCollection = (TList<TbHargaTiketPesawat>)serializer.Deserialize(fs);
 
 				// Close the streamreader
 				fs.Close();

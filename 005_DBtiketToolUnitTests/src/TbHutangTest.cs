@@ -475,7 +475,7 @@ namespace DBtiketTool.UnitTests
 				Assert.IsTrue(success, "Could Not Test IX, Insert Failed");
 				// Looks the record up by its composite index of NoBukti, NoAkun, KodeDetailHutang
 				// and TglTransaksi, using the values just inserted in the same transaction.
-				TbHutang results = DataRepository.TbHutangProvider.GetByNoBuktiNoAkunKodeDetailHutangTglTransaksi(tm, _entity.NoBukti, _entity.NoAkun, _entity.KodeDetailHutang, _entity.TglTransaksi);
+				TbHutang fetched = DataRepository.TbHutangProvider.GetByNoBuktiNoAkunKodeDetailHutangTglTransaksi(tm, _entity.NoBukti, _entity.NoAkun, _entity.KodeDetailHutang, _entity.TglTransaksi);
 				
 			}
 		}

@@ -13,7 +13,7 @@ namespace DBtiketTool.UnitTests
 	{
 		private TbJualTiketKa mock;
 		private TList<TbJualTiketKa> mockCollection;
-		private static EntityProviderBaseCore<TbJualTiketKa, TbJualTiketKaKey>.DeepLoadingEventHandler df;
+		private static EntityProviderBaseCore<TbJualTiketKa, TbJualTiketKaKey>.DeepLoadingEventHandler deepLoadingHandler;
 
 		public TbJualTiketKaTest()
 		{
@@ -391,7 +391,7 @@ namespace DBtiketTool.UnitTests
 			using(System.IO.StreamReader sr = System.IO.File.OpenText(filePath))
 			{
 				// grab all the contents
-				object o = EntityHelper.DeserializeEntityXml<TbJualTiketKa>(sr.ReadToEnd());
+				object deserialized = EntityHelper.DeserializeEntityXml<TbJualTiketKa>(sr.ReadToEnd());
 				sr.Close();
 			}
 			
@@ -447,7 +447,7 @@ namespace DBtiketTool.UnitTests
 				
 			using(System.IO.FileStream myFileStream = new System.IO.FileStream(filePath, System.IO.FileMode.Open)) 
 			{
-				TList<TbJualTiketKa> o = (TList<TbJualTiketKa>)mySerializer.Deserialize(myFileStream);
+				TList<TbJualTiketKa> deserializedCollection = (TList<TbJualTiketKa>)mySerializer.Deserialize(myFileStream);
 				myFileStream.Close();
 			}	
 			
@@ -611,7 +611,7 @@ namespace DBtiketTool.UnitTests
 		/// <summary>
 		/// Cancels deep loading once the deep session holds more than three entries.
 		/// </summary>
-		private static void dg(object sender, DeepSessionEventArgs e)
+		private static void OnDeepLoading(object sender, DeepSessionEventArgs e)
 		{
 			if(e.DeepSession.Count > 3) e.Cancel = true;
 		}

@@ -106,9 +106,9 @@ namespace DBtiketTool.UnitTests
 		{
 			using (TransactionManager tm = CreateTransaction())
 			{
-				int tries = -1;
+				int count = -1;
 				mock = CreateMockInstance(tm);
-				mockCollection = DataRepository.TbJualTiketKapalDetilProvider.GetPaged(tm, 0, 10, out tries);
+				mockCollection = DataRepository.TbJualTiketKapalDetilProvider.GetPaged(tm, 0, 10, out count);
 
 				// Cancels deep loading once the session list holds more than three entries, so
 				// related records are followed only a few levels. The handler is added on every
@@ -180,7 +180,7 @@ namespace DBtiketTool.UnitTests
 			Assert.IsTrue(File.Exists(tempFileName), "Serialized mock file not found to deserialize");
 			using (StreamReader reader = File.OpenText(tempFileName))
 			{
-				object mockCopy = EntityHelper.DeserializeEntityXml<TbJualTiketKapalDetil>(reader.ReadToEnd());
+				object deserialized = EntityHelper.DeserializeEntityXml<TbJualTiketKapalDetil>(reader.ReadToEnd());
 				// Close is redundant inside using but harmless; the file must be released before
 				// the File.Delete below.
 				reader.Close();
@@ -198,9 +198,9 @@ namespace DBtiketTool.UnitTests
 				// Steps 08 and 09 share this file name the same way steps 06 and 07 do.
 				string tempFileName = Path.Combine(Path.GetTempPath(), @"temp_TbJualTiketKapalDetilCollection.xml");
 				mock = CreateMockInstance(tm);
-				TList<TbJualTiketKapalDetil> savedProperties = new TList<TbJualTiketKapalDetil>();
-				savedProperties.Add(mock);
-				EntityHelper.SerializeXml(savedProperties, tempFileName);
+				TList<TbJualTiketKapalDetil> collection = new TList<TbJualTiketKapalDetil>();
+				collection.Add(mock);
+				EntityHelper.SerializeXml(collection, tempFileName);
 
 				Assert.IsTrue(File.Exists(tempFileName), "Serialized mock collection not found");
 				System.Console.WriteLine("TList<TbJualTiketKapalDetil> correctly serialized to a temporary file.");
@@ -216,7 +216,7 @@ namespace DBtiketTool.UnitTests
 			System.Xml.Serialization.XmlSerializer xSer = new System.Xml.Serialization.XmlSerializer(typeof(TList<TbJualTiketKapalDetil>));
 			using (FileStream reader = new FileStream(tempFileName, FileMode.Open))
 			{
-				TList<TbJualTiketKapalDetil> mockCopy = (TList<TbJualTiketKapalDetil>)xSer.Deserialize(reader);
+				TList<TbJualTiketKapalDetil> deserializedCollection = (TList<TbJualTiketKapalDetil>)xSer.Deserialize(reader);
 				reader.Close();
 			}
 

@@ -206,12 +206,12 @@ namespace DBtiketTool.UnitTests
 				String FileName = Path.Combine(Path.GetTempPath(), "temp_TbJualTiketTravelCollection.xml");
 				mock = CreateMockInstance(tm);
 			
-				TList<TbJualTiketTravel> c = new TList<TbJualTiketTravel>();
-				c.Add(mock);
+				TList<TbJualTiketTravel> collection = new TList<TbJualTiketTravel>();
+				collection.Add(mock);
 				
 				// Writes the collection under a name distinct from the single entity file so the
 				// two serialization steps do not overwrite each other.
-				EntityHelper.SerializeXml<Entity>(c, FileName);
+				EntityHelper.SerializeXml<Entity>(collection, FileName);
 				
 				Assert.IsTrue(File.Exists(FileName), "Serialized mock collection not found");
 				Console.WriteLine("TList<TbJualTiketTravel> correctly serialized to a temporary file.");

@@ -443,7 +443,7 @@ namespace DBtiketTool.UnitTests
 			{
 				// Deserializing without throwing is the check. The result is not compared to the
 				// mock.
-				object o = EntityHelper.DeserializeEntityXml<TbKa>(sr.ReadToEnd());
+				object deserialized = EntityHelper.DeserializeEntityXml<TbKa>(sr.ReadToEnd());
 				sr.Close();
 			}
 

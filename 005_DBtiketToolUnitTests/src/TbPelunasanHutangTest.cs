@@ -497,7 +497,7 @@ namespace DBtiketTool.UnitTests
 				Assert.IsTrue(inserted, "Could Not Test IX, Insert Failed");
 				// The lookup uses the four key columns the mock was inserted with. The returned
 				// record is not asserted.
-				TbPelunasanHutang indexRetreavedmock = DataRepository.TbPelunasanHutangProvider.GetByNoBuktiNoInvoiceNoAkunNoTransaksi(transactionManager, mock.NoBukti, mock.NoInvoice, mock.NoAkun, mock.NoTransaksi);
+				TbPelunasanHutang indexRetrievedMock = DataRepository.TbPelunasanHutangProvider.GetByNoBuktiNoInvoiceNoAkunNoTransaksi(transactionManager, mock.NoBukti, mock.NoInvoice, mock.NoAkun, mock.NoTransaksi);
 			}
 		}							
 		

@@ -172,7 +172,7 @@ namespace DBtiketTool.UnitTests
         /// <summary>
 		/// Load Deep Session event handler, for testing canceling event.
 		///</summary>
-		private static void dp(object sender, DeepSessionEventArgs e)
+		private static void OnDeepLoading(object sender, DeepSessionEventArgs e)
 		{
 			// Stops a deep load once the session has gone past three levels, so loading follows
 			// related records only a few steps and cannot recurse without end through cyclic

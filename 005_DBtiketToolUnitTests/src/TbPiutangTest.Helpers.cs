@@ -176,7 +176,7 @@ namespace DBtiketTool.UnitTests
 			{
 				// Only checks that parsing does not throw; the result is not compared with the
 				// mock.
-				object x = EntityHelper.DeserializeEntityXml<TbPiutang>(rdr.ReadToEnd());
+				object deserialized = EntityHelper.DeserializeEntityXml<TbPiutang>(rdr.ReadToEnd());
 				rdr.Close();
 			}
 			// Deleted so that a later run of step 7 fails unless step 6 writes the file again.

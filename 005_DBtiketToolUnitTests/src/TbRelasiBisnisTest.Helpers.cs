@@ -320,9 +320,9 @@ namespace DBtiketTool.UnitTests
 		
 			// The entity goes into a list and straight back out, so the list is left empty and the
 			// entity is returned unchanged.
-			TList<TbRelasiBisnis> l = new TList<TbRelasiBisnis>();
-			l.Add(entity);
-			l.Remove(entity);
+			TList<TbRelasiBisnis> tempList = new TList<TbRelasiBisnis>();
+			tempList.Add(entity);
+			tempList.Remove(entity);
 			
 			// Return newly built mock.
 			return entity;

@@ -376,10 +376,10 @@ namespace DBtiketTool.UnitTests
 	    	
 	    	// This reads the list back with a plain XmlSerializer instead of EntityHelper, which
 	    	// checks that TList round-trips through the standard serializer.
-	    	XmlSerializer xml = new XmlSerializer(typeof(TList<TbjualPaket>));
+	    	XmlSerializer serializer = new XmlSerializer(typeof(TList<TbjualPaket>));
 	    	using ( FileStream fs = new FileStream(file, FileMode.Open) )
 	    	{
-	    		TList<TbjualPaket> coll = (TList<TbjualPaket>)xml.Deserialize(fs);
+	    		TList<TbjualPaket> coll = (TList<TbjualPaket>)serializer.Deserialize(fs);
 	    		fs.Close();
 	    	}
 	    	

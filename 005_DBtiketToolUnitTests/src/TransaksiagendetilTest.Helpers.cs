@@ -152,10 +152,10 @@ namespace DBtiketTool.UnitTests
 			string filepath = Path.Combine(Path.GetTempPath(), "temp_Transaksiagendetil.xml");
 			Assert.IsTrue(File.Exists(filepath), "Serialized mock file not found to deserialize");
 
-			using (StreamReader tw = File.OpenText(filepath))
+			using (StreamReader reader = File.OpenText(filepath))
 			{
-				object test = EntityHelper.DeserializeEntityXml<Transaksiagendetil>(tw.ReadToEnd());
-				tw.Close();
+				object deserialized = EntityHelper.DeserializeEntityXml<Transaksiagendetil>(reader.ReadToEnd());
+				reader.Close();
 			}
 			
 			// Deleted only after the reader is closed; if deserializing throws, the file is left
@@ -192,7 +192,7 @@ namespace DBtiketTool.UnitTests
           
 			using (FileStream myFileStream = new FileStream(filepath, FileMode.Open))
 			{
-				TList<Transaksiagendetil> test = (TList<Transaksiagendetil>) myXmlSerializer.Deserialize(myFileStream);
+				TList<Transaksiagendetil> deserializedCollection = (TList<Transaksiagendetil>) myXmlSerializer.Deserialize(myFileStream);
 				myFileStream.Close();
 			}
 			
@@ -234,12 +234,12 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(tm);
 				
 				// shallow copy
-				Transaksiagendetil mockReference = mock.Copy();
+				Transaksiagendetil copy = mock.Copy();
 
 				// deep copy
-				mockReference = (Transaksiagendetil) mock.Clone();
+				copy = (Transaksiagendetil) mock.Clone();
 
-				Assert.IsTrue(TransaksiagendetilBase.ValueEquals(mockReference, mock), "Clone is not working");
+				Assert.IsTrue(TransaksiagendetilBase.ValueEquals(copy, mock), "Clone is not working");
 			}
 		}
 		

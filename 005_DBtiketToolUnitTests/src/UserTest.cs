@@ -404,7 +404,7 @@ namespace DBtiketTool.UnitTests
 				Assert.IsTrue(result, "Could Not Test IX, Insert Failed");
 
 				// Username is looked up through its index; the result is fetched but not checked.
-				User t0 = DataRepository.UserProvider.GetByUsername(tm, entity.Username);
+				User fetched = DataRepository.UserProvider.GetByUsername(tm, entity.Username);
 			}
 		}
 
