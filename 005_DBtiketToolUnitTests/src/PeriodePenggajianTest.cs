@@ -360,9 +360,9 @@ namespace DBtiketTool.UnitTests
 			
 			// Adding the entity to a list and removing it again leaves the entity unchanged and
 			// the list empty; the list is not used afterwards.
-			TList<PeriodePenggajian> validateList = new TList<PeriodePenggajian>();
-			validateList.Add(entity);
-			validateList.Remove(entity);
+			TList<PeriodePenggajian> tempList = new TList<PeriodePenggajian>();
+			tempList.Add(entity);
+			tempList.Remove(entity);
 			
 			return entity;
 		}

@@ -437,9 +437,9 @@ namespace DBtiketTool.UnitTests
 		    target.Bulan = 109;
 		    target.Tahun = 109;
 		    // Adding and removing the target leaves the list empty and the instance unchanged.
-		    TList<TbAkAktivaLancar> childTestList = new TList<TbAkAktivaLancar>();
-		    childTestList.Add(target);
-		    childTestList.Remove(target);
+		    TList<TbAkAktivaLancar> tempList = new TList<TbAkAktivaLancar>();
+		    tempList.Add(target);
+		    tempList.Remove(target);
 		    return target;
 	    }
 	    /// <summary>

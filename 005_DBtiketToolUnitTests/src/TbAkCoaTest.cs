@@ -290,7 +290,7 @@ private TList<TbAkCoa> mockCollection = null;
 		bool OperationResult = DataRepository.TbAkCoaProvider.Insert(tm, mock);
 		Assert.IsTrue( OperationResult, "Could Not Test IX, Insert Failed");
 		// This looks the account up by its number inside the same transaction that inserted it.
-		TbAkCoa parent = DataRepository.TbAkCoaProvider.GetByNoAkun(tm, mock.NoAkun);
+		TbAkCoa fetched = DataRepository.TbAkCoaProvider.GetByNoAkun(tm, mock.NoAkun);
 		}
 		}
 

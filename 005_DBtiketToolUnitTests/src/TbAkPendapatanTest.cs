@@ -305,10 +305,10 @@ namespace DBtiketTool.UnitTests
 
 				// Only the Clone result is compared with ValueEquals; the Copy result is not
 				// asserted.
-				TbAkPendapatan tmpMock1 = mock.Copy();
-				TbAkPendapatan tmpMock2 = (TbAkPendapatan) mock.Clone();
+				TbAkPendapatan copy = mock.Copy();
+				TbAkPendapatan clone = (TbAkPendapatan) mock.Clone();
 
-				Assert.IsTrue(TbAkPendapatan.ValueEquals(tmpMock2, mock), "Clone is not working" );
+				Assert.IsTrue(TbAkPendapatan.ValueEquals(clone, mock), "Clone is not working" );
 			}
 		}
 

@@ -530,11 +530,11 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(transaction);
 
 				// clone the entity 
-				TbAkPostBukuBesar newMock1 = mock.Copy();
-				TbAkPostBukuBesar newMock2 = (TbAkPostBukuBesar) mock.Clone();
+				TbAkPostBukuBesar copy = mock.Copy();
+				TbAkPostBukuBesar clone = (TbAkPostBukuBesar) mock.Clone();
 				
 				// check if the copied values are equal 
-				Assert.IsTrue(TbAkPostBukuBesarBase.ValueEquals(newMock2, mock), "Clone is not working");
+				Assert.IsTrue(TbAkPostBukuBesarBase.ValueEquals(clone, mock), "Clone is not working");
 
 			}
 	    }

@@ -583,9 +583,9 @@ namespace DBtiketTool.UnitTests
 
 			// The list is filled and emptied again at once, so nothing is deep saved and tm goes
 			// unused here. With no related records to create, the mock is returned unsaved.
-			TList<TbAkPostLabaRugi> toDeepSave = new TList<TbAkPostLabaRugi>();
- 			toDeepSave.Add(mockInstance);
-			toDeepSave.Remove(mockInstance);
+			TList<TbAkPostLabaRugi> tempList = new TList<TbAkPostLabaRugi>();
+ 			tempList.Add(mockInstance);
+			tempList.Remove(mockInstance);
 			
 			// We are not saving any FK objects here, so we just return the mockInstance
 			return mockInstance;

@@ -462,9 +462,9 @@ namespace DBtiketTool.UnitTests
 			mock_TbAkPostNeraca.SubKategori = "HWOSBORNZDZFDZUAZXIQATBL";
 			mock_TbAkPostNeraca.Info = "HWOSBORNZDZFDZUAZXIQATBL";
 			// The list is filled and emptied again; the returned entity is not held by it.
-			TList<TbAkPostNeraca> saveList = new TList<TbAkPostNeraca>();
-			saveList.Add(mock_TbAkPostNeraca);
-			saveList.Remove(mock_TbAkPostNeraca);
+			TList<TbAkPostNeraca> tempList = new TList<TbAkPostNeraca>();
+			tempList.Add(mock_TbAkPostNeraca);
+			tempList.Remove(mock_TbAkPostNeraca);
 			return mock_TbAkPostNeraca;
 		}
 

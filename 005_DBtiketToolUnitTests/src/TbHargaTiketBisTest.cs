@@ -497,7 +497,7 @@ namespace DBtiketTool.UnitTests
             XmlSerializer serializer = new XmlSerializer(typeof(TList<TbHargaTiketBis>));
 			using(FileStream stream = new FileStream(serializedCollection, FileMode.Open))			
 			{
-				TList<TbHargaTiketBis> mockObj = (TList<TbHargaTiketBis>)serializer.Deserialize(stream);
+				TList<TbHargaTiketBis> deserializedCollection = (TList<TbHargaTiketBis>)serializer.Deserialize(stream);
 				stream.Close();
 			}//end using
 			// Deleted after reading so the existence check above reflects only the current run.

@@ -485,13 +485,13 @@ namespace DBtiketTool.UnitTests
 				mock = CreateMockInstance(tm);				
 				// Copy and Clone are both exercised, but only the Clone result is compared; the
 				// Copy result is overwritten.
-				TbHargaTiketKa CopyMockInstance = mock.Copy();				
+				TbHargaTiketKa copy = mock.Copy();				
 				
 				// test overload Clone
-				CopyMockInstance = (TbHargaTiketKa) mock.Clone();
+				copy = (TbHargaTiketKa) mock.Clone();
 				
 				// test Entity.ValueEquals
-				Assert.IsTrue(TbHargaTiketKa.ValueEquals(CopyMockInstance, mock), "Clone is not working");
+				Assert.IsTrue(TbHargaTiketKa.ValueEquals(copy, mock), "Clone is not working");
 			}
 		}
 		#endregion

@@ -514,7 +514,7 @@ namespace DBtiketTool.UnitTests
 				Assert.IsTrue(success, "Could Not Test IX, Insert Failed");
 				// The lookup runs inside the same transaction, so it can see the uncommitted
 				// insert by its IdPesawat.
-				TbPesawat entity1 = DataRepository.TbPesawatProvider.GetByIdPesawat(transactionManager, entity.IdPesawat);
+				TbPesawat fetched = DataRepository.TbPesawatProvider.GetByIdPesawat(transactionManager, entity.IdPesawat);
 			}
 		}
 		#endregion

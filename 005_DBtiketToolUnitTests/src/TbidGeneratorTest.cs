@@ -465,7 +465,7 @@ namespace DBtiketTool.UnitTests
 			XmlSerializer serializer = new XmlSerializer(typeof(TList<TbidGenerator>));
 			using ( FileStream fileStream = new FileStream(path, FileMode.Open) )
 			{			
-				TList<TbidGenerator> obj = (TList<TbidGenerator>)serializer.Deserialize(fileStream);
+				TList<TbidGenerator> deserializedCollection = (TList<TbidGenerator>)serializer.Deserialize(fileStream);
 				fileStream.Close();
 			}
 			File.Delete(path); // Delete Temp File
