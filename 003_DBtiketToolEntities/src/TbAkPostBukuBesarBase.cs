@@ -141,8 +141,8 @@ namespace DBtiketTool.Entities
 		TbAkPostBukuBesarEntityData backupData;
 		private string entityTrackingKey;
 		[NonSerialized] private TList<TbAkPostBukuBesar> parentCollection;
-		[NonSerialized] private TbAkPostBukuBesarEventHandler onstuffChanging;		
-		[NonSerialized] private TbAkPostBukuBesarEventHandler onstuffChanged;		
+		[NonSerialized] private TbAkPostBukuBesarEventHandler onColumnChanging;		
+		[NonSerialized] private TbAkPostBukuBesarEventHandler onColumnChanged;		
 		[NonSerialized] private CancelAddNewEventHandler onCancelAddNew;		
  
 		#endregion
@@ -158,9 +158,9 @@ namespace DBtiketTool.Entities
 			// The accessors are synchronized, so subscribing from several threads cannot lose
 			// handlers. Raising the event goes through a local copy and is not locked.
 			[MethodImpl( MethodImplOptions.Synchronized )]
-			add{ onstuffChanging += value;}
+			add{ onColumnChanging += value;}
 			[MethodImpl( MethodImplOptions.Synchronized )]
-			remove{ onstuffChanging -= value;}
+			remove{ onColumnChanging -= value;}
 		}
 		
 		/// <summary>
@@ -170,9 +170,9 @@ namespace DBtiketTool.Entities
 		public event TbAkPostBukuBesarEventHandler ColumnChanged
 		{
 			[MethodImpl( MethodImplOptions.Synchronized )]
-			add{ onstuffChanged += value;}
+			add{ onColumnChanged += value;}
 			[MethodImpl( MethodImplOptions.Synchronized )]
-			remove{ onstuffChanged -= value;}
+			remove{ onColumnChanged -= value;}
 		}
 		#endregion
 		
@@ -1142,78 +1142,78 @@ namespace DBtiketTool.Entities
 				
 			// Every column is checked, with no early exit. A single mismatch makes the whole
 			// comparison false.
-			bool else_ = true;
+			bool equal = true;
 			if(!(Object1 == null || Object2 == null))
 			{
-				if(Object1.NoAkun != Object2.NoAkun) else_ = false;
+				if(Object1.NoAkun != Object2.NoAkun) equal = false;
 				// Two nulls are equal, null against a value is unequal, and otherwise the strings
 				// are compared by ordinal content.
 				if((object)Object1.Nama!=null && (object)Object2.Nama!=null)
 				{
-					if(Object1.Nama != Object2.Nama)	else_ = false;
+					if(Object1.Nama != Object2.Nama)	equal = false;
 				}
 				else if(!((object)Object1.Nama==null && (object)Object2.Nama==null))
 				{
-					else_ = false;
+					equal = false;
 				}
 				// Nullable columns follow the same rule: both null is equal and only one null is a
 				// mismatch.
 				if(Object1.Tanggal != null && Object2.Tanggal != null)
 				{
-					if(Object1.Tanggal != Object2.Tanggal)	else_ = false;
+					if(Object1.Tanggal != Object2.Tanggal)	equal = false;
 				}
 				else if(!(Object1.Tanggal == null && Object2.Tanggal == null))
 				{
-					else_ = false;
+					equal = false;
 				}
-				if(Object1.NoBukti != Object2.NoBukti) else_ = false;
-				if(Object1.Keterangan != Object2.Keterangan) else_ = false;
+				if(Object1.NoBukti != Object2.NoBukti) equal = false;
+				if(Object1.Keterangan != Object2.Keterangan) equal = false;
 				// The decimal comparison is by numeric value, so 1.0 and 1.00 are equal here.
 				// Their GetHashCode values are also equal.
-				if(Object1.Debet != Object2.Debet) else_ = false;
-				if(Object1.Kredit != Object2.Kredit) else_ = false;
+				if(Object1.Debet != Object2.Debet) equal = false;
+				if(Object1.Kredit != Object2.Kredit) equal = false;
 				if((object)Object1.SubKategori!=null && (object)Object2.SubKategori!=null)
 				{
-					if(Object1.SubKategori != Object2.SubKategori)	else_ = false;
+					if(Object1.SubKategori != Object2.SubKategori)	equal = false;
 				}
 				else if(!((object)Object1.SubKategori==null && (object)Object2.SubKategori==null))
 				{
-					else_ = false;
+					equal = false;
 				}
 				if((object)Object1.SaldoNormal!=null && (object)Object2.SaldoNormal!=null)
 				{
-					if(Object1.SaldoNormal != Object2.SaldoNormal)	else_ = false;
+					if(Object1.SaldoNormal != Object2.SaldoNormal)	equal = false;
 				}
 				else if(!((object)Object1.SaldoNormal==null && (object)Object2.SaldoNormal==null))
 				{
-					else_ = false;
+					equal = false;
 				}
 				if(Object1.JournalNum != null && Object2.JournalNum != null)
 				{
-					if(Object1.JournalNum != Object2.JournalNum)	else_ = false;
+					if(Object1.JournalNum != Object2.JournalNum)	equal = false;
 				}
 				else if(!(Object1.JournalNum == null && Object2.JournalNum == null))
 				{
-					else_ = false;
+					equal = false;
 				}
 				if((object)Object1.Info!=null && (object)Object2.Info!=null)
 				{
-					if(Object1.Info != Object2.Info)	else_ = false;
+					if(Object1.Info != Object2.Info)	equal = false;
 				}
 				else if(!((object)Object1.Info==null && (object)Object2.Info==null))
 				{
-					else_ = false;
+					equal = false;
 				}
 				if(Object1.Saldo != null && Object2.Saldo != null)
 				{
-					if(Object1.Saldo != Object2.Saldo)	else_ = false;
+					if(Object1.Saldo != Object2.Saldo)	equal = false;
 				}
 				else if(!(Object1.Saldo == null && Object2.Saldo == null))
 				{
-					else_ = false;
+					equal = false;
 				}
 			}	
-			return else_;
+			return equal;
 		}
 		#endregion
 		#region IComponent
@@ -1418,7 +1418,7 @@ namespace DBtiketTool.Entities
 				EntityManager.StopTracking(this.entityTrackingKey);
 			if (!SuppressEntityEvents)
 			{
-				TbAkPostBukuBesarEventHandler h = onstuffChanging;
+				TbAkPostBukuBesarEventHandler h = onColumnChanging;
 				if (h != null)
 					h(this, new TbAkPostBukuBesarEventArgs(column, value));
 			}
@@ -1431,7 +1431,7 @@ namespace DBtiketTool.Entities
 		{
 			if (!SuppressEntityEvents)
 			{			
-				TbAkPostBukuBesarEventHandler h = onstuffChanged;
+				TbAkPostBukuBesarEventHandler h = onColumnChanged;
 			
 				if(h != null)
 					h(this, new TbAkPostBukuBesarEventArgs(column, value));

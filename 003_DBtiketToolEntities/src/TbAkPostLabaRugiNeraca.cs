@@ -825,13 +825,13 @@ EntityId.NoAkun = value;
 		public static bool ValueEquals(TbAkPostLabarugiNeracaBase Object1, TbAkPostLabarugiNeracaBase Object2)
 		{
 			// either/both are null
-			bool lret_0 = (Object1 != null || Object2 != null);
+			bool continueComparing = (Object1 != null || Object2 != null);
 			// Two null references count as equal; exactly one null counts as unequal.
-			if (!lret_0) return true;
+			if (!continueComparing) return true;
 
 			//if only one is null, return false since the above didn't fail
-			lret_0 = !(Object1 == null ^ Object2 == null);
-			if (!lret_0) return false;
+			continueComparing = !(Object1 == null ^ Object2 == null);
+			if (!continueComparing) return false;
 			
 			bool isEquals = true;
 

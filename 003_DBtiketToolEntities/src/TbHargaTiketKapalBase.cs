@@ -35,10 +35,10 @@ namespace DBtiketTool.Entities
 		private string entityTrackingKey;
 
 		[NonSerialized] private TList<TbHargaTiketKapal> parentCollection;
-		[NonSerialized] private TbHargaTiketKapalEventHandler jk;
-		[NonSerialized] private TbHargaTiketKapalEventHandler jl;
-		[NonSerialized] private CancelAddNewEventHandler jm;
-		[NonSerialized] private EventHandler jn;
+		[NonSerialized] private TbHargaTiketKapalEventHandler columnChangingHandler;
+		[NonSerialized] private TbHargaTiketKapalEventHandler columnChangedHandler;
+		[NonSerialized] private CancelAddNewEventHandler cancelAddNewHandler;
+		[NonSerialized] private EventHandler disposedHandler;
 
 		private TbHargaTiketKapalKey _entityId;
 
@@ -53,12 +53,12 @@ namespace DBtiketTool.Entities
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				jk += value;
+				columnChangingHandler += value;
 			}
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				jk -= value;
+				columnChangingHandler -= value;
 			}
         }
 		public event TbHargaTiketKapalEventHandler ColumnChanged
@@ -66,12 +66,12 @@ namespace DBtiketTool.Entities
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				jl += value;
+				columnChangedHandler += value;
 			}
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				jl -= value;
+				columnChangedHandler -= value;
 			}
         }
 
@@ -838,12 +838,12 @@ namespace DBtiketTool.Entities
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				jm += value;
+				cancelAddNewHandler += value;
 			}
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				jm -= value;
+				cancelAddNewHandler -= value;
 			}
         }
         
@@ -855,7 +855,7 @@ namespace DBtiketTool.Entities
 			// When events are suppressed the cancel notice is dropped, not queued.
 			if (SuppressEntityEvents) return;
 			
-			CancelAddNewEventHandler handler = jm;
+			CancelAddNewEventHandler handler = cancelAddNewHandler;
             if (null != handler) handler(this, System.EventArgs.Empty);
         }
 		#endregion
@@ -1365,12 +1365,12 @@ namespace DBtiketTool.Entities
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				jn += value;
+				disposedHandler += value;
 			}
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				jn -= value;
+				disposedHandler -= value;
 			}
         }
         
@@ -1394,7 +1394,7 @@ namespace DBtiketTool.Entities
         {
             if ( disposing )
             {
-                EventHandler handler = jn;
+                EventHandler handler = disposedHandler;
                 // Only the Disposed handlers are called; no other state is released.
                 if ( handler != null ) handler(this,EventArgs.Empty);
             }
@@ -1518,7 +1518,7 @@ namespace DBtiketTool.Entities
 			// still drops a fetched entity from the manager.
 			if (SuppressEntityEvents) return;
 			
-			TbHargaTiketKapalEventHandler handler = jk;
+			TbHargaTiketKapalEventHandler handler = columnChangingHandler;
 			if (null != handler)
 			{
 				handler(this, new TbHargaTiketKapalEventArgs(column, value));
@@ -1532,7 +1532,7 @@ namespace DBtiketTool.Entities
 		{
 			if (SuppressEntityEvents) return;
 			
-			TbHargaTiketKapalEventHandler handler = jl;
+			TbHargaTiketKapalEventHandler handler = columnChangedHandler;
 			if(null != handler)
 			{
 				handler(this, new TbHargaTiketKapalEventArgs(column, value));
