@@ -89,7 +89,7 @@ namespace DBtiketTool.Entities
 			{
 			// A missing or null "No" entry loads as 0 rather than throwing; any other value is
 			// converted to Int32 first.
-			No = values["No"] != null ? (System.Int32) EntityUtil.ChangeType(values["No"], typeof(System.Int32)) : (int)0;
+			No = values["No"] != null ? (System.Int32) EntityUtil.ChangeType(values["No"], typeof(System.Int32)) : 0;
 			}
 		}
 

@@ -167,9 +167,9 @@ namespace DBtiketTool.Entities
 						NoBukti = values["NoBukti"] != null ? (string) EntityUtil.ChangeType(values["NoBukti"], typeof(string)) : string.Empty;
 						NoAkun = values["NoAkun"] != null ? (string) EntityUtil.ChangeType(values["NoAkun"], typeof(string)) : string.Empty;
 						Keterangan = values["Keterangan"] != null ? (string) EntityUtil.ChangeType(values["Keterangan"], typeof(string)) : string.Empty;
-						Debet = values["Debet"] != null ? (decimal) EntityUtil.ChangeType(values["Debet"], typeof(decimal)) : (decimal)0;
-						Kredit = values["Kredit"] != null ? (decimal) EntityUtil.ChangeType(values["Kredit"], typeof(decimal)) : (decimal)0;
-						No = values["No"] != null ? (int) EntityUtil.ChangeType(values["No"], typeof(int)) : (int)0;
+						Debet = values["Debet"] != null ? (decimal) EntityUtil.ChangeType(values["Debet"], typeof(decimal)) : 0;
+						Kredit = values["Kredit"] != null ? (decimal) EntityUtil.ChangeType(values["Kredit"], typeof(decimal)) : 0;
+						No = values["No"] != null ? (int) EntityUtil.ChangeType(values["No"], typeof(int)) : 0;
 			}
 		}
 

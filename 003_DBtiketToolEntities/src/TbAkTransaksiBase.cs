@@ -1105,9 +1105,9 @@ namespace DBtiketTool.Entities
 			/// </summary>
 			private EntityState currentEntityState = EntityState.Added;			
 			
-			public System.Nullable<System.Int32> EntryNum = (System.Nullable<System.Int32>) null;
-			public System.Nullable<System.DateTime> Tanggal = (System.Nullable<System.DateTime>) null;
-			public System.Nullable<System.Int32> JournalNum = (System.Nullable<System.Int32>) null;
+			public System.Nullable<System.Int32> EntryNum = null;
+			public System.Nullable<System.DateTime> Tanggal = null;
+			public System.Nullable<System.Int32> JournalNum = null;
 			public System.String Kepada = null;
 			public System.String Keterangan = null;
 			private TbAkStatus _entryNumSource = null;

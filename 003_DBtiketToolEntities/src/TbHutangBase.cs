@@ -1005,7 +1005,7 @@ namespace DBtiketTool.Entities
 				case TbHutangColumn.TglPelunasan:
 				{
 					Nullable<DateTime> current = this.entityData.TglPelunasan;
-					Nullable<DateTime> original = ((TbHutangEntityData)_originalData).TglPelunasan;
+					Nullable<DateTime> original = _originalData.TglPelunasan;
 					// A null date and a set date always differ; two set dates differ only by
 					// value, and two nulls count as unchanged.
 					return (current.HasValue != original.HasValue) ||
@@ -1014,7 +1014,7 @@ namespace DBtiketTool.Entities
 				case TbHutangColumn.Nominal:
 				{
 					Nullable<decimal> current = this.entityData.Nominal;
-					Nullable<decimal> original = ((TbHutangEntityData)_originalData).Nominal;
+					Nullable<decimal> original = _originalData.Nominal;
 					// Comparing the defaults alone would treat null and zero as the same amount;
 					// the HasValue check keeps them distinct, so null against 0 reports a change.
 					return (current.GetValueOrDefault() != original.GetValueOrDefault()) ||
@@ -1023,7 +1023,7 @@ namespace DBtiketTool.Entities
 				case TbHutangColumn.Pelunasan:
 				{
 					Nullable<decimal> current = this.entityData.Pelunasan;
-					Nullable<decimal> original = ((TbHutangEntityData)_originalData).Pelunasan;
+					Nullable<decimal> original = _originalData.Pelunasan;
 					return (current.GetValueOrDefault() != original.GetValueOrDefault()) ||
 						(current.HasValue != original.HasValue);
 				}
@@ -1054,15 +1054,15 @@ namespace DBtiketTool.Entities
 			_changed = _changed || this.entityData.NoAkun != _originalData.NoAkun;
 			_changed = _changed || this.entityData.KodeDetailHutang != _originalData.KodeDetailHutang;
 			_changed = _changed || this.entityData.TglTransaksi != _originalData.TglTransaksi;
-			_changed = _changed || (this.TglPelunasan.HasValue != ((TbHutangEntityData)_originalData).TglPelunasan.HasValue) ||
+			_changed = _changed || (this.TglPelunasan.HasValue != _originalData.TglPelunasan.HasValue) ||
 				(this.TglPelunasan.HasValue && this.TglPelunasan.GetValueOrDefault() !=
-				((TbHutangEntityData)_originalData).TglPelunasan.GetValueOrDefault());
+				_originalData.TglPelunasan.GetValueOrDefault());
 			_changed = _changed || (this.Nominal.GetValueOrDefault() !=
-				((TbHutangEntityData)_originalData).Nominal.GetValueOrDefault()) ||
-				(this.Nominal.HasValue != ((TbHutangEntityData)_originalData).Nominal.HasValue);
+				_originalData.Nominal.GetValueOrDefault()) ||
+				(this.Nominal.HasValue != _originalData.Nominal.HasValue);
 			_changed = _changed || (this.Pelunasan.GetValueOrDefault() !=
-				((TbHutangEntityData)_originalData).Pelunasan.GetValueOrDefault()) ||
-				(this.Pelunasan.HasValue != ((TbHutangEntityData)_originalData).Pelunasan.HasValue);
+				_originalData.Pelunasan.GetValueOrDefault()) ||
+				(this.Pelunasan.HasValue != _originalData.Pelunasan.HasValue);
 			_changed = _changed || this.entityData.Pembayaran != _originalData.Pembayaran;
 			_changed = _changed || this.entityData.Keterangan != _originalData.Keterangan;
 			_changed = _changed || this.entityData.Perusahaan != _originalData.Perusahaan;

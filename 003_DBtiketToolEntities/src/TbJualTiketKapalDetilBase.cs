@@ -233,7 +233,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketKapalDetilColumn.IdDetil, entityData.IdDetil);
-				entityData.IdDetil = (System.String)value;
+				entityData.IdDetil = value;
 				// The cached key object must follow the primary key. Without this line, a lookup
 				// by EntityId would still use the old IdDetil.
 				this.EntityId.IdDetil = value;
@@ -262,7 +262,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketKapalDetilColumn.NoBooking, entityData.NoBooking);
-				entityData.NoBooking = (System.String)value;
+				entityData.NoBooking = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketKapalDetilColumn.NoBooking, entityData.NoBooking);
 				this.OnPropertyChanged("NoBooking");
@@ -280,7 +280,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketKapalDetilColumn.Nama, entityData.Nama);
-				entityData.Nama = (System.String)value;
+				entityData.Nama = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketKapalDetilColumn.Nama, entityData.Nama);
 				this.OnPropertyChanged("Nama");
@@ -298,7 +298,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketKapalDetilColumn.JenisKelamin, entityData.JenisKelamin);
-				entityData.JenisKelamin = (System.String)value;
+				entityData.JenisKelamin = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketKapalDetilColumn.JenisKelamin, entityData.JenisKelamin);
 				this.OnPropertyChanged("JenisKelamin");
@@ -316,7 +316,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketKapalDetilColumn.Umur, entityData.Umur);
-				entityData.Umur = (System.Int32?)value;
+				entityData.Umur = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketKapalDetilColumn.Umur, entityData.Umur);
 				this.OnPropertyChanged("Umur");
@@ -334,7 +334,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketKapalDetilColumn.Kelas, entityData.Kelas);
-				entityData.Kelas = (System.String)value;
+				entityData.Kelas = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketKapalDetilColumn.Kelas, entityData.Kelas);
 				this.OnPropertyChanged("Kelas");
@@ -352,7 +352,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketKapalDetilColumn.HargaTiket, entityData.HargaTiket);
-				entityData.HargaTiket = (System.Decimal?)value;
+				entityData.HargaTiket = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketKapalDetilColumn.HargaTiket, entityData.HargaTiket);
 				this.OnPropertyChanged("HargaTiket");
@@ -370,7 +370,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketKapalDetilColumn.Rombongan, entityData.Rombongan);
-				entityData.Rombongan = (System.String)value;
+				entityData.Rombongan = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketKapalDetilColumn.Rombongan, entityData.Rombongan);
 				this.OnPropertyChanged("Rombongan");
@@ -388,7 +388,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketKapalDetilColumn.D, entityData.D);
-				entityData.D = (System.Decimal?)value;
+				entityData.D = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketKapalDetilColumn.D, entityData.D);
 				this.OnPropertyChanged("D");
@@ -406,7 +406,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketKapalDetilColumn.A, entityData.A);
-				entityData.A = (System.Decimal?)value;
+				entityData.A = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketKapalDetilColumn.A, entityData.A);
 				this.OnPropertyChanged("A");
@@ -424,7 +424,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketKapalDetilColumn.B, entityData.B);
-				entityData.B = (System.Decimal?)value;
+				entityData.B = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketKapalDetilColumn.B, entityData.B);
 				this.OnPropertyChanged("B");

@@ -246,7 +246,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketPesawatDetilColumn.IdDetil, entityData.IdDetil);
-				entityData.IdDetil = (System.String)value;
+				entityData.IdDetil = value;
 				// The cached key object must follow the primary key. Without this line, a lookup
 				// by EntityId would still use the old IdDetil.
 				this.EntityId.IdDetil = value;
@@ -275,7 +275,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketPesawatDetilColumn.NoBooking, entityData.NoBooking);
-				entityData.NoBooking = (System.String)value;
+				entityData.NoBooking = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketPesawatDetilColumn.NoBooking, entityData.NoBooking);
 				this.OnPropertyChanged("NoBooking");
@@ -293,7 +293,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketPesawatDetilColumn.Nama, entityData.Nama);
-				entityData.Nama = (System.String)value;
+				entityData.Nama = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketPesawatDetilColumn.Nama, entityData.Nama);
 				this.OnPropertyChanged("Nama");
@@ -311,7 +311,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketPesawatDetilColumn.JenisKelamin, entityData.JenisKelamin);
-				entityData.JenisKelamin = (System.String)value;
+				entityData.JenisKelamin = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketPesawatDetilColumn.JenisKelamin, entityData.JenisKelamin);
 				this.OnPropertyChanged("JenisKelamin");
@@ -329,7 +329,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketPesawatDetilColumn.Umur, entityData.Umur);
-				entityData.Umur = (System.Int32?)value;
+				entityData.Umur = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketPesawatDetilColumn.Umur, entityData.Umur);
 				this.OnPropertyChanged("Umur");
@@ -347,7 +347,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketPesawatDetilColumn.Kelas, entityData.Kelas);
-				entityData.Kelas = (System.String)value;
+				entityData.Kelas = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketPesawatDetilColumn.Kelas, entityData.Kelas);
 				this.OnPropertyChanged("Kelas");
@@ -365,7 +365,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketPesawatDetilColumn.HargaTiket, entityData.HargaTiket);
-				entityData.HargaTiket = (System.Decimal?)value;
+				entityData.HargaTiket = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketPesawatDetilColumn.HargaTiket, entityData.HargaTiket);
 				this.OnPropertyChanged("HargaTiket");
@@ -383,7 +383,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketPesawatDetilColumn.Rombongan, entityData.Rombongan);
-				entityData.Rombongan = (System.String)value;
+				entityData.Rombongan = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketPesawatDetilColumn.Rombongan, entityData.Rombongan);
 				this.OnPropertyChanged("Rombongan");
@@ -401,7 +401,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketPesawatDetilColumn.D, entityData.D);
-				entityData.D = (System.Decimal?)value;
+				entityData.D = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketPesawatDetilColumn.D, entityData.D);
 				this.OnPropertyChanged("D");
@@ -419,7 +419,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketPesawatDetilColumn.A, entityData.A);
-				entityData.A = (System.Decimal?)value;
+				entityData.A = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketPesawatDetilColumn.A, entityData.A);
 				this.OnPropertyChanged("A");
@@ -437,7 +437,7 @@ namespace DBtiketTool.Entities
 					return;
 				
 				this.OnColumnChanging(TbJualTiketPesawatDetilColumn.B, entityData.B);
-				entityData.B = (System.Decimal?)value;
+				entityData.B = value;
 				if (this.EntityState == EntityState.Unchanged) this.EntityState = EntityState.Changed;
 				this.OnColumnChanged(TbJualTiketPesawatDetilColumn.B, entityData.B);
 				this.OnPropertyChanged("B");

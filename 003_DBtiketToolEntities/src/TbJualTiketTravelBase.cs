@@ -1729,21 +1729,21 @@ namespace DBtiketTool.Entities
 			/// save until it is accepted.
 			/// </summary>
 			private EntityState currentEntityState = EntityState.Added;
-			public System.Nullable<DateTime> Tgltrans = (System.Nullable<DateTime>) null;			
+			public System.Nullable<DateTime> Tgltrans = null;			
 			public String Nama = null ;			
 			public String Kodeagen = null ;			
 			public String Kodetravel = null ;						
 			public String Tujuan = null ;			
-			public System.Nullable<decimal> Harga = (System.Nullable<decimal>) null;			
-			public System.Nullable<decimal> Jumlah = (System.Nullable<decimal>) null;			
+			public System.Nullable<decimal> Harga = null;			
+			public System.Nullable<decimal> Jumlah = null;			
 			public String Ket = null ;			
-			public System.Nullable<DateTime> Tglberangkat = (System.Nullable<DateTime>) null;			
-			public System.Nullable<DateTime> Jam = (System.Nullable<DateTime>) null;			
-			public System.Nullable<decimal> Total = (System.Nullable<decimal>) null;			
-			public System.Nullable<decimal> Diskon = (System.Nullable<decimal>) null;			
-			public System.Nullable<decimal> Bayar = (System.Nullable<decimal>) null;			
-			public System.Nullable<decimal> Sisa = (System.Nullable<decimal>) null;			
-			public System.Nullable<decimal> Komisi = (System.Nullable<decimal>) null;			
+			public System.Nullable<DateTime> Tglberangkat = null;			
+			public System.Nullable<DateTime> Jam = null;			
+			public System.Nullable<decimal> Total = null;			
+			public System.Nullable<decimal> Diskon = null;			
+			public System.Nullable<decimal> Bayar = null;			
+			public System.Nullable<decimal> Sisa = null;			
+			public System.Nullable<decimal> Komisi = null;			
 			
 			private TbTravel _kodetravelSource = null;
 			#endregion

@@ -94,8 +94,8 @@ namespace DBtiketTool.Entities
 					
 				// Handlers get the old value here and the new value in OnColumnChanged.
 				OnColumnChanging(TbKaColumn.Idka, entityData.Idka);
-				entityData.Idka = (string)value;
-				this.EntityId.Idka = (string)value;
+				entityData.Idka = value;
+				this.EntityId.Idka = value;
 				// Only Unchanged moves to Changed. Any other state is kept, so a new entity stays
 				// Added.
 				if( this.EntityState == DBtiketTool.Entities.EntityState.Unchanged) this.EntityState = DBtiketTool.Entities.EntityState.Changed;
@@ -134,7 +134,7 @@ namespace DBtiketTool.Entities
 					return;
 					
 				OnColumnChanging(TbKaColumn.Kode, entityData.Kode);
-				entityData.Kode = (string)value;
+				entityData.Kode = value;
 				if( this.EntityState == DBtiketTool.Entities.EntityState.Unchanged) this.EntityState = DBtiketTool.Entities.EntityState.Changed;
 				OnColumnChanged(TbKaColumn.Kode, entityData.Kode);
 				OnPropertyChanged("Kode");				
@@ -157,7 +157,7 @@ namespace DBtiketTool.Entities
 					return;
 					
 				OnColumnChanging(TbKaColumn.Nama, entityData.Nama);
-				entityData.Nama = (string)value;
+				entityData.Nama = value;
 				if( this.EntityState == DBtiketTool.Entities.EntityState.Unchanged) this.EntityState = DBtiketTool.Entities.EntityState.Changed;
 				OnColumnChanged(TbKaColumn.Nama, entityData.Nama);
 				OnPropertyChanged("Nama");				
@@ -180,7 +180,7 @@ namespace DBtiketTool.Entities
 					return;
 					
 				OnColumnChanging(TbKaColumn.Rute, entityData.Rute);
-				entityData.Rute = (string)value;
+				entityData.Rute = value;
 				if( this.EntityState == DBtiketTool.Entities.EntityState.Unchanged) this.EntityState = DBtiketTool.Entities.EntityState.Changed;
 				OnColumnChanged(TbKaColumn.Rute, entityData.Rute);
 				OnPropertyChanged("Rute");				

@@ -92,8 +92,8 @@ namespace DBtiketTool.Entities
 					
 				// Handlers get the old value here and the new value in OnColumnChanged.
 				OnColumnChanging(TbKotaColumn.Idkota, entityData.Idkota);
-				entityData.Idkota = (string)value;
-				this.EntityId.Idkota = (string)value;
+				entityData.Idkota = value;
+				this.EntityId.Idkota = value;
 				// Only Unchanged moves to Changed. Any other state is kept, so a new entity stays
 				// Added.
 				if( this.EntityState == DBtiketTool.Entities.EntityState.Unchanged) this.EntityState = DBtiketTool.Entities.EntityState.Changed;
@@ -132,7 +132,7 @@ namespace DBtiketTool.Entities
 					return;
 					
 				OnColumnChanging(TbKotaColumn.Kode, entityData.Kode);
-				entityData.Kode = (string)value;
+				entityData.Kode = value;
 				if( this.EntityState == DBtiketTool.Entities.EntityState.Unchanged) this.EntityState = DBtiketTool.Entities.EntityState.Changed;
 				OnColumnChanged(TbKotaColumn.Kode, entityData.Kode);
 				OnPropertyChanged("Kode");				
@@ -155,7 +155,7 @@ namespace DBtiketTool.Entities
 					return;
 					
 				OnColumnChanging(TbKotaColumn.Nama, entityData.Nama);
-				entityData.Nama = (string)value;
+				entityData.Nama = value;
 				if( this.EntityState == DBtiketTool.Entities.EntityState.Unchanged) this.EntityState = DBtiketTool.Entities.EntityState.Changed;
 				OnColumnChanged(TbKotaColumn.Nama, entityData.Nama);
 				OnPropertyChanged("Nama");				

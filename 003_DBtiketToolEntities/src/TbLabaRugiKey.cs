@@ -252,7 +252,7 @@ namespace DBtiketTool.Entities
             if (values == null)
                 return;
             // A missing EntryNum loads as 0 and a missing NoAkun as an empty string, not null.
-            this.EntryNum = values["EntryNum"] != null ? (System.Int32)EntityUtil.ChangeType(values["EntryNum"], typeof(System.Int32)) : (int)0;
+            this.EntryNum = values["EntryNum"] != null ? (System.Int32)EntityUtil.ChangeType(values["EntryNum"], typeof(System.Int32)) : 0;
             this.NoAkun = values["NoAkun"] != null ? (System.String)EntityUtil.ChangeType(values["NoAkun"], typeof(System.String)) : string.Empty;
         }
         #endregion Load Method

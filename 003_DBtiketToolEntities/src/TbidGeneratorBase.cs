@@ -127,7 +127,7 @@ namespace DBtiketTool.Entities
 			{
 				// A missing or null entry becomes 0, and a missing name becomes an empty string,
 				// not null.
-				NextNo = values["NextNo"] != null ? (System.Int32) EntityUtil.ChangeType(values["NextNo"], typeof(System.Int32)) : (int)0;
+				NextNo = values["NextNo"] != null ? (System.Int32) EntityUtil.ChangeType(values["NextNo"], typeof(System.Int32)) : 0;
 				TableNama = values["TableNama"] != null ? (System.String) EntityUtil.ChangeType(values["TableNama"], typeof(System.String)) : string.Empty;
 			}
 		}

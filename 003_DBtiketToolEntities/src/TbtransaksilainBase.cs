@@ -333,9 +333,9 @@ namespace DBtiketTool.Entities
 		{
 			// Register CommonRules
 			base.ValidationRules.AddRule(DBtiketTool.Entities.Validation.CommonRules.NotNull, new Entities.Validation.ValidationRuleArgs("Idtransaksi", "Idtransaksi"));
-			base.ValidationRules.AddRule(DBtiketTool.Entities.Validation.CommonRules.StringMaxLength, new DBtiketTool.Entities.Validation.CommonRules.MaxLengthRuleArgs("Idtransaksi", "Idtransaksi", (int)50));
-			base.ValidationRules.AddRule(DBtiketTool.Entities.Validation.CommonRules.StringMaxLength, new DBtiketTool.Entities.Validation.CommonRules.MaxLengthRuleArgs("Jenis", "Jenis", (int)50));
-			base.ValidationRules.AddRule(DBtiketTool.Entities.Validation.CommonRules.StringMaxLength, new DBtiketTool.Entities.Validation.CommonRules.MaxLengthRuleArgs("Ket", "Ket", (int)50));
+			base.ValidationRules.AddRule(DBtiketTool.Entities.Validation.CommonRules.StringMaxLength, new DBtiketTool.Entities.Validation.CommonRules.MaxLengthRuleArgs("Idtransaksi", "Idtransaksi", 50));
+			base.ValidationRules.AddRule(DBtiketTool.Entities.Validation.CommonRules.StringMaxLength, new DBtiketTool.Entities.Validation.CommonRules.MaxLengthRuleArgs("Jenis", "Jenis", 50));
+			base.ValidationRules.AddRule(DBtiketTool.Entities.Validation.CommonRules.StringMaxLength, new DBtiketTool.Entities.Validation.CommonRules.MaxLengthRuleArgs("Ket", "Ket", 50));
 		}
 		#endregion
 		
