@@ -284,7 +284,7 @@ namespace DBtiketTool.Entities
 			// until the edit ends or is cancelled.
 			if( !inTxn)
 			{
-				this.backupData = this.entityData.Clone() as TbAkKatCoaEntityData;;
+				this.backupData = this.entityData.Clone() as TbAkKatCoaEntityData;
 				inTxn = true;
 			}
 		}
@@ -496,7 +496,7 @@ namespace DBtiketTool.Entities
 			this._originalData = null;
 
             // set as new the original data
-            this._originalData = this.entityData.Clone() as TbAkKatCoaEntityData;;
+            this._originalData = this.entityData.Clone() as TbAkKatCoaEntityData;
 		}
 
 		///<summary>
