@@ -987,7 +987,7 @@ namespace DBtiketTool.Entities
         [BrowsableAttribute(false)]
 		public override string[] TableColumns
 		{
-			// Column display names; "Table Nama" holds a space, unlike the property name.
+			// Database column names; "Table Nama" holds a space, unlike the property name.
 			get { return new string[]
 							{
 								"NextNo",
