@@ -104,7 +104,7 @@ namespace DBtiketTool.Data.SqlClient
 		/// 	Deletes based on the primary key(s) in the <c>_idtran</c> parameter.
 		///</remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="_idtran">Key field of the TB_JualCargo table.</param>
+		/// <param name="_idtran">Key field of the TBJualCargo table.</param>
 		/// <returns>Returns true if operation is successful.</returns>
 		public override bool Delete(TransactionManager transactionManager, string _idtran)
 		{
@@ -154,7 +154,7 @@ namespace DBtiketTool.Data.SqlClient
 		#region Find
 
 		/// <summary>
-		///	Lets you find one or more rows from the <c>TB_JualCargo</c> table using a valid 
+		///	Lets you find one or more rows from the <c>TBJualCargo</c> table using a valid 
 		///	SQL WHERE clause.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
@@ -335,7 +335,7 @@ namespace DBtiketTool.Data.SqlClient
 		#region Find using IFilterParameterCollection
 
 		/// <summary>
-		///	Lets you find one or more rows from the <c>TB_JualCargo</c> table using a collection of
+		///	Lets you find one or more rows from the <c>TBJualCargo</c> table using a collection of
 		///	objects that implement the <see cref="IFilterParameter"/> interface.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
@@ -538,7 +538,7 @@ namespace DBtiketTool.Data.SqlClient
 		/// 	Gets a row from the database using its primary key.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
-		/// <param name="_idtran">Key field of the TB_JualCargo table.</param>
+		/// <param name="_idtran">Key field of the TBJualCargo table.</param>
 		/// <param name="start">Gets All rows from the DataSource.</param>
 		/// <param name="pageLength">An integer value that lets you specify how many rows should be returned in this <see cref="TList"/>.</param>
 		/// <param name="count">Number of rows returned</param>
