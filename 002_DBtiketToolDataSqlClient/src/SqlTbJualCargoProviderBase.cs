@@ -632,67 +632,67 @@ namespace DBtiketTool.Data.SqlClient
 			DataTable table = new DataTable();
 			DataColumn dataColumn = null;
 			
-			// TB_JualCargo.IDtran - PK - NVarChar - 40
+			// TBJualCargo.IDtran - PK - NVarChar - 40
 			dataColumn = table.Columns.Add("IDtran", typeof(string));
 			dataColumn.AllowDBNull = false;
 						
-			// TB_JualCargo.Tgltran - Date - Date
+			// TBJualCargo.Tgltran - Date - Date
 			dataColumn = table.Columns.Add("tgltran", typeof(DateTime));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.NAMA - NVarChar - 100
+			// TBJualCargo.NAMA - NVarChar - 100
 			dataColumn = table.Columns.Add("nama", typeof(string));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.NoHP - NVarChar - 100
+			// TBJualCargo.NoHP - NVarChar - 100
 			dataColumn = table.Columns.Add("nohp", typeof(string));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.Kodeagen - NVarChar - 40
+			// TBJualCargo.Kodeagen - NVarChar - 40
 			dataColumn = table.Columns.Add("kodeagen", typeof(string));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.Kodecargo - NVarChar - 40
+			// TBJualCargo.Kodecargo - NVarChar - 40
 			dataColumn = table.Columns.Add("kodecargo", typeof(string));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.Tujuan - NVarChar - 255
+			// TBJualCargo.Tujuan - NVarChar - 255
 			dataColumn = table.Columns.Add("tujuan", typeof(string));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.Tglkirim - Date - Date
+			// TBJualCargo.Tglkirim - Date - Date
 			dataColumn = table.Columns.Add("tglkirim", typeof(DateTime));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.Jam - Date - Date
+			// TBJualCargo.Jam - Date - Date
 			dataColumn = table.Columns.Add("jam", typeof(DateTime));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.Ket - NVarChar - 500
+			// TBJualCargo.Ket - NVarChar - 500
 			dataColumn = table.Columns.Add("ket", typeof(string));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.Harga - Money - Cash
+			// TBJualCargo.Harga - Money - Cash
 			dataColumn = table.Columns.Add("harga", typeof(decimal));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.Jml - Int - 4
+			// TBJualCargo.Jml - Int - 4
 			dataColumn = table.Columns.Add("jml", typeof(int));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.Total - Money - Cash
+			// TBJualCargo.Total - Money - Cash
 			dataColumn = table.Columns.Add("total", typeof(decimal));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.Diskon - Money - Cash
+			// TBJualCargo.Diskon - Money - Cash
 			dataColumn = table.Columns.Add("diskon", typeof(decimal));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.Bayar - Money - Cash
+			// TBJualCargo.Bayar - Money - Cash
 			dataColumn = table.Columns.Add("bayar", typeof(decimal));
 			dataColumn.AllowDBNull = true;
 						
-			// TB_JualCargo.BON - Money - Cash
+			// TBJualCargo.BON - Money - Cash
 			dataColumn = table.Columns.Add("bon", typeof(decimal));
 			dataColumn.AllowDBNull = true;
 						
