@@ -233,7 +233,7 @@ namespace DBtiketTool.Data.SqlClient
 						{
 							if (reader.Read())
 							{
-								count = (int)reader.GetInt32(0);
+								count = reader.GetInt32(0);
 							}
 						}
 							OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "Find", rows));					
@@ -301,7 +301,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}
 						OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "Find", rows));
@@ -360,7 +360,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}				
 					OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetAll", rows));
@@ -430,7 +430,7 @@ namespace DBtiketTool.Data.SqlClient
 						{
 							if (reader.Read())
 							{
-								count = (int) reader.GetInt32(0);
+								count = reader.GetInt32(0);
 							}
 						}
 						OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetPaged", rows));
@@ -491,7 +491,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}
 					OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetByPeriodePenggajian", rows));

@@ -227,7 +227,7 @@ namespace DBtiketTool.Data.SqlClient
 						{
 							if (reader.Read())
 							{
-								count = (int)reader.GetInt32(0);
+								count = reader.GetInt32(0);
 							}
 						}
 							OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "Find", rows));					
@@ -295,7 +295,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}
 						OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "Find", rows));
@@ -354,7 +354,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}				
 					OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetAll", rows));
@@ -424,7 +424,7 @@ namespace DBtiketTool.Data.SqlClient
 						{
 							if (reader.Read())
 							{
-								count = (int) reader.GetInt32(0);
+								count = reader.GetInt32(0);
 							}
 						}
 						OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetPaged", rows));
@@ -485,7 +485,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}
 					OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetByIdtrans", rows));

@@ -239,7 +239,7 @@ namespace DBtiketTool.Data.SqlClient
 				if( reader.NextResult() )
 				{
 					// The count result is read as a 32-bit integer from the first column.
-					if( reader.Read() ) count = (int) reader.GetInt32(0);
+					if( reader.Read() ) count = reader.GetInt32(0);
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
 			}
@@ -315,7 +315,7 @@ namespace DBtiketTool.Data.SqlClient
 				count = tmp.Count;
 				if( reader.NextResult() )
 				{
-					if( reader.Read() ) count = (int) reader.GetInt32(0);
+					if( reader.Read() ) count = reader.GetInt32(0);
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
 			}
@@ -366,7 +366,7 @@ namespace DBtiketTool.Data.SqlClient
 				count = -1;
 				if( reader.NextResult() )
 				{
-					if( reader.Read() ) count = (int) reader.GetInt32(0);
+					if( reader.Read() ) count = reader.GetInt32(0);
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmp));
 			}
@@ -433,7 +433,7 @@ namespace DBtiketTool.Data.SqlClient
 				if( reader.NextResult() )
 				{
 					if (reader.Read())
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
 			}
@@ -490,7 +490,7 @@ namespace DBtiketTool.Data.SqlClient
 				count = -1;
 				if( reader.NextResult() )
 				{
-					if( reader.Read() ) count = (int) reader.GetInt32(0);
+					if( reader.Read() ) count = reader.GetInt32(0);
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByKode", tmp));
 			}

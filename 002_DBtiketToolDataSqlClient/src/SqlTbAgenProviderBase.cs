@@ -218,7 +218,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 					if ( reader.Read() )
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 					}
 				}
 
@@ -291,7 +291,7 @@ namespace DBtiketTool.Data.SqlClient
     				{
 					if ( reader.Read() )
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 					}
                         
 				}
@@ -346,7 +346,7 @@ namespace DBtiketTool.Data.SqlClient
     				{
 					if ( reader.Read() )
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 					}
                         
 				}
@@ -415,7 +415,7 @@ namespace DBtiketTool.Data.SqlClient
     				{
 					if ( reader.Read() )
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 					}
                         
 				}
@@ -482,7 +482,7 @@ namespace DBtiketTool.Data.SqlClient
     				{
 					if ( reader.Read() )
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 					}
                         
 				}

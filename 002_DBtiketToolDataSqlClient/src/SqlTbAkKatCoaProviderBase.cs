@@ -203,7 +203,7 @@ namespace DBtiketTool.Data.SqlClient
 						{
 							if (reader.Read())
 							{
-								count = (int)reader.GetInt32(0);
+								count = reader.GetInt32(0);
 							}
 						}
 							OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "Find", rows));					
@@ -271,7 +271,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}
 						OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "Find", rows));
@@ -330,7 +330,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}				
 					OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetAll", rows));
@@ -400,7 +400,7 @@ namespace DBtiketTool.Data.SqlClient
 						{
 							if (reader.Read())
 							{
-								count = (int) reader.GetInt32(0);
+								count = reader.GetInt32(0);
 							}
 						}
 						OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetPaged", rows));
@@ -461,7 +461,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}
 					OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetByIdKategori", rows));

@@ -368,7 +368,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", rows));
@@ -421,7 +421,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", rows));
@@ -497,7 +497,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", rows));
@@ -565,7 +565,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByNoBuktiNoAkunTanggalKeterangan", rows));

@@ -225,7 +225,7 @@ namespace DBtiketTool.Data.SqlClient
 						{
 							if (reader.Read())
 							{
-								count = (int)reader.GetInt32(0);
+								count = reader.GetInt32(0);
 							}
 						}
 							OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "Find", rows));					
@@ -293,7 +293,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}
 						OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "Find", rows));
@@ -352,7 +352,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}				
 					OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetAll", rows));
@@ -422,7 +422,7 @@ namespace DBtiketTool.Data.SqlClient
 						{
 							if (reader.Read())
 							{
-								count = (int) reader.GetInt32(0);
+								count = reader.GetInt32(0);
 							}
 						}
 						OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetPaged", rows));
@@ -487,7 +487,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}
 					OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetByNoAkunKategoriSaldo", rows));

@@ -208,7 +208,7 @@ namespace DBtiketTool.Data.SqlClient
 				// without it, count stays -1.
 				if (reader.NextResult() && reader.Read())
 				{
-					count = (int)reader.GetInt32(0);
+					count = reader.GetInt32(0);
 				} 
 				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", rows));
 			}
@@ -270,7 +270,7 @@ namespace DBtiketTool.Data.SqlClient
 
 				if (reader.NextResult() && reader.Read())
 				{
-					count = (int)reader.GetInt32(0);
+					count = reader.GetInt32(0);
 				} 
 				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", rows));
 			}
@@ -322,7 +322,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int)reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				} 
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmp));
@@ -396,7 +396,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int)reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				} 
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", tmp));
@@ -457,7 +457,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int)reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				} 
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIdcargo", tmp));

@@ -441,7 +441,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if ( reader.Read() )
 					{
-						count = (int)reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmpTbHargaTiketKapalCollection));
@@ -565,7 +565,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if ( reader.Read() )
 					{
-						count = (int)reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByKodeKapal", tmpTbHargaTiketKapalCollection));
@@ -615,7 +615,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if ( reader.Read() )
 					{
-						count = (int)reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByKode", tmpTbHargaTiketKapalCollection));

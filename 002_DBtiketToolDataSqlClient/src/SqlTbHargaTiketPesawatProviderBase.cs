@@ -446,7 +446,7 @@ namespace DBtiketTool.Data.SqlClient
 				count = -1;
 				if (reader.NextResult() && reader.Read())
 				{
-					count = (int) reader.GetInt32(0);
+					count = reader.GetInt32(0);
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", tmpList));
 			}			
@@ -570,7 +570,7 @@ namespace DBtiketTool.Data.SqlClient
 				count = -1;
 				if (reader.NextResult() && reader.Read())
 				{
-					count = (int) reader.GetInt32(0);
+					count = reader.GetInt32(0);
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByKodePesawat", tmpList));
 			}			
@@ -626,7 +626,7 @@ namespace DBtiketTool.Data.SqlClient
 				count = -1;
 				if (reader.NextResult() && reader.Read())
 				{
-					count = (int) reader.GetInt32(0);
+					count = reader.GetInt32(0);
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByKode", tmpList));
 			}			

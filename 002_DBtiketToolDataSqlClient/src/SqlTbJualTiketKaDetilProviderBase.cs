@@ -188,7 +188,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int)reader.GetInt32(0); // total row count. 
+						count = reader.GetInt32(0); // total row count. 
 					}
 				}
 
@@ -257,7 +257,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 
@@ -310,7 +310,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int)reader.GetInt32(0); // total row count. 
+						count = reader.GetInt32(0); // total row count. 
 					}
 				}
 
@@ -374,7 +374,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int)reader.GetInt32(0); // total row count. 
+						count = reader.GetInt32(0); // total row count. 
 					}
 				}
 
@@ -433,7 +433,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int)reader.GetInt32(0); // total row count. 
+						count = reader.GetInt32(0); // total row count. 
 					}
 				}
 
@@ -488,7 +488,7 @@ namespace DBtiketTool.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int)reader.GetInt32(0); // total row count. 
+						count = reader.GetInt32(0); // total row count. 
 					}
 				}
 

@@ -215,7 +215,7 @@ namespace DBtiketTool.Data.SqlClient
 						{
 							if (reader.Read())
 							{
-								count = (int)reader.GetInt32(0);
+								count = reader.GetInt32(0);
 							}
 						}
 							OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "Find", rows));					
@@ -283,7 +283,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}
 						OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "Find", rows));
@@ -342,7 +342,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}				
 					OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetAll", rows));
@@ -412,7 +412,7 @@ namespace DBtiketTool.Data.SqlClient
 						{
 							if (reader.Read())
 							{
-								count = (int) reader.GetInt32(0);
+								count = reader.GetInt32(0);
 							}
 						}
 						OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetPaged", rows));
@@ -473,7 +473,7 @@ namespace DBtiketTool.Data.SqlClient
 					{
 						if (reader.Read())
 						{
-							count = (int) reader.GetInt32(0);
+							count = reader.GetInt32(0);
 						}
 					}
 					OnDataRequested(new DBtiketTool.Data.Bases.CommandEventArgs(commandWrapper, "GetByIdka", rows));
