@@ -860,15 +860,15 @@ namespace DBtiketTool.Data.SqlClient
 			database.AddInParameter(commandWrapper, "@Nama", DbType.AnsiString, entity.Nama);
 			// The cast to the base type reads the nullable field, and a null becomes DBNull rather
 			// than being sent as a missing value.
-			database.AddInParameter(commandWrapper, "@HargaDewasa", DbType.Decimal, (((TbHargaTiketKapalBase)entity).HargaDewasa == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).HargaDewasa);
-			database.AddInParameter(commandWrapper, "@HargaAnak", DbType.Decimal, (((TbHargaTiketKapalBase)entity).HargaAnak == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).HargaAnak);
-			database.AddInParameter(commandWrapper, "@HargaBayi", DbType.Decimal, (((TbHargaTiketKapalBase)entity).HargaBayi == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).HargaBayi);
+			database.AddInParameter(commandWrapper, "@HargaDewasa", DbType.Decimal, (entity.HargaDewasa == null) ? System.DBNull.Value : (object)entity.HargaDewasa);
+			database.AddInParameter(commandWrapper, "@HargaAnak", DbType.Decimal, (entity.HargaAnak == null) ? System.DBNull.Value : (object)entity.HargaAnak);
+			database.AddInParameter(commandWrapper, "@HargaBayi", DbType.Decimal, (entity.HargaBayi == null) ? System.DBNull.Value : (object)entity.HargaBayi);
 			database.AddInParameter(commandWrapper, "@Kelas", DbType.AnsiString, entity.Kelas);
-			database.AddInParameter(commandWrapper, "@Asuransi", DbType.Decimal, (((TbHargaTiketKapalBase)entity).Asuransi == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).Asuransi);
-			database.AddInParameter(commandWrapper, "@Komisi", DbType.Decimal, (((TbHargaTiketKapalBase)entity).Komisi == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).Komisi);
-			database.AddInParameter(commandWrapper, "@KomisiAgen", DbType.Decimal, (((TbHargaTiketKapalBase)entity).KomisiAgen == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).KomisiAgen);
-			database.AddInParameter(commandWrapper, "@Transport", DbType.Decimal, (((TbHargaTiketKapalBase)entity).Transport == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).Transport);
-			database.AddInParameter(commandWrapper, "@Jual", DbType.Currency, (((TbHargaTiketKapalBase)entity).Jual == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).Jual);
+			database.AddInParameter(commandWrapper, "@Asuransi", DbType.Decimal, (entity.Asuransi == null) ? System.DBNull.Value : (object)entity.Asuransi);
+			database.AddInParameter(commandWrapper, "@Komisi", DbType.Decimal, (entity.Komisi == null) ? System.DBNull.Value : (object)entity.Komisi);
+			database.AddInParameter(commandWrapper, "@KomisiAgen", DbType.Decimal, (entity.KomisiAgen == null) ? System.DBNull.Value : (object)entity.KomisiAgen);
+			database.AddInParameter(commandWrapper, "@Transport", DbType.Decimal, (entity.Transport == null) ? System.DBNull.Value : (object)entity.Transport);
+			database.AddInParameter(commandWrapper, "@Jual", DbType.Currency, (entity.Jual == null) ? System.DBNull.Value : (object)entity.Jual);
 			database.AddInParameter(commandWrapper, "@Perusahaan", DbType.AnsiString, entity.Perusahaan);
 			database.AddInParameter(commandWrapper, "@KodeKapal", DbType.AnsiString, entity.KodeKapal);
 			
@@ -884,7 +884,7 @@ namespace DBtiketTool.Data.SqlClient
 				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			
-				((TbHargaTiketKapalBase)entity).OriginalKode = ((TbHargaTiketKapalBase)entity).Kode;
+				entity.OriginalKode = entity.Kode;
 			// Turn on EntityState Tracking
 			entity.AcceptChanges();
 			
@@ -913,19 +913,19 @@ namespace DBtiketTool.Data.SqlClient
 			database.AddInParameter(commandWrapper, "@Kode", DbType.AnsiString, entity.Kode);
 			// The row is found by OriginalKode and given the new Kode, which lets the primary key
 			// be changed through Update.
-			database.AddInParameter(commandWrapper, "@OriginalKode", DbType.AnsiString, ((TbHargaTiketKapalBase)entity).OriginalKode);
+			database.AddInParameter(commandWrapper, "@OriginalKode", DbType.AnsiString, entity.OriginalKode);
 			database.AddInParameter(commandWrapper, "@Asal", DbType.AnsiString, entity.Asal);
 			database.AddInParameter(commandWrapper, "@Tujuan", DbType.AnsiString, entity.Tujuan);
 			database.AddInParameter(commandWrapper, "@Nama", DbType.AnsiString, entity.Nama);
-			database.AddInParameter(commandWrapper, "@HargaDewasa", DbType.Decimal, (((TbHargaTiketKapalBase)entity).HargaDewasa == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).HargaDewasa);
-			database.AddInParameter(commandWrapper, "@HargaAnak", DbType.Decimal, (((TbHargaTiketKapalBase)entity).HargaAnak == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).HargaAnak);
-			database.AddInParameter(commandWrapper, "@HargaBayi", DbType.Decimal, (((TbHargaTiketKapalBase)entity).HargaBayi == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).HargaBayi);
+			database.AddInParameter(commandWrapper, "@HargaDewasa", DbType.Decimal, (entity.HargaDewasa == null) ? System.DBNull.Value : (object)entity.HargaDewasa);
+			database.AddInParameter(commandWrapper, "@HargaAnak", DbType.Decimal, (entity.HargaAnak == null) ? System.DBNull.Value : (object)entity.HargaAnak);
+			database.AddInParameter(commandWrapper, "@HargaBayi", DbType.Decimal, (entity.HargaBayi == null) ? System.DBNull.Value : (object)entity.HargaBayi);
 			database.AddInParameter(commandWrapper, "@Kelas", DbType.AnsiString, entity.Kelas);
-			database.AddInParameter(commandWrapper, "@Asuransi", DbType.Decimal, (((TbHargaTiketKapalBase)entity).Asuransi == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).Asuransi);
-			database.AddInParameter(commandWrapper, "@Komisi", DbType.Decimal, (((TbHargaTiketKapalBase)entity).Komisi == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).Komisi);
-			database.AddInParameter(commandWrapper, "@KomisiAgen", DbType.Decimal, (((TbHargaTiketKapalBase)entity).KomisiAgen == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).KomisiAgen);
-			database.AddInParameter(commandWrapper, "@Transport", DbType.Decimal, (((TbHargaTiketKapalBase)entity).Transport == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).Transport);
-			database.AddInParameter(commandWrapper, "@Jual", DbType.Currency, (((TbHargaTiketKapalBase)entity).Jual == null) ? System.DBNull.Value : (object)((TbHargaTiketKapalBase)entity).Jual);
+			database.AddInParameter(commandWrapper, "@Asuransi", DbType.Decimal, (entity.Asuransi == null) ? System.DBNull.Value : (object)entity.Asuransi);
+			database.AddInParameter(commandWrapper, "@Komisi", DbType.Decimal, (entity.Komisi == null) ? System.DBNull.Value : (object)entity.Komisi);
+			database.AddInParameter(commandWrapper, "@KomisiAgen", DbType.Decimal, (entity.KomisiAgen == null) ? System.DBNull.Value : (object)entity.KomisiAgen);
+			database.AddInParameter(commandWrapper, "@Transport", DbType.Decimal, (entity.Transport == null) ? System.DBNull.Value : (object)entity.Transport);
+			database.AddInParameter(commandWrapper, "@Jual", DbType.Currency, (entity.Jual == null) ? System.DBNull.Value : (object)entity.Jual);
 			database.AddInParameter(commandWrapper, "@Perusahaan", DbType.AnsiString, entity.Perusahaan);
 			database.AddInParameter(commandWrapper, "@KodeKapal", DbType.AnsiString, entity.KodeKapal);
 			
@@ -948,7 +948,7 @@ namespace DBtiketTool.Data.SqlClient
 			{
 				EntityManager.StopTracking(entity.EntityTrackingKey);
 			} // if
-			((TbHargaTiketKapalBase)entity).OriginalKode = ((TbHargaTiketKapalBase)entity).Kode;
+			entity.OriginalKode = entity.Kode;
 		
 			// Turn on Entity Tracking
 			entity.AcceptChanges();

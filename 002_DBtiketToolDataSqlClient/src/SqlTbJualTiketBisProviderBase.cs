@@ -779,21 +779,21 @@ namespace DBtiketTool.Data.SqlClient
 			
 			
 			// Empty nullable values are sent as DBNull; string fields are passed as they stand.
-			database.AddInParameter(commandWrapper, "@Tgltrans", DbType.DateTime, ((TbJualTiketBisBase)entity).Tgltrans.HasValue ? (object)((TbJualTiketBisBase)entity).Tgltrans : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Nobooking", DbType.AnsiString, ((TbJualTiketBisBase)entity).Nobooking);
-			database.AddInParameter(commandWrapper, "@Nama", DbType.AnsiString, ((TbJualTiketBisBase)entity).Nama);
-			database.AddInParameter(commandWrapper, "@Kodeagen", DbType.AnsiString, ((TbJualTiketBisBase)entity).Kodeagen);
-			database.AddInParameter(commandWrapper, "@Kodetiket", DbType.AnsiString, ((TbJualTiketBisBase)entity).Kodetiket);
-			database.AddInParameter(commandWrapper, "@Tujuan", DbType.AnsiString, ((TbJualTiketBisBase)entity).Tujuan);
-			database.AddInParameter(commandWrapper, "@Harga", DbType.Decimal, ((TbJualTiketBisBase)entity).Harga.HasValue ? (object)((TbJualTiketBisBase)entity).Harga : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Jumlah", DbType.Decimal, ((TbJualTiketBisBase)entity).Jumlah.HasValue ? (object)((TbJualTiketBisBase)entity).Jumlah : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Ket", DbType.AnsiString, ((TbJualTiketBisBase)entity).Ket);
-			database.AddInParameter(commandWrapper, "@Tglberangkat", DbType.DateTime, ((TbJualTiketBisBase)entity).Tglberangkat.HasValue ? (object)((TbJualTiketBisBase)entity).Tglberangkat : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Jam", DbType.DateTime, ((TbJualTiketBisBase)entity).Jam.HasValue ? (object)((TbJualTiketBisBase)entity).Jam : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Total", DbType.Decimal, ((TbJualTiketBisBase)entity).Total.HasValue ? (object)((TbJualTiketBisBase)entity).Total : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Diskon", DbType.Decimal, ((TbJualTiketBisBase)entity).Diskon.HasValue ? (object)((TbJualTiketBisBase)entity).Diskon : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Bayar", DbType.Decimal, ((TbJualTiketBisBase)entity).Bayar.HasValue ? (object)((TbJualTiketBisBase)entity).Bayar : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Sisa", DbType.Decimal, ((TbJualTiketBisBase)entity).Sisa.HasValue ? (object)((TbJualTiketBisBase)entity).Sisa : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Tgltrans", DbType.DateTime, entity.Tgltrans.HasValue ? (object)entity.Tgltrans : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Nobooking", DbType.AnsiString, entity.Nobooking);
+			database.AddInParameter(commandWrapper, "@Nama", DbType.AnsiString, entity.Nama);
+			database.AddInParameter(commandWrapper, "@Kodeagen", DbType.AnsiString, entity.Kodeagen);
+			database.AddInParameter(commandWrapper, "@Kodetiket", DbType.AnsiString, entity.Kodetiket);
+			database.AddInParameter(commandWrapper, "@Tujuan", DbType.AnsiString, entity.Tujuan);
+			database.AddInParameter(commandWrapper, "@Harga", DbType.Decimal, entity.Harga.HasValue ? (object)entity.Harga : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Jumlah", DbType.Decimal, entity.Jumlah.HasValue ? (object)entity.Jumlah : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Ket", DbType.AnsiString, entity.Ket);
+			database.AddInParameter(commandWrapper, "@Tglberangkat", DbType.DateTime, entity.Tglberangkat.HasValue ? (object)entity.Tglberangkat : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Jam", DbType.DateTime, entity.Jam.HasValue ? (object)entity.Jam : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Total", DbType.Decimal, entity.Total.HasValue ? (object)entity.Total : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Diskon", DbType.Decimal, entity.Diskon.HasValue ? (object)entity.Diskon : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Bayar", DbType.Decimal, entity.Bayar.HasValue ? (object)entity.Bayar : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Sisa", DbType.Decimal, entity.Sisa.HasValue ? (object)entity.Sisa : System.DBNull.Value);
 			int results = 0; 
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
 			
@@ -806,7 +806,7 @@ namespace DBtiketTool.Data.SqlClient
 				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 
-			((TbJualTiketBisBase)entity).OriginalNobooking = ((TbJualTiketBisBase)entity).Nobooking;
+			entity.OriginalNobooking = entity.Nobooking;
 				
 			// The entity is marked unchanged whether or not a row was affected; the return value
 			// is the only sign of that.
@@ -833,24 +833,24 @@ namespace DBtiketTool.Data.SqlClient
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBJualTiketBis_Update", _useStoredProcedure);
 			
 			
-			database.AddInParameter(commandWrapper, "@Tgltrans", DbType.DateTime, ((TbJualTiketBisBase)entity).Tgltrans.HasValue ? (object)((TbJualTiketBisBase)entity).Tgltrans : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Nobooking", DbType.AnsiString, ((TbJualTiketBisBase)entity).Nobooking);
+			database.AddInParameter(commandWrapper, "@Tgltrans", DbType.DateTime, entity.Tgltrans.HasValue ? (object)entity.Tgltrans : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Nobooking", DbType.AnsiString, entity.Nobooking);
 			// The original booking number locates the row, so the update can also change the key
 			// itself.
-			database.AddInParameter(commandWrapper, "@OriginalNobooking", DbType.AnsiString, ((TbJualTiketBisBase)entity).OriginalNobooking);
-			database.AddInParameter(commandWrapper, "@Nama", DbType.AnsiString, ((TbJualTiketBisBase)entity).Nama);
-			database.AddInParameter(commandWrapper, "@Kodeagen", DbType.AnsiString, ((TbJualTiketBisBase)entity).Kodeagen);
-			database.AddInParameter(commandWrapper, "@Kodetiket", DbType.AnsiString, ((TbJualTiketBisBase)entity).Kodetiket);
-			database.AddInParameter(commandWrapper, "@Tujuan", DbType.AnsiString, ((TbJualTiketBisBase)entity).Tujuan);
-			database.AddInParameter(commandWrapper, "@Harga", DbType.Decimal, ((TbJualTiketBisBase)entity).Harga.HasValue ? (object)((TbJualTiketBisBase)entity).Harga : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Jumlah", DbType.Decimal, ((TbJualTiketBisBase)entity).Jumlah.HasValue ? (object)((TbJualTiketBisBase)entity).Jumlah : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Ket", DbType.AnsiString, ((TbJualTiketBisBase)entity).Ket);
-			database.AddInParameter(commandWrapper, "@Tglberangkat", DbType.DateTime, ((TbJualTiketBisBase)entity).Tglberangkat.HasValue ? (object)((TbJualTiketBisBase)entity).Tglberangkat : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Jam", DbType.DateTime, ((TbJualTiketBisBase)entity).Jam.HasValue ? (object)((TbJualTiketBisBase)entity).Jam : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Total", DbType.Decimal, ((TbJualTiketBisBase)entity).Total.HasValue ? (object)((TbJualTiketBisBase)entity).Total : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Diskon", DbType.Decimal, ((TbJualTiketBisBase)entity).Diskon.HasValue ? (object)((TbJualTiketBisBase)entity).Diskon : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Bayar", DbType.Decimal, ((TbJualTiketBisBase)entity).Bayar.HasValue ? (object)((TbJualTiketBisBase)entity).Bayar : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Sisa", DbType.Decimal, ((TbJualTiketBisBase)entity).Sisa.HasValue ? (object)((TbJualTiketBisBase)entity).Sisa : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@OriginalNobooking", DbType.AnsiString, entity.OriginalNobooking);
+			database.AddInParameter(commandWrapper, "@Nama", DbType.AnsiString, entity.Nama);
+			database.AddInParameter(commandWrapper, "@Kodeagen", DbType.AnsiString, entity.Kodeagen);
+			database.AddInParameter(commandWrapper, "@Kodetiket", DbType.AnsiString, entity.Kodetiket);
+			database.AddInParameter(commandWrapper, "@Tujuan", DbType.AnsiString, entity.Tujuan);
+			database.AddInParameter(commandWrapper, "@Harga", DbType.Decimal, entity.Harga.HasValue ? (object)entity.Harga : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Jumlah", DbType.Decimal, entity.Jumlah.HasValue ? (object)entity.Jumlah : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Ket", DbType.AnsiString, entity.Ket);
+			database.AddInParameter(commandWrapper, "@Tglberangkat", DbType.DateTime, entity.Tglberangkat.HasValue ? (object)entity.Tglberangkat : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Jam", DbType.DateTime, entity.Jam.HasValue ? (object)entity.Jam : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Total", DbType.Decimal, entity.Total.HasValue ? (object)entity.Total : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Diskon", DbType.Decimal, entity.Diskon.HasValue ? (object)entity.Diskon : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Bayar", DbType.Decimal, entity.Bayar.HasValue ? (object)entity.Bayar : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Sisa", DbType.Decimal, entity.Sisa.HasValue ? (object)entity.Sisa : System.DBNull.Value);
 			
 			int results=0;
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
@@ -868,7 +868,7 @@ namespace DBtiketTool.Data.SqlClient
 			// replaced by the new booking number.
 			if (DataRepository.Provider.EnableEntityTracking)
 			EntityManager.StopTracking(entity.EntityTrackingKey);
-			((TbJualTiketBisBase)entity).OriginalNobooking = ((TbJualTiketBisBase)entity).Nobooking;
+			entity.OriginalNobooking = entity.Nobooking;
 				
 			entity.AcceptChanges();
 			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));

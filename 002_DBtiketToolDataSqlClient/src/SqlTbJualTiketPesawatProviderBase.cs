@@ -866,26 +866,26 @@ namespace DBtiketTool.Data.SqlClient
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBJualTiketPesawat_Insert", _useStoredProcedure);
-			database.AddInParameter(commandWrapper, "@NoBooking", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).NoBooking);
-			database.AddInParameter(commandWrapper, "@Rt", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Rt);
-			database.AddInParameter(commandWrapper, "@Rw", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Rw);
-			database.AddInParameter(commandWrapper, "@Dusun", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Dusun);
-			database.AddInParameter(commandWrapper, "@Desa", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Desa);
-			database.AddInParameter(commandWrapper, "@KodePesawat", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).KodePesawat);
-			database.AddInParameter(commandWrapper, "@Perusahaan", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Perusahaan);
-			database.AddInParameter(commandWrapper, "@TglBerangkat", DbType.DateTime, ((TbJualTiketPesawatBase)entity).TglBerangkat.HasValue ? (object)((TbJualTiketPesawatBase)entity).TglBerangkat : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Jam", DbType.DateTime, ((TbJualTiketPesawatBase)entity).Jam.HasValue ? (object)((TbJualTiketPesawatBase)entity).Jam : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@BerangkatDari", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).BerangkatDari);
-			database.AddInParameter(commandWrapper, "@Tanggal", DbType.DateTime, ((TbJualTiketPesawatBase)entity).Tanggal.HasValue ? (object)((TbJualTiketPesawatBase)entity).Tanggal : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@JamDari", DbType.DateTime, ((TbJualTiketPesawatBase)entity).JamDari.HasValue ? (object)((TbJualTiketPesawatBase)entity).JamDari : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Rombongan", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Rombongan);
-			database.AddInParameter(commandWrapper, "@GrandTotal", DbType.Decimal, ((TbJualTiketPesawatBase)entity).GrandTotal.HasValue ? (object)((TbJualTiketPesawatBase)entity).GrandTotal : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Diskon", DbType.Decimal, ((TbJualTiketPesawatBase)entity).Diskon.HasValue ? (object)((TbJualTiketPesawatBase)entity).Diskon : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Jumlah", DbType.Decimal, ((TbJualTiketPesawatBase)entity).Jumlah.HasValue ? (object)((TbJualTiketPesawatBase)entity).Jumlah : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Bayar", DbType.Decimal, ((TbJualTiketPesawatBase)entity).Bayar.HasValue ? (object)((TbJualTiketPesawatBase)entity).Bayar : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Sisa", DbType.Decimal, ((TbJualTiketPesawatBase)entity).Sisa.HasValue ? (object)((TbJualTiketPesawatBase)entity).Sisa : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Tgltrans", DbType.DateTime, ((TbJualTiketPesawatBase)entity).Tgltrans.HasValue ? (object)((TbJualTiketPesawatBase)entity).Tgltrans : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Kodeagen", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Kodeagen);
+			database.AddInParameter(commandWrapper, "@NoBooking", DbType.AnsiString, entity.NoBooking);
+			database.AddInParameter(commandWrapper, "@Rt", DbType.AnsiString, entity.Rt);
+			database.AddInParameter(commandWrapper, "@Rw", DbType.AnsiString, entity.Rw);
+			database.AddInParameter(commandWrapper, "@Dusun", DbType.AnsiString, entity.Dusun);
+			database.AddInParameter(commandWrapper, "@Desa", DbType.AnsiString, entity.Desa);
+			database.AddInParameter(commandWrapper, "@KodePesawat", DbType.AnsiString, entity.KodePesawat);
+			database.AddInParameter(commandWrapper, "@Perusahaan", DbType.AnsiString, entity.Perusahaan);
+			database.AddInParameter(commandWrapper, "@TglBerangkat", DbType.DateTime, entity.TglBerangkat.HasValue ? (object)entity.TglBerangkat : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Jam", DbType.DateTime, entity.Jam.HasValue ? (object)entity.Jam : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@BerangkatDari", DbType.AnsiString, entity.BerangkatDari);
+			database.AddInParameter(commandWrapper, "@Tanggal", DbType.DateTime, entity.Tanggal.HasValue ? (object)entity.Tanggal : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@JamDari", DbType.DateTime, entity.JamDari.HasValue ? (object)entity.JamDari : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Rombongan", DbType.AnsiString, entity.Rombongan);
+			database.AddInParameter(commandWrapper, "@GrandTotal", DbType.Decimal, entity.GrandTotal.HasValue ? (object)entity.GrandTotal : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Diskon", DbType.Decimal, entity.Diskon.HasValue ? (object)entity.Diskon : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Jumlah", DbType.Decimal, entity.Jumlah.HasValue ? (object)entity.Jumlah : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Bayar", DbType.Decimal, entity.Bayar.HasValue ? (object)entity.Bayar : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Sisa", DbType.Decimal, entity.Sisa.HasValue ? (object)entity.Sisa : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Tgltrans", DbType.DateTime, entity.Tgltrans.HasValue ? (object)entity.Tgltrans : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Kodeagen", DbType.AnsiString, entity.Kodeagen);
 			int results = 0;
 			
 			this.OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
@@ -899,8 +899,8 @@ namespace DBtiketTool.Data.SqlClient
 				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 
-			((TbJualTiketPesawatBase)entity).OriginalNoBooking = ((TbJualTiketPesawatBase)entity).NoBooking;
-			((EntityBaseCore)entity).AcceptChanges();			
+			entity.OriginalNoBooking = entity.NoBooking;
+			entity.AcceptChanges();			
 			this.OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
 	
 			// Success is judged by the affected-row count: any non-zero count, even with NOCOUNT
@@ -920,29 +920,29 @@ namespace DBtiketTool.Data.SqlClient
 		{
 			SqlDatabase database = new SqlDatabase(_connectionString);
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBJualTiketPesawat_Update", _useStoredProcedure);
-			database.AddInParameter(commandWrapper, "@NoBooking", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).NoBooking);
+			database.AddInParameter(commandWrapper, "@NoBooking", DbType.AnsiString, entity.NoBooking);
 			// The row is located by OriginalNoBooking, which lets an update change the primary key
 			// itself.
-			database.AddInParameter(commandWrapper, "@OriginalNoBooking", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).OriginalNoBooking);
-			database.AddInParameter(commandWrapper, "@Rt", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Rt);
-			database.AddInParameter(commandWrapper, "@Rw", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Rw);
-			database.AddInParameter(commandWrapper, "@Dusun", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Dusun);
-			database.AddInParameter(commandWrapper, "@Desa", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Desa);
-			database.AddInParameter(commandWrapper, "@KodePesawat", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).KodePesawat);
-			database.AddInParameter(commandWrapper, "@Perusahaan", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Perusahaan);
-			database.AddInParameter(commandWrapper, "@TglBerangkat", DbType.DateTime, ((TbJualTiketPesawatBase)entity).TglBerangkat.HasValue ? (object)((TbJualTiketPesawatBase)entity).TglBerangkat : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Jam", DbType.DateTime, ((TbJualTiketPesawatBase)entity).Jam.HasValue ? (object)((TbJualTiketPesawatBase)entity).Jam : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@BerangkatDari", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).BerangkatDari);
-			database.AddInParameter(commandWrapper, "@Tanggal", DbType.DateTime, ((TbJualTiketPesawatBase)entity).Tanggal.HasValue ? (object)((TbJualTiketPesawatBase)entity).Tanggal : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@JamDari", DbType.DateTime, ((TbJualTiketPesawatBase)entity).JamDari.HasValue ? (object)((TbJualTiketPesawatBase)entity).JamDari : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Rombongan", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Rombongan);
-			database.AddInParameter(commandWrapper, "@GrandTotal", DbType.Decimal, ((TbJualTiketPesawatBase)entity).GrandTotal.HasValue ? (object)((TbJualTiketPesawatBase)entity).GrandTotal : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Diskon", DbType.Decimal, ((TbJualTiketPesawatBase)entity).Diskon.HasValue ? (object)((TbJualTiketPesawatBase)entity).Diskon : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Jumlah", DbType.Decimal, ((TbJualTiketPesawatBase)entity).Jumlah.HasValue ? (object)((TbJualTiketPesawatBase)entity).Jumlah : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Bayar", DbType.Decimal, ((TbJualTiketPesawatBase)entity).Bayar.HasValue ? (object)((TbJualTiketPesawatBase)entity).Bayar : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Sisa", DbType.Decimal, ((TbJualTiketPesawatBase)entity).Sisa.HasValue ? (object)((TbJualTiketPesawatBase)entity).Sisa : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Tgltrans", DbType.DateTime, ((TbJualTiketPesawatBase)entity).Tgltrans.HasValue ? (object)((TbJualTiketPesawatBase)entity).Tgltrans : System.DBNull.Value);
-			database.AddInParameter(commandWrapper, "@Kodeagen", DbType.AnsiString, ((TbJualTiketPesawatBase)entity).Kodeagen);
+			database.AddInParameter(commandWrapper, "@OriginalNoBooking", DbType.AnsiString, entity.OriginalNoBooking);
+			database.AddInParameter(commandWrapper, "@Rt", DbType.AnsiString, entity.Rt);
+			database.AddInParameter(commandWrapper, "@Rw", DbType.AnsiString, entity.Rw);
+			database.AddInParameter(commandWrapper, "@Dusun", DbType.AnsiString, entity.Dusun);
+			database.AddInParameter(commandWrapper, "@Desa", DbType.AnsiString, entity.Desa);
+			database.AddInParameter(commandWrapper, "@KodePesawat", DbType.AnsiString, entity.KodePesawat);
+			database.AddInParameter(commandWrapper, "@Perusahaan", DbType.AnsiString, entity.Perusahaan);
+			database.AddInParameter(commandWrapper, "@TglBerangkat", DbType.DateTime, entity.TglBerangkat.HasValue ? (object)entity.TglBerangkat : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Jam", DbType.DateTime, entity.Jam.HasValue ? (object)entity.Jam : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@BerangkatDari", DbType.AnsiString, entity.BerangkatDari);
+			database.AddInParameter(commandWrapper, "@Tanggal", DbType.DateTime, entity.Tanggal.HasValue ? (object)entity.Tanggal : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@JamDari", DbType.DateTime, entity.JamDari.HasValue ? (object)entity.JamDari : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Rombongan", DbType.AnsiString, entity.Rombongan);
+			database.AddInParameter(commandWrapper, "@GrandTotal", DbType.Decimal, entity.GrandTotal.HasValue ? (object)entity.GrandTotal : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Diskon", DbType.Decimal, entity.Diskon.HasValue ? (object)entity.Diskon : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Jumlah", DbType.Decimal, entity.Jumlah.HasValue ? (object)entity.Jumlah : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Bayar", DbType.Decimal, entity.Bayar.HasValue ? (object)entity.Bayar : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Sisa", DbType.Decimal, entity.Sisa.HasValue ? (object)entity.Sisa : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Tgltrans", DbType.DateTime, entity.Tgltrans.HasValue ? (object)entity.Tgltrans : System.DBNull.Value);
+			database.AddInParameter(commandWrapper, "@Kodeagen", DbType.AnsiString, entity.Kodeagen);
 			int results = 0;
 			
 			this.OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
@@ -960,9 +960,9 @@ namespace DBtiketTool.Data.SqlClient
 			if (DataRepository.Provider.EnableEntityTracking)
 				EntityManager.StopTracking(entity.EntityTrackingKey);
 			
-			((TbJualTiketPesawatBase)entity).OriginalNoBooking = ((TbJualTiketPesawatBase)entity).NoBooking;
+			entity.OriginalNoBooking = entity.NoBooking;
 			
-			((EntityBaseCore)entity).AcceptChanges();
+			entity.AcceptChanges();
 			this.OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));		
 
 			// Returns false when no row matched OriginalNoBooking, but the entity has already been

@@ -688,7 +688,7 @@ namespace DBtiketTool.Data.SqlClient
 			
 			int results = 0;
 			// The event fires before execution, so handlers can change parameters.
-			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", (IEntity)entity));
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Insert", entity));
 			
 			if (transactionManager != null)
 			{
@@ -707,7 +707,7 @@ namespace DBtiketTool.Data.SqlClient
 				// AcceptChanges runs whatever the affected-row count was, so a failed insert that
 				// did not throw still leaves the entity marked clean.
 				entity.AcceptChanges();
-			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", (IEntity)entity));
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
 			
 			// The return value is true when at least one row was inserted.
 			return Convert.ToBoolean(results);
@@ -741,7 +741,7 @@ namespace DBtiketTool.Data.SqlClient
 			database.AddInParameter(commandWrapper, "@Tahun", DbType.Int32, entity.Tahun.HasValue ? (object)entity.Tahun : System.DBNull.Value);
 			
 			int results = 0;
-			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", (IEntity)entity));
+			OnDataRequesting(new CommandEventArgs(commandWrapper, "Update", entity));
 			
 			if (transactionManager != null)
 			{
@@ -763,7 +763,7 @@ namespace DBtiketTool.Data.SqlClient
 			entity.OriginalNoAkun = entity.NoAkun;
 
 				entity.AcceptChanges();
-			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", (IEntity)entity));
+			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
 			
 			// The result is false when no row had the original key.
 			return Convert.ToBoolean(results);
