@@ -246,7 +246,7 @@ namespace DBtiketTool.Data.SqlClient
 			SqlFilterParameterCollection sqlParams = null;
 			
 			if (parameters != null)
-				sqlParams = (SqlFilterParameterCollection) parameters.GetParameters();
+				sqlParams = parameters.GetParameters();
 			else
 				sqlParams = new SqlFilterParameterCollection();
 			

@@ -299,7 +299,7 @@ namespace DBtiketTool.Data.SqlClient
 			if (parameters == null)
 				whereParameters = new SqlFilterParameterCollection();
 			else
-				whereParameters = (SqlFilterParameterCollection) parameters.GetParameters();
+				whereParameters = parameters.GetParameters();
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			
@@ -307,7 +307,7 @@ namespace DBtiketTool.Data.SqlClient
 			
 			for (int i=0; i < whereParameters.Count; i++)
 			{
-				SqlFilterParameter parameter = ((SqlFilterParameter)(whereParameters[i]));
+				SqlFilterParameter parameter = whereParameters[i];
 				database.AddInParameter(commandWrapper, parameter.Name, parameter.DbType, parameter.GetValue());
 			}
 

@@ -274,7 +274,7 @@ namespace DBtiketTool.Data.SqlClient
 			if (parameters == null)
 				sqlParameters = new SqlFilterParameterCollection();
 			else
-				sqlParameters = (SqlFilterParameterCollection)parameters.GetParameters();
+				sqlParameters = parameters.GetParameters();
 
 			Database database = new SqlDatabase(_connectionString);
 			
@@ -286,7 +286,7 @@ namespace DBtiketTool.Data.SqlClient
 			// order, to match the placeholders the command builder wrote.
 			for (int i = 0; i < sqlParameters.Count; i++)
 			{
-				SqlFilterParameter p = (SqlFilterParameter)sqlParameters[i];
+				SqlFilterParameter p = sqlParameters[i];
 				database.AddInParameter(commandWrapper, p.Name, p.DbType, p.GetValue());
 			}
 			

@@ -220,7 +220,7 @@ namespace DBtiketTool.Data.SqlClient
 			if (parameters == null) 
 				sqlFilterParamCollection = new SqlFilterParameterCollection();
 			else
-				sqlFilterParamCollection = (SqlFilterParameterCollection)parameters.GetParameters();
+				sqlFilterParamCollection = parameters.GetParameters();
 
 			// create a Database object from the connection string
 			Database database = new SqlDatabase(_connectionString);
@@ -229,7 +229,7 @@ namespace DBtiketTool.Data.SqlClient
 
 			for (int index = 0 ; index < sqlFilterParamCollection.Count ; index++)
 			{
-				SqlFilterParameter parameter = (SqlFilterParameter)sqlFilterParamCollection[index];
+				SqlFilterParameter parameter = sqlFilterParamCollection[index];
 				database.AddInParameter(commandWrapper, parameter.Name, parameter.DbType, parameter.GetValue());
 			}
 

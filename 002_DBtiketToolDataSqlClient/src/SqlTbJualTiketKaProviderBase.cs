@@ -353,7 +353,7 @@ namespace DBtiketTool.Data.SqlClient
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBJualTiketKA_Find_Dynamic", typeof(TbJualTiketKaColumn), param, orderBy, start, pageLength);
 			for (int i = 0; i < param.Count; i++)
 			{
-				SqlFilterParameter filter = (SqlFilterParameter)param[i];
+				SqlFilterParameter filter = param[i];
 				// Each filter is added as a real parameter under its own name, so filter values
 				// are never spliced into the command text.
 				database.AddInParameter(commandWrapper, filter.Name, filter.DbType, filter.GetValue());

@@ -357,7 +357,7 @@ namespace DBtiketTool.Data.SqlClient
 			if (parameters == null)
 				sqlParams = new SqlFilterParameterCollection();
 			else
-				sqlParams = (SqlFilterParameterCollection) parameters.GetParameters();
+				sqlParams = parameters.GetParameters();
 				
 			SqlDatabase database = new SqlDatabase(_connectionString);
 	

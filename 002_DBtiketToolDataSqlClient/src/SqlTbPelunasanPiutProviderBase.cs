@@ -316,7 +316,7 @@ namespace DBtiketTool.Data.SqlClient
 			if (parameters == null)
 				filterCollection = new SqlFilterParameterCollection();
 			else
-				filterCollection = (SqlFilterParameterCollection)parameters.GetParameters();
+				filterCollection = parameters.GetParameters();
 			
 			SqlDatabase database = new SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBPelunasanPiut_Find_Dynamic", typeof(DBtiketTool.Entities.TbPelunasanPiutColumn), filterCollection, orderBy, start, pageLength );

@@ -262,14 +262,14 @@ namespace DBtiketTool.Data.SqlClient
 			SqlFilterParameterCollection filterParams = null;
 			
 			if (parameters == null) filterParams = new SqlFilterParameterCollection();
-			else filterParams = (SqlFilterParameterCollection) parameters.GetParameters();
+			else filterParams = parameters.GetParameters();
 			
 			Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase database = new Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase(_connectionString);
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper( database, "dbo.TbTravel_Find_Dynamic", typeof(TbTravelColumn), filterParams, orderBy, start , pageLength );
 
 			for (int i = 0; i < filterParams.Count; i++)
 			{
-				SqlFilterParameter filterParam = (SqlFilterParameter)(filterParams[i]);
+				SqlFilterParameter filterParam = filterParams[i];
 				database.AddInParameter(commandWrapper, filterParam.Name, filterParam.DbType, filterParam.GetValue());
 			}
 

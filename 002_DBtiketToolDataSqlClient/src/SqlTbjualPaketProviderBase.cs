@@ -297,7 +297,7 @@ namespace DBtiketTool.Data.SqlClient
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TBjualPaket_Find_Dynamic", typeof(TbjualPaketColumn), filterParameters, orderBy, start, pageLength);
 			for (int i=0; i < filterParameters.Count; i++)
 			{
-				SqlFilterParameter parameter = ((SqlFilterParameter)(filterParameters[i]));
+				SqlFilterParameter parameter = filterParameters[i];
 				database.AddInParameter(commandWrapper, parameter.Name, parameter.DbType, parameter.GetValue());
 			}
 			IDataReader reader = null;

@@ -259,7 +259,7 @@ namespace DBtiketTool.Data.SqlClient
 
 			for (int i = 0; i < sqlFilterParameters.Count; i++)
 			{
-				SqlFilterParameter parameter = (SqlFilterParameter)sqlFilterParameters[i];
+				SqlFilterParameter parameter = sqlFilterParameters[i];
 				database.AddInParameter(commandWrapper, parameter.Name, parameter.DbType, parameter.GetValue());
 			} 
 

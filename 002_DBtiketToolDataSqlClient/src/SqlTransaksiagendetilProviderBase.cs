@@ -427,7 +427,7 @@ namespace DBtiketTool.Data.SqlClient
 			// create filters
 			for (int i = 0; i < filter.Count; i++)
 			{
-				SqlFilterParameter param = (SqlFilterParameter)filter[i];
+				SqlFilterParameter param = filter[i];
 				database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());
 			}
 			
