@@ -638,7 +638,7 @@ namespace DBtiketTool.Data.SqlClient
 			// when results is 0.
 			entity.AcceptChanges();
 			this.OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));	
-            return (bool) Convert.ToBoolean(results);
+            return Convert.ToBoolean(results);
 		}
 		#endregion		
 		
@@ -685,7 +685,7 @@ namespace DBtiketTool.Data.SqlClient
 			this.OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));	
 			// Returns false when no row matched the original name, yet the entity's changes are
 			// accepted either way.
-			return (bool) Convert.ToBoolean(results);
+			return Convert.ToBoolean(results);
 		}
 		#endregion
 

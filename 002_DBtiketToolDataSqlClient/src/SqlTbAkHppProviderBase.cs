@@ -661,7 +661,7 @@ namespace DBtiketTool.Data.SqlClient
 			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
 			
 			// True when at least one row was affected.
-			return (bool)((results == 0)?false:true);
+			return (results == 0)?false:true;
 		}
 		#endregion
 		
@@ -722,7 +722,7 @@ namespace DBtiketTool.Data.SqlClient
 			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity ));
 			// False when no row matched the original key, yet the entity's changes have been
 			// accepted anyway.
-			return (bool)((results == 0)?false:true);
+			return (results == 0)?false:true;
 		}
 		#endregion
 		#endregion

@@ -738,7 +738,7 @@ namespace DBtiketTool.Data.SqlClient
 			// Hook up appropriate event handler.
 			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
 			
-			return (bool)(Convert.ToBoolean(results));
+			return Convert.ToBoolean(results);
 		} // Insert
 		#endregion
 	
@@ -798,7 +798,7 @@ namespace DBtiketTool.Data.SqlClient
 			// Hook up appropriate event handler.
 			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
 			
-			return (bool)(System.Convert.ToBoolean(results));
+			return System.Convert.ToBoolean(results);
 		} // Update
 		#endregion
 

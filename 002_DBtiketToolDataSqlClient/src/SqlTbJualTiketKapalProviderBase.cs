@@ -175,7 +175,7 @@ namespace DBtiketTool.Data.SqlClient
 			// Every filter parameter is declared up front as DBNull, so unmentioned columns stay
 			// null. Each recognised term below then overwrites only its own parameter. When a
 			// column appears twice, the last term wins.
-			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, (object)_searchUsingOR);
+			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, _searchUsingOR);
 			database.AddInParameter(commandWrapper, "@NoBooking", DbType.AnsiString, System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@Rt", DbType.AnsiString, System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@Rw", DbType.AnsiString, System.DBNull.Value);

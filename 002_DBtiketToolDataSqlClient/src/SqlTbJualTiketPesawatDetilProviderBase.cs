@@ -214,52 +214,52 @@ namespace DBtiketTool.Data.SqlClient
                     // Remove(0,7) drops the seven characters of "iddetil"; then the "=", the
                     // spaces and the single quotes are stripped. For example "iddetil = 'X1'"
                     // leaves X1. Each count below must equal the length of its column name.
-                    database.SetParameterValue(commandWrapper, "@IdDetil", (System.Object) s.Trim().Remove(0,7).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
+                    database.SetParameterValue(commandWrapper, "@IdDetil", s.Trim().Remove(0,7).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
 				} 
 				else if (s.Trim().StartsWith("nobooking ") || s.Trim().StartsWith("nobooking="))
 				{
-                    database.SetParameterValue(commandWrapper, "@NoBooking", (System.Object) s.Trim().Remove(0,9).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
+                    database.SetParameterValue(commandWrapper, "@NoBooking", s.Trim().Remove(0,9).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
 				} 
 				else if (s.Trim().StartsWith("nama ") || s.Trim().StartsWith("nama="))
 				{
-                    database.SetParameterValue(commandWrapper, "@Nama", (System.Object) s.Trim().Remove(0,4).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
+                    database.SetParameterValue(commandWrapper, "@Nama", s.Trim().Remove(0,4).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
 				} 
 				else if (s.Trim().StartsWith("jeniskelamin ") || s.Trim().StartsWith("jeniskelamin="))
 				{
-                    database.SetParameterValue(commandWrapper, "@JenisKelamin", (System.Object) s.Trim().Remove(0,12).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
+                    database.SetParameterValue(commandWrapper, "@JenisKelamin", s.Trim().Remove(0,12).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
 				} 
 				else if (s.Trim().StartsWith("umur ") || s.Trim().StartsWith("umur="))
 				{
                     // The value stays a string here even though the parameter is Int32, so the
                     // conversion is left to ADO.NET when the command runs and fails there if the
                     // text is not a number.
-                    database.SetParameterValue(commandWrapper, "@Umur", (System.Object) s.Trim().Remove(0,4).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
+                    database.SetParameterValue(commandWrapper, "@Umur", s.Trim().Remove(0,4).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
 				} 
 				else if (s.Trim().StartsWith("kelas ") || s.Trim().StartsWith("kelas="))
 				{
-                    database.SetParameterValue(commandWrapper, "@Kelas", (System.Object) s.Trim().Remove(0,5).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
+                    database.SetParameterValue(commandWrapper, "@Kelas", s.Trim().Remove(0,5).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
 				} 
 				else if (s.Trim().StartsWith("hargatiket ") || s.Trim().StartsWith("hargatiket="))
 				{
-                    database.SetParameterValue(commandWrapper, "@HargaTiket", (System.Object) s.Trim().Remove(0,10).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
+                    database.SetParameterValue(commandWrapper, "@HargaTiket", s.Trim().Remove(0,10).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
 				} 
 				else if (s.Trim().StartsWith("rombongan ") || s.Trim().StartsWith("rombongan="))
 				{
-                    database.SetParameterValue(commandWrapper, "@Rombongan", (System.Object) s.Trim().Remove(0,9).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
+                    database.SetParameterValue(commandWrapper, "@Rombongan", s.Trim().Remove(0,9).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
 				} 
 				else if (s.Trim().StartsWith("d ") || s.Trim().StartsWith("d="))
 				{
                     // The one-letter columns D, A and B remove one character. Quotes are trimmed,
                     // but the comparison operator is not read: "d > 5" leaves "> 5" as the value.
-                    database.SetParameterValue(commandWrapper, "@D", (System.Object) s.Trim().Remove(0,1).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
+                    database.SetParameterValue(commandWrapper, "@D", s.Trim().Remove(0,1).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
 				} 
 				else if (s.Trim().StartsWith("a ") || s.Trim().StartsWith("a="))
 				{
-                    database.SetParameterValue(commandWrapper, "@A", (System.Object) s.Trim().Remove(0,1).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
+                    database.SetParameterValue(commandWrapper, "@A", s.Trim().Remove(0,1).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
 				} 
 				else if (s.Trim().StartsWith("b ") || s.Trim().StartsWith("b="))
 				{
-                    database.SetParameterValue(commandWrapper, "@B", (System.Object) s.Trim().Remove(0,1).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
+                    database.SetParameterValue(commandWrapper, "@B", s.Trim().Remove(0,1).Trim().TrimStart(new char[] { '=' }).Trim().Trim(new char[] { '\'' }));
 				} 
 				else
 				{

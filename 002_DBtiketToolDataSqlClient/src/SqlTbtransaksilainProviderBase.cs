@@ -387,8 +387,8 @@ namespace DBtiketTool.Data.SqlClient
 				commandWrapper.CommandText = commandWrapper.CommandText.Replace(SqlUtil.PAGE_INDEX, SqlUtil.PAGE_INDEX + Guid.NewGuid().ToString("N").Substring(0, 8));
 			}
 
-			database.AddInParameter(commandWrapper, "@WhereClause", DbType.String, (object) whereClause);
-			database.AddInParameter(commandWrapper, "@OrderBy", DbType.String, (object) orderBy);
+			database.AddInParameter(commandWrapper, "@WhereClause", DbType.String, whereClause);
+			database.AddInParameter(commandWrapper, "@OrderBy", DbType.String, orderBy);
 			// start is passed as a page index, not a row offset, and the database does the paging.
 			database.AddInParameter(commandWrapper, "@PageIndex", DbType.Int32, start);
 			database.AddInParameter(commandWrapper, "@PageSize", DbType.Int32, pageLength);
