@@ -157,11 +157,11 @@ namespace DBtiketTool.Data.SqlClient
             
 
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.TbAgen_Find", _useStoredProcedure);
-			bool hasSearchClause = false;
+			bool searchUsingOR = false;
 			// The test uses > 0 rather than > -1, so " OR " at the very start of the clause does
 			// not set the flag.
-			if (whereClause.IndexOf(" OR ") > 0) hasSearchClause = true;
-			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean,  hasSearchClause);
+			if (whereClause.IndexOf(" OR ") > 0) searchUsingOR = true;
+			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean,  searchUsingOR);
 			database.AddInParameter(commandWrapper, "@IdAgen", DbType.AnsiString, DBNull.Value);
 			database.AddInParameter(commandWrapper, "@Kode", DbType.AnsiString, DBNull.Value);
 			database.AddInParameter(commandWrapper, "@Nama", DbType.AnsiString, DBNull.Value);

@@ -131,12 +131,12 @@ namespace DBtiketTool.Data.SqlClient
 			OnDataRequesting(new CommandEventArgs(commandWrapper, "Delete"));
 
 			int results = 0;
-			// hasResult is true when there is no transaction. In that case the command runs on its
+			// withoutTransaction is true when there is no transaction. In that case the command runs on its
 			// own connection through the database object.
-			bool hasResult = (transactionManager == null);
+			bool withoutTransaction = (transactionManager == null);
 
 			
-			if (!hasResult)
+			if (!withoutTransaction)
 			{
 								
 				results = Utility.ExecuteNonQuery( transactionManager, commandWrapper);
