@@ -890,9 +890,7 @@ namespace DBtiketTool.Data.SqlClient
 			
 			OnDataRequested(new CommandEventArgs(commandWrapper, "Insert", entity));
 			
-			bool result = Convert.ToBoolean(results);
-			
-			return result;
+			return Convert.ToBoolean(results);
 		}
 		
 		#endregion
