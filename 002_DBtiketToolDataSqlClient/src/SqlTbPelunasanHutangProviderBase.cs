@@ -347,7 +347,7 @@ namespace DBtiketTool.Data.SqlClient
 			
 			for (int j = 0; j < filters.Count; j++)
 			{
-				SqlFilterParameter filter = filters[j] as SqlFilterParameter;
+				SqlFilterParameter filter = filters[j];
 				// Each filter's name must match a placeholder the builder wrote into the command
 				// text.
 				database.AddInParameter(commandWrapper, filter.Name, filter.DbType, filter.GetValue());   
