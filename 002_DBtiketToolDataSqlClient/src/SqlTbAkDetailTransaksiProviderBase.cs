@@ -750,7 +750,7 @@ namespace DBtiketTool.Data.SqlClient
 			dataColumn = dataTable.Columns.Add("No", typeof(System.Int32));
 			dataColumn.AllowDBNull = false;
 			
-			// Map Datatable columns to SqlBulkData columns
+			// Map Datatable columns to SqlBulkCopy columns
 			sqlBulkCopy.ColumnMappings.Add("NoBukti", "NoBukti");
 			sqlBulkCopy.ColumnMappings.Add("NoAkun", "NoAkun");
 			sqlBulkCopy.ColumnMappings.Add("Keterangan", "Keterangan");
