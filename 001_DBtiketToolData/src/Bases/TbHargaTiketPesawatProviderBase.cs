@@ -288,12 +288,12 @@ namespace DBtiketTool.Data.Bases
 				
 		// Fields are overwritten only when tracking is off, the entity was just created (Added),
 		// or its state allows replacement under the current load policy: Unchanged under
-		// PreserveChanges, and Unchanged or Deleted under DiscardChanges. Otherwise the tracked
+		// PreserveChanges, and Unchanged or Changed under DiscardChanges. Otherwise the tracked
 		// instance keeps its pending edits, but it is still added to the page.
 		if (!enableEntityTracking || 
 			(enableEntityTracking && EntityState.Added == entity.EntityState) ||
 			(enableEntityTracking && currentLoadPolicy == LoadPolicy.PreserveChanges && entity.EntityState == EntityState.Unchanged) ||
-			(enableEntityTracking && currentLoadPolicy == LoadPolicy.DiscardChanges && (entity.EntityState == EntityState.Unchanged || entity.EntityState == EntityState.Deleted))
+			(enableEntityTracking && currentLoadPolicy == LoadPolicy.DiscardChanges && (entity.EntityState == EntityState.Unchanged || entity.EntityState == EntityState.Changed))
 			)
 		{
 			// Begin - Suppress EntityBase events
