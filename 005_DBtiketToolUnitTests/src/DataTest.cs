@@ -395,6 +395,49 @@ namespace DBtiketTool.UnitTests
 			}
 		}
 		#endregion
+
+		#region Load policy
+		/// <summary>
+		/// Under DiscardChanges a load of a row whose tracked fare holds an unsaved edit gives the
+		/// same instance with the stored value again.
+		/// </summary>
+		[Test]
+		public void Fill_DiscardChanges_RefillsChangedTrackedRow()
+		{
+			bool tracking = DataRepository.Provider.EnableEntityTracking;
+			bool factory = DataRepository.Provider.UseEntityFactory;
+			LoadPolicy policy = DataRepository.Provider.CurrentLoadPolicy;
+			bool trackChanged = EntityManager.TrackChangedEntities;
+			TransactionManager tm = DataRepository.Provider.CreateTransaction();
+			tm.BeginTransaction(IsolationLevel.ReadUncommitted);
+			try
+			{
+				DataRepository.Provider.EnableEntityTracking = true;
+				DataRepository.Provider.UseEntityFactory = true;
+				EntityManager.TrackChangedEntities = true;
+				TbHargaTiketPesawat fare = new TbHargaTiketPesawat();
+				fare.Kode = "T1-HP2";
+				fare.Nama = "stored";
+				Assert.IsTrue(DataRepository.TbHargaTiketPesawatProvider.Insert(tm, fare));
+
+				TbHargaTiketPesawat loaded = DataRepository.TbHargaTiketPesawatProvider.GetByKode(tm, "T1-HP2");
+				loaded.Nama = "edited";
+				DataRepository.Provider.CurrentLoadPolicy = LoadPolicy.DiscardChanges;
+				TbHargaTiketPesawat reloaded = DataRepository.TbHargaTiketPesawatProvider.GetByKode(tm, "T1-HP2");
+				Assert.AreSame(loaded, reloaded);
+				Assert.AreEqual("stored", reloaded.Nama, "the unsaved edit survived DiscardChanges");
+			}
+			finally
+			{
+				tm.Rollback();
+				DataRepository.Provider.EnableEntityTracking = tracking;
+				DataRepository.Provider.UseEntityFactory = factory;
+				DataRepository.Provider.CurrentLoadPolicy = policy;
+				EntityManager.TrackChangedEntities = trackChanged;
+				EntityManager.StopTracking("TbHargaTiketPesawat|T1-HP2");
+			}
+		}
+		#endregion
 		#region LoadProvider
 		/// <summary>
 		/// LoadProvider adds a provider under its name without replacing the default, and makes it
