@@ -674,8 +674,8 @@ namespace DBtiketTool.Entities
 
         #region Changed/Changing/Accept/Cancel Methods
         /// <summary>
-        /// This first ends any open edit transaction through CancelEdit, then drops the live data
-        /// and rebuilds it from the last accepted snapshot.
+        /// This first ends any open edit transaction through CancelEdit, then replaces the live data
+        /// with a clone of the last accepted snapshot, or keeps it when there is none.
         /// </summary>
         public override void CancelChanges()
         {
