@@ -339,12 +339,12 @@ namespace DBtiketTool.UnitTests
 				// create a new instance
 				mock = CreateMockInstance(transaction);
 				
-				// update the instance with new values
-				UpdateMockInstance(transaction, mock);
-
 				// insert the new instance
 				Assert.IsTrue(DataRepository.TbAkPostBukuBesarProvider.Insert(transaction, mock), "Insert failed");
 				
+				// update the instance with new values
+				UpdateMockInstance(transaction, mock);
+
 				// try to update the mock instance.
 				Assert.IsTrue(DataRepository.TbAkPostBukuBesarProvider.Update(transaction, mock), "Update failed.");
 

@@ -244,18 +244,18 @@ namespace DBtiketTool.UnitTests
 		}
 
 		/// <summary>
-		/// Update runs on the row just inserted, so it must succeed for a row that already holds
-		/// the updated values.
+		/// Update runs on the row just inserted, so it must succeed for a row that still holds
+		/// the created values.
 		/// </summary>
 		private void Step_04_Update_Generated()
 		{
         	using (TransactionManager tm = CreateTransaction())
         	{
 				mock = TbAkTransaksiTest.CreateMockInstance(tm);
-
-				TbAkTransaksiTest.UpdateMockInstance(tm, mock);
 				
 				Assert.IsTrue(DataRepository.TbAkTransaksiProvider.Insert(tm, mock), "Insert failed");
+
+				TbAkTransaksiTest.UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbAkTransaksiProvider.Update(tm, mock), "Update failed.");
 				System.Console.WriteLine("DataRepository.TbAkTransaksiProvider.Update(mock):");
 				System.Console.WriteLine(mock.ToString());

@@ -220,11 +220,11 @@ namespace DBtiketTool.UnitTests
 				// Create a test mock
 				mock = CreateMockInstance(tm);
 
-				// Update the mock's properties
-				UpdateMockInstance(tm, mock);
-
 				// Insert Test
 				Assert.IsTrue(DataRepository.TbHargaTiketPesawatProvider.Insert(tm, mock), "Insert failed");
+
+				// Update the mock's properties
+				UpdateMockInstance(tm, mock);
 
 				// Update Test
 				Assert.IsTrue(DataRepository.TbHargaTiketPesawatProvider.Update(tm, mock), "Update failed.");

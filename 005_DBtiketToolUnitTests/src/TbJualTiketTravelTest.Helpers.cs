@@ -126,7 +126,7 @@ namespace DBtiketTool.UnitTests
 		/// <remarks>
 		/// A test for Update Method
 		/// 
-		/// Only fields that are not included in the primary key (PK) will be updated
+		/// The primary key (PK) is updated as well; the row is found by its original value
 		/// </remarks>
 		void Step_04_Update_Generated()
 		{
@@ -134,11 +134,10 @@ namespace DBtiketTool.UnitTests
 			{
 				mock = CreateMockInstance(tm);
 
-				// The update values are applied before the insert, so the row is first stored with
-				// them and the update then writes the same values again.
-				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbJualTiketTravelProvider.Insert(tm, mock), "Insert failed");
-				// Only columns outside the primary key are written by the update.
+				// The update values are applied after the insert, so the row is first stored with
+				// the created values and the update then writes the changed ones.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbJualTiketTravelProvider.Update(tm, mock), "Update failed.");
 				
 				Console.WriteLine("DataRepository.TbJualTiketTravelProvider.Update(mock):");

@@ -290,10 +290,10 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
-				// The values are changed before the first insert, so the update writes the same
-				// values back; it checks that Update succeeds, not that changes are stored.
+				// The values are changed after the first insert, so the update writes changed
+				// values; it checks that Update succeeds, not that changes are stored.
 				Assert.IsTrue(DataRepository.UserProvider.Insert(tm, mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.UserProvider.Update(tm, mock), "Update failed.");
 
 				Console.WriteLine("DataRepository.UserProvider.Update(mock):");
