@@ -379,11 +379,11 @@ namespace DBtiketTool.UnitTests
 				// Create a new Log instance.
 				mock = CreateMockInstance(tran);
 				
-				// Update the entity with new informations.
-				UpdateMockInstance(tran, mock);
-				
 				// Insert the new object in the database.
 				Assert.IsTrue( DataRepository.LogProvider.Insert(tran, mock), "Insert failed");
+				
+				// Update the entity with new informations.
+				UpdateMockInstance(tran, mock);
 				
 				// Update the object in the database.
 				Assert.IsTrue( DataRepository.LogProvider.Update(tran, mock), "Update failed.");

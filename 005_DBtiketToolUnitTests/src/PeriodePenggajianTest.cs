@@ -158,14 +158,13 @@ namespace DBtiketTool.UnitTests
 			{
 				mock = CreateMockInstance(transactionManager);
 				
-				// Update values differ from the create values in every column, including the key,
-				// so the inserted row already carries the changed data and Update writes it back
-				// unchanged.
-				UpdateMockInstance(transactionManager, mock);
-				
 				// The record must be inserted before Update can succeed, because each test runs in
 				// its own transaction and nothing from Step_01 is visible here.
 				Assert.IsTrue(DataRepository.PeriodePenggajianProvider.Insert(transactionManager, mock), "Insert failed");
+				
+				// Update values differ from the create values in every column, including the key,
+				// so Update writes changed data to the inserted row.
+				UpdateMockInstance(transactionManager, mock);
 				Assert.IsTrue(DataRepository.PeriodePenggajianProvider.Update(transactionManager, mock), "Update failed.");
 				Console.WriteLine("DataRepository.PeriodePenggajianProvider.Update(mock):");
 				Console.WriteLine(mock);

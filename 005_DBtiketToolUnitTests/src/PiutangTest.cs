@@ -224,11 +224,11 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{					
 				mock = CreateMockInstance(tm);
-				// This runs before the insert, so the row is stored with the updated key values
-				// and then updated in place.
-				UpdateMockInstance(tm, mock);
 				Assert.IsTrue( DataRepository.PiutangProvider.Insert(tm, mock), "Insert failed");
 				
+				// This runs after the insert, so the update changes the stored row to the updated
+				// key values.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue( DataRepository.PiutangProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.PiutangProvider.Update(mock):");
 				Console.WriteLine(mock);

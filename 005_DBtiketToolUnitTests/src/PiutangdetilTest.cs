@@ -185,10 +185,10 @@ namespace DBtiketTool.UnitTests
 			using ( TransactionManager transaction = CreateTransaction() )
 			{
 				mock = CreateMockInstance(transaction);		
-				// The mock is updated before the first insert, so the Update call writes back the
-				// values it already holds.
-				UpdateMockInstance(transaction, mock);
 				Assert.IsTrue( DataRepository.PiutangdetilProvider.Insert( transaction, mock ), "Insert failed");
+				// The mock is updated after the first insert, so the Update call writes values the
+				// row does not hold yet.
+				UpdateMockInstance(transaction, mock);
 				// Inserting and then updating in the same transaction means Update always has a
 				// row to match.
 				Assert.IsTrue( DataRepository.PiutangdetilProvider.Update(transaction , mock ), "Update failed.");

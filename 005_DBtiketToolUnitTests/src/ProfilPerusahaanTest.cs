@@ -169,9 +169,9 @@ namespace DBtiketTool.UnitTests
 			{
 				// The record is inserted before the update, because Update needs an existing row.
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.ProfilPerusahaanProvider.Insert(tm, mock), "Insert failed");
 				
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.ProfilPerusahaanProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.ProfilPerusahaanProvider.Update(mock):");
 				Console.WriteLine(mock);

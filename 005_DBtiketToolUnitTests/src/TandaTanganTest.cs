@@ -180,11 +180,11 @@ namespace DBtiketTool.UnitTests
 				// Create a new mock instance.
 				mock = CreateMockInstance(transactionManager);
 		
-				// Update
-				UpdateMockInstance(transactionManager, mock);
-		
 				// Insert
 				Assert.IsTrue(DataRepository.TandaTanganProvider.Insert(transactionManager, mock), "Insert failed");
+		
+				// Update
+				UpdateMockInstance(transactionManager, mock);
 		
 				// Update
 				Assert.IsTrue(DataRepository.TandaTanganProvider.Update(transactionManager, mock), "Update failed.");
@@ -521,7 +521,7 @@ using (TransactionManager transactionManager = CreateTransaction())
 		}
 		
 		/// <summary>
-		/// Step_04 calls this before it inserts, so any value set here is part of the inserted row.
+		/// Step_04 calls this after it inserts, so any value set here is written by the update.
 		/// </summary>
 		public static void UpdateMockInstance(TransactionManager tm, TandaTangan mock)
 		{

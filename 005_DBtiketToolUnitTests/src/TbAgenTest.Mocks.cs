@@ -50,8 +50,8 @@ namespace DBtiketTool.UnitTests
 		/// <param name="mock">Mock.</param>
 		public static void UpdateMockInstance_Generated(TransactionManager tm, TbAgen mock)
 		{
-			// Changing the key here means Update in Step_04 targets the row just inserted under
-			// this new key, not the first mock's key.
+			// Changing the key here means Update in Step_04 moves the row just inserted under
+			// the first mock's key to this new key.
 			mock.IdAgen = "HWOSBORNZDZFDZUAZXIQATBLfd2";					// nvarchar(32)
 			mock.Kode = "HWOSBORNZDZFDZUAZXIQATBL2";					// nvarchar(32)
 			mock.Nama = "HWOSBORNZDZFDZUAZXIQATBL2";					// nvarchar(300)		

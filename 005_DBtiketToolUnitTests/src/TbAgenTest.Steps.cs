@@ -177,8 +177,8 @@ namespace DBtiketTool.UnitTests
 		/// <param name="mock">TbAgen object.</param>		
 		public static void UpdateMockInstance(TransactionManager tm, TbAgen mock)
 		{
-			// Applied before insert in Step_04, so any values set here must also be a valid new
-			// row.
+			// Applied after insert in Step_04, so any values set here must also be a valid
+			// change to the stored row.
 			UpdateMockInstance_Generated(tm, mock);
 		}
 

@@ -170,10 +170,10 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager t = CreateTransaction())
 			{
 				mock = CreateMockInstance(t);
-				// The mock is changed before the insert, so the row is written with the second set
-				// of values and Update then resaves the same values.
-				UpdateMockInstance(t, mock);
 				Assert.IsTrue(DataRepository.TbAgenProvider.Insert(t, mock), "Insert failed");
+				// The mock is changed after the insert, so the row is written with the first set
+				// of values and Update then saves the second set.
+				UpdateMockInstance(t, mock);
 				Assert.IsTrue(DataRepository.TbAgenProvider.Update(t, mock), "Update failed.");				
 				Console.WriteLine("DataRepository.TbAgenProvider.Update(mock):");
 				Console.WriteLine(mock);

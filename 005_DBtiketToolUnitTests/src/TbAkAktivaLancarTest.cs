@@ -264,12 +264,12 @@ namespace DBtiketTool.UnitTests
 				// Create a new instance
 				mock = CreateMockInstance(transaction);
 				
-				// update some values
-				UpdateMockInstance(transaction, mock);
-				
 				// Update needs an existing row, so the mock is inserted first inside the same
 				// transaction.
 				Assert.IsTrue(DataRepository.TbAkAktivaLancarProvider.Insert(transaction, mock), "Insert failed");
+				
+				// update some values
+				UpdateMockInstance(transaction, mock);
 				
 				// perform update
 				Assert.IsTrue(DataRepository.TbAkAktivaLancarProvider.Update(transaction, mock),  "Update failed.");

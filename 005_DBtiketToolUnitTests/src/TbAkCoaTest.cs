@@ -150,11 +150,11 @@ private TList<TbAkCoa> mockCollection = null;
 			{			
 			mock = CreateMockInstance(tm);
 			
-			UpdateMockInstance(tm, mock);
-			
 			// The row must exist before Update can match it, so the mock is inserted first.
 			Assert.IsTrue( DataRepository.TbAkCoaProvider.Insert( tm, mock), "Insert failed");
 						
+			UpdateMockInstance(tm, mock);
+			
 			Assert.IsTrue( DataRepository.TbAkCoaProvider.Update( tm, mock ) , "Update failed.");
 			
 			System.Console.WriteLine( "DataRepository.TbAkCoaProvider.Update(mock):" );

@@ -183,11 +183,11 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager transactionManager = CreateTransaction())
 			{
                 mock = CreateMockInstance(transactionManager);
-                UpdateMockInstance(transactionManager, mock);
 
                 // The row must exist before Update can match it. The update values are applied
-                // before the insert, so the Update call rewrites identical values.
+                // after the insert, so the Update call writes changed values.
                 Assert.IsTrue(DataRepository.TbAkDetailTransaksiProvider.Insert(transactionManager, mock), "Insert failed");
+                UpdateMockInstance(transactionManager, mock);
                 Assert.IsTrue(DataRepository.TbAkDetailTransaksiProvider.Update(transactionManager, mock), "Update failed.");
                 Console.WriteLine("DataRepository.TbAkDetailTransaksiProvider.Update(mock):");
                 Console.WriteLine(mock.ToString());

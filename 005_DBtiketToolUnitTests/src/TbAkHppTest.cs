@@ -425,11 +425,11 @@ namespace DBtiketTool.UnitTests
 			using ( TransactionManager tm = CreateTransaction() )
 			{
 				mock = CreateMockInstance(tm);
-			
-				UpdateMockInstance(tm, mock);
 
 		        // Insert Would Happen Here
 		        Assert.IsTrue(DataRepository.TbAkHppProvider.Insert(tm, mock), "Insert failed");
+			
+				UpdateMockInstance(tm, mock);
 				// Update Would Happen Here
 				Assert.IsTrue(DataRepository.TbAkHppProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbAkHppProvider.Update(mock):");

@@ -335,13 +335,13 @@ namespace DBtiketTool.UnitTests
 		using ( TransactionManager tm = CreateTransaction())
 		{
 			mock = CreateMockInstance(tm);
-			// The mock is changed before it is inserted, so the Update below writes the same
-			// values the Insert just stored.
-			UpdateMockInstance(tm, mock);
-			
 			// Insert mock inside the data store.
 			Assert.IsTrue(DataRepository.TbAkHutangProvider.Insert(tm, mock), "Insert failed");
 
+			// The mock is changed after it is inserted, so the Update below writes values that
+			// differ from those the Insert just stored.
+			UpdateMockInstance(tm, mock);
+			
 			// Update the mock in the data store.			
 			Assert.IsTrue(DataRepository.TbAkHutangProvider.Update(tm, mock), "Update failed.");
 			

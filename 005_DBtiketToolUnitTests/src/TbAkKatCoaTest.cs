@@ -408,14 +408,14 @@ namespace DBtiketTool.UnitTests
 				// create a "mock" of a TbAkKatCoa
 				mock = TbAkKatCoaTest.CreateMockInstance(transaction);
 				
-				// update it
-				TbAkKatCoaTest.UpdateMockInstance(transaction, mock);
-				
 				// save it
 				Assert.IsTrue(DataRepository.TbAkKatCoaProvider.Insert(transaction, mock), "Insert failed");
+				
+				// update it
+				TbAkKatCoaTest.UpdateMockInstance(transaction, mock);
 				// Insert must succeed before Update, because Update needs an existing row; the
-				// mock was already changed by UpdateMockInstance, so both calls carry the updated
-				// values.
+				// mock is changed by UpdateMockInstance only after the insert, so only Update
+				// carries the updated values.
 				Assert.IsTrue(DataRepository.TbAkKatCoaProvider.Update(transaction, mock), "Update failed.");
 				
 				Console.WriteLine("DataRepository.TbAkKatCoaProvider.Update(mock):");

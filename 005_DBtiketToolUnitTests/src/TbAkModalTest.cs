@@ -292,10 +292,10 @@ namespace DBtiketTool.UnitTests
 			using ( TransactionManager tm = TbAkModalTest.CreateTransaction() )
 			{
 				mock = CreateMockInstance(tm);
-				// Updates the mock before inserting it, so the stored row already holds the
-				// updated values and Update writes the same values back.
-				UpdateMockInstance(tm, mock);
 				Assert.IsTrue( DataRepository.TbAkModalProvider.Insert(tm, mock), "Insert failed");
+				// Updates the mock after inserting it, so the stored row holds the created
+				// values and Update writes the updated values.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue( DataRepository.TbAkModalProvider.Update(tm, mock), "Update failed.");
 			
 				// Verify

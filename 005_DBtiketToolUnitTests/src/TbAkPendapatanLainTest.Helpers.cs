@@ -130,9 +130,9 @@ namespace DBtiketTool.UnitTests
 			using ( TransactionManager transaction = CreateTransaction() )
 			{
                 mock = CreateMockInstance(transaction);
-                UpdateMockInstance(transaction, mock);
                  
                 Assert.IsTrue(DataRepository.TbAkPendapatanLainProvider.Insert(transaction, mock), "Insert failed");
+                UpdateMockInstance(transaction, mock);
                 Assert.IsTrue(DataRepository.TbAkPendapatanLainProvider.Update(transaction, mock), "Update failed.");
 
 				#if DEBUG

@@ -138,12 +138,12 @@ namespace DBtiketTool.UnitTests
 				// Create new mock Instance Entity
 				mock = CreateMockInstance(tm);
 
-				// The mock is changed before the insert, so the Update below writes values equal
-				// to those just inserted.
-				UpdateMockInstance(tm,mock);
-
 				// Insert into the database
 				Assert.IsTrue(DataRepository.TbAkPendapatanProvider.Insert(tm, mock) , "Insert failed");
+
+				// The mock is changed after the insert, so the Update below writes values that
+				// differ from those just inserted.
+				UpdateMockInstance(tm,mock);
 
 				// Update
 				Assert.IsTrue(DataRepository.TbAkPendapatanProvider.Update(tm, mock) , "Update failed.");

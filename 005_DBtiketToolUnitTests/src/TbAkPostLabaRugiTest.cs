@@ -356,11 +356,11 @@ namespace DBtiketTool.UnitTests
 				// create and add a new entity that we will persist on update call
 				mock = CreateMockInstance(tm);
 				
-				// update mock data
-				UpdateMockInstance(tm, mock);
-				
 				// persist the entity -it's just for the update
 				Assert.IsTrue( DataRepository.TbAkPostLabaRugiProvider.Insert(tm, mock), "Insert failed" );
+				
+				// update mock data
+				UpdateMockInstance(tm, mock);
 				
 				// persist the entity and save the changes
 				Assert.IsTrue( DataRepository.TbAkPostLabaRugiProvider.Update(tm, mock), "Update failed.");
@@ -599,8 +599,8 @@ namespace DBtiketTool.UnitTests
 		/// </summary>
 		public static void UpdateMockInstance_Generated(TransactionManager tm, TbAkPostLabaRugi mock)
 		{
-			// The key field changes too, so the entity is inserted with these new values in Step
-			// 04 and never with the originals.
+			// The key field changes too, so in Step 04 the entity is inserted with the originals
+			// and Update then moves it to these new values.
 			mock.NoAkun = "HWOSBORNZDZFDZUAZXIQATBL632"; // varchar(50)
 			mock.Nama = "HWOSBORNZDZFDZUAZXIQATBL2"; // varchar(50)
 			mock.NamaKategori = "HWOSBORNZDZFDZUAZXIQATBL2"; // varchar(50)

@@ -178,11 +178,11 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// The update runs before the insert, so the row written holds the updated values,
-				// including the changed NoAkun. Update then rewrites that same row.
-				UpdateMockInstance(tm, mock);			
 				
 				Assert.IsTrue(DataRepository.TbAkPostLabarugiNeracaProvider.Insert(tm, mock), "Insert failed");
+				// The update runs after the insert, so the row is written with the created values
+				// and Update then changes it, including NoAkun.
+				UpdateMockInstance(tm, mock);			
 				Assert.IsTrue(DataRepository.TbAkPostLabarugiNeracaProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbAkPostLabarugiNeracaProvider.Update(mock):");
 				Console.WriteLine(mock);

@@ -197,12 +197,12 @@ namespace DBtiketTool.UnitTests
 				// Create a mock instance and populate it.
 				// Test will FAIL if this fails.
 				mock = CreateMockInstance(tm);
-
-				// The update values are applied before the insert, so the row is inserted with the
-				// updated NoAkun and Update then writes those same values back.
-				UpdateMockInstance(tm, mock);
 				
 				Assert.IsTrue(DataRepository.TbAkPostNeracaProvider.Insert(tm, mock), "Insert failed");
+
+				// The update values are applied after the insert, so the row is inserted with the
+				// created NoAkun and Update then writes the updated values to it.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbAkPostNeracaProvider.Update(tm, mock), "Update failed.");
 				
 				// Print source and target object data.

@@ -202,10 +202,10 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbAkPostNrcLajurProvider.Insert(tm, mock), "Insert failed");
-				// The mock is altered before the insert, so the update writes the same values
-				// back. It checks only that Update reports success, not that any column changed.
+				// The mock is altered after the insert, so the update writes changed values. It
+				// checks only that Update reports success, not that any column changed.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbAkPostNrcLajurProvider.Update(tm, mock), "Update failed.");
 		        Console.WriteLine("DataRepository.TbAkPostNrcLajurProvider.Update(mock):");
 				Console.WriteLine(mock);

@@ -153,10 +153,10 @@ namespace DBtiketTool.UnitTests
 			using ( TransactionManager tran = CreateTransaction() )
 			{
 				mock = CreateMockInstance(tran);
-				UpdateMockInstance(tran, mock);
-				// The row must exist before Update can match it, so the changed mock is inserted
-				// first and then updated in the same transaction.
+				// The row must exist before Update can match it, so the mock is inserted first and
+				// then changed and updated in the same transaction.
 				Assert.IsTrue( DataRepository.TbAkPostSaldoAwalBukuBesarProvider.Insert( tran, mock ) , "Insert failed");
+				UpdateMockInstance(tran, mock);
 				Assert.IsTrue( DataRepository.TbAkPostSaldoAwalBukuBesarProvider.Update( tran, mock ) , "Update failed.");
 				Console.WriteLine("DataRepository.TbAkPostSaldoAwalBukuBesarProvider.Update(mock):");
 				Console.WriteLine(mock);

@@ -384,13 +384,13 @@ namespace DBtiketTool.UnitTests
 
 			using (TransactionManager transaction = CreateTransaction())
             {
-                // Create Mock WITH UPDATES
+                // Create Mock
                 mock = CreateMockInstance(transaction);
-                UpdateMockInstance(transaction, mock);
 
-                // Insert - need to insert changed objects
+                // Insert - need to insert objects before changing them
                 Assert.IsTrue(DataRepository.TbAkPostingProvider.Insert(transaction, mock), "Insert failed");
 
+                UpdateMockInstance(transaction, mock);
                 // Execute Method
                 Assert.IsTrue(DataRepository.TbAkPostingProvider.Update(transaction, mock), "Update failed.");
 

@@ -349,11 +349,11 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// Updated values are applied before the insert, so the row written is the changed
-				// one and Update then writes it again unchanged.
-				UpdateMockInstance(tm, mock);
 				
 				Assert.IsTrue(DataRepository.TbAkSaldoAwalProvider.Insert(tm, mock), "Insert failed");
+				// Updated values are applied after the insert, so the row written is the created
+				// one and Update then writes the changed values to it.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbAkSaldoAwalProvider.Update(tm, mock), "Update failed.");		
 	
 				System.Console.WriteLine("DataRepository.TbAkSaldoAwalProvider.Update(mock):");			

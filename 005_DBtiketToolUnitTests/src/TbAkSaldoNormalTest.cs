@@ -286,10 +286,10 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 				// The row is inserted and then updated within the same transaction, so the update
 				// targets a row known to exist.
 				Assert.IsTrue(DataRepository.TbAkSaldoNormalProvider.Insert(tm, mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbAkSaldoNormalProvider.Update(tm, mock), "Update failed.");
 
 				Console.WriteLine("DataRepository.TbAkSaldoNormalProvider.Update(mock):");

@@ -300,10 +300,10 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 				// The record is inserted before the update so Update has an existing row keyed by
 				// EntryNum to change.
 				Assert.IsTrue(DataRepository.TbAkStatusProvider.Insert(tm, mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbAkStatusProvider.Update(tm, mock), "Update failed.");
 				System.Console.WriteLine("DataRepository.TbAkStatusProvider.Update(mock):");
 				System.Console.WriteLine(mock);

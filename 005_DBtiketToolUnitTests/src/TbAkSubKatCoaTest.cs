@@ -118,13 +118,13 @@ namespace DBtiketTool.UnitTests
 			using(TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// The values are changed before the insert, so the row is inserted with the
-				// updated key and Update then writes the same values back.
-				UpdateMockInstance(tm, mock);
 				
 				bool result;
 				result = DataRepository.TbAkSubKatCoaProvider.Insert(tm, mock);
 				Assert.IsTrue(result, "Insert failed");
+				// The values are changed after the insert, so the row is inserted with the
+				// created key and Update then writes the updated values to it.
+				UpdateMockInstance(tm, mock);
 				result = DataRepository.TbAkSubKatCoaProvider.Update(tm, mock);
 				Assert.IsTrue(result, "Update failed.");	
 				Console.WriteLine("DataRepository.TbAkSubKatCoaProvider.Update(mock):");

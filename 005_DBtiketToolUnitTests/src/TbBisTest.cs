@@ -232,10 +232,10 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				this.mock = CreateMockInstance(tm);
-				// The mock is changed before insertion, so the row is inserted under the updated
-				// IdBis. Update then writes the same values back to that row.
-				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbBisProvider.Insert(tm, mock), "Insert failed");
+				// The mock is changed after insertion, so the row is inserted under the created
+				// IdBis. Update then writes the updated values, IdBis included, to that row.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbBisProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbBisProvider.Update(mock):");
 				Console.WriteLine(mock);

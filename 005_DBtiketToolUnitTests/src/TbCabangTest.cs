@@ -179,11 +179,11 @@ namespace DBtiketTool.UnitTests
 				// Create a new mock instance.
 				mock = CreateMockInstance(tm);
 				
-				// Update data in memory
-				UpdateMockInstance(tm, mock);
-				
 				// Insert the instance in the database.
 				Assert.IsTrue(DataRepository.TbCabangProvider.Insert(tm, mock), "Insert failed");
+				
+				// Update data in memory
+				UpdateMockInstance(tm, mock);
 				
 				// Update the instance with the modification made.
 				Assert.IsTrue(DataRepository.TbCabangProvider.Update(tm, mock), "Update failed.");

@@ -328,10 +328,10 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager transactionManager = CreateTransaction())
 			{
 				mock = CreateMockInstance(transactionManager);
-				UpdateMockInstance(transactionManager, mock);
-				// The record is inserted with the updated values and then updated with the same
-				// values, so Update only has to find the row by its key.
+				// The record is inserted with the created values and then updated with the changed
+				// values, so Update has to find the row by its original key.
 				Assert.IsTrue(DataRepository.TbCargoProvider.Insert(transactionManager, mock), "Insert failed");
+				UpdateMockInstance(transactionManager, mock);
 				Assert.IsTrue(DataRepository.TbCargoProvider.Update(transactionManager, mock), "Update failed.");
 
 				Console.WriteLine("DataRepository.TbCargoProvider.Update(mock):");

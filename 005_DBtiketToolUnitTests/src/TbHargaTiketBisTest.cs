@@ -382,10 +382,10 @@ namespace DBtiketTool.UnitTests
 			using(TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-			    UpdateMockInstance(tm, mock);
 				// The record must exist before Update can match it, so Insert has to run first
 				// within the same transaction.
 				Assert.IsTrue(DataRepository.TbHargaTiketBisProvider.Insert(tm, mock), "Insert failed");
+			    UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbHargaTiketBisProvider.Update(tm,mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbHargaTiketBisProvider.Update(mock):");
 				Console.WriteLine(mock);

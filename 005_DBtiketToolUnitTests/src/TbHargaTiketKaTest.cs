@@ -307,11 +307,11 @@ namespace DBtiketTool.UnitTests
 				// create a mock instance
 				mock = CreateMockInstance(tm);
 				
-				// update mock values
-				UpdateMockInstance(tm, mock);
-				
 	 			// insert the mock
 				Assert.IsTrue(DataRepository.TbHargaTiketKaProvider.Insert(tm, mock), "Insert failed");
+				
+				// update mock values
+				UpdateMockInstance(tm, mock);
 				
 				// update the mock
 				Assert.IsTrue(DataRepository.TbHargaTiketKaProvider.Update(tm, mock), "Update failed.");

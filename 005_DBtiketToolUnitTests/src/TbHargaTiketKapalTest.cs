@@ -254,12 +254,12 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 
-				// The updated values are inserted first so that Update has a stored row to change,
+				// The created values are inserted first so that Update has a stored row to change,
 				// inside the same transaction.
 				Assert.IsTrue(DataRepository.TbHargaTiketKapalProvider.Insert(tm, mock), "Insert failed");
 
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbHargaTiketKapalProvider.Update(tm, mock), "Update failed.");
 
 				Console.WriteLine("DataRepository.TbHargaTiketKapalProvider.Update(mock):");

@@ -320,15 +320,15 @@ namespace DBtiketTool.UnitTests
 		{
 			using(TransactionManager tm = CreateTransaction())
 			{
-				// The record is built and then given the update values before it is inserted.
+				// The record is built and inserted, and then given the update values.
 				// Update is then applied to that same inserted row within one transaction.
 				mock = CreateMockInstance(tm);
-				// Update the mocked instance
-				UpdateMockInstance(tm, mock);
 				// The return value of Insert is asserted here, unlike in Step_05, where only
 				// Delete's result is checked.
 				Assert.IsTrue(DataRepository.TbHutangProvider.Insert(tm, mock), "Insert failed");
 
+				// Update the mocked instance
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbHutangProvider.Update(tm, mock), "Update failed.");
 
 				Console.WriteLine("DataRepository.TbHutangProvider.Update(mock):");

@@ -279,12 +279,12 @@ namespace DBtiketTool.UnitTests
                 // A fresh instance is inserted before Update because the record from Step_01 was
                 // not kept once that transaction ended.
                 mock = CreateMockInstance(tm);
-			
-				// modify some values
-				UpdateMockInstance(tm, mock);
 		
 				// call persistence method
                 Assert.IsTrue(DataRepository.TbJualCargoProvider.Insert(tm, mock), "Insert failed");
+			
+				// modify some values
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbJualCargoProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbJualCargoProvider.Update(mock):");
 				Console.WriteLine(mock.ToString());
@@ -519,8 +519,8 @@ namespace DBtiketTool.UnitTests
 		public static void UpdateMockInstance_Generated(DBtiketTool.Data.TransactionManager tm, 
             DBtiketTool.Entities.TbJualCargo mock)
 		{
-			// Idtran is changed here too, so Update is called after an Insert that already used
-			// the updated key.
+			// Idtran is changed here too, so Update is called after an Insert that used the
+			// created key.
 			mock.Idtran = @"HWOSBORNZDZFDZUAZXIQATBLc32";
 			mock.Tgltran = new DateTime(2011, 9, 29, 16, 22, 34, 188);
 			mock.Nama = @"HWOSBORNZDZFDZUAZXIQATBL2";

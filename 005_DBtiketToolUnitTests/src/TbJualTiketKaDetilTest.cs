@@ -270,12 +270,12 @@ namespace DBtiketTool.UnitTests
 			using(TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 				
-				// The updated mock is inserted first so that the Update below has a stored row to
+				// The mock is inserted first so that the Update below has a stored row to
 				// act on.
 				Assert.IsTrue(DataRepository.TbJualTiketKaDetilProvider.Insert(tm, mock), "Insert failed");
 			
+				UpdateMockInstance(tm, mock);
 				// Update Method
 				Assert.IsTrue(DataRepository.TbJualTiketKaDetilProvider.Update(tm, mock), "Update failed.");
 				

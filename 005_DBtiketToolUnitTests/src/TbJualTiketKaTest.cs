@@ -314,11 +314,11 @@ namespace DBtiketTool.UnitTests
 				// Create a new mock object
 				mock = CreateMockInstance(tm);
 				
-				// update our mock instance
-				UpdateMockInstance(tm, mock);
-				
 				// Insert a fresh Record
 				Assert.IsTrue(DataRepository.TbJualTiketKaProvider.Insert(tm, mock), "Insert failed");
+				
+				// update our mock instance
+				UpdateMockInstance(tm, mock);
 				
 				// Update
 				Assert.IsTrue(DataRepository.TbJualTiketKaProvider.Update(tm, mock), "Update failed.");

@@ -133,11 +133,11 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{		
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 				
-				// The row must exist before Update can change it, so the updated mock is inserted
-				// first and then updated in the same transaction.
+				// The row must exist before Update can change it, so the mock is inserted
+				// first and then changed and updated in the same transaction.
 				Assert.IsTrue(DataRepository.TbJualTiketKapalDetilProvider.Insert(tm,mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbJualTiketKapalDetilProvider.Update(tm, mock), "Update failed.");
 				System.Console.WriteLine("DataRepository.TbJualTiketKapalDetilProvider.Update(mock):");
 				System.Console.WriteLine(mock);
@@ -296,8 +296,8 @@ namespace DBtiketTool.UnitTests
 			
 		public static void UpdateMockInstance_Generated(TransactionManager tm, TbJualTiketKapalDetil mock)
 		{
-			// The key changes as well as the other fields, so Step 04 inserts under the updated
-			// key rather than updating the row created with the original key.
+			// The key changes as well as the other fields, so Step 04 updates the row
+			// inserted with the original key to the updated key.
 			mock.IdDetil = "HWOSBORNZDZFDZUAZXIQATBL3e2";
 			mock.NoBooking = "HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.Nama = "HWOSBORNZDZFDZUAZXIQATBL2";

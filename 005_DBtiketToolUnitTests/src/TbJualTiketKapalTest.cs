@@ -143,13 +143,13 @@ namespace DBtiketTool.UnitTests
 			using( TransactionManager transactionManager = CreateTransaction() )
 			{
 				this.mock = CreateMockInstance( transactionManager );
-				// The mock is changed before its first Insert, so the row is saved with the
-				// updated values. The Update that follows writes those same values again.
-				UpdateMockInstance( transactionManager, mock);
-				
 				Assert.IsTrue(DataRepository.TbJualTiketKapalProvider.Insert(transactionManager, this.mock), "Insert failed");
 
-				// Update runs on the same mock after Insert, so whatever key Insert set on the
+				// The mock is changed after its first Insert, so the row is saved with the
+				// created values. The Update that follows writes the updated values.
+				UpdateMockInstance( transactionManager, mock);
+				
+				// Update runs on the same mock after Insert, so the original key Insert set on the
 				// entity is still in place for this call.
 				Assert.IsTrue(DataRepository.TbJualTiketKapalProvider.Update(transactionManager, this.mock), "Update failed.");
 				

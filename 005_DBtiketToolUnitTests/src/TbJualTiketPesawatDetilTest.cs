@@ -220,11 +220,11 @@ namespace DBtiketTool.UnitTests
 			using(TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// The mock is changed before its first insert, so the insert writes the updated
-				// values and the update then runs against that row.
-				UpdateMockInstance(tm, mock);
 
 				Assert.IsTrue(DataRepository.TbJualTiketPesawatDetilProvider.Insert(tm, mock), "Insert failed");
+				// The mock is changed after its first insert, so the insert writes the created
+				// values and the update then writes the changed ones to that row.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbJualTiketPesawatDetilProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbJualTiketPesawatDetilProvider.Update(mock):");
 				Console.WriteLine(mock);

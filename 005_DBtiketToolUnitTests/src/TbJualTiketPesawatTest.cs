@@ -161,10 +161,10 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager transactionManager = CreateTransaction())
 			{
 				mock = CreateMockInstance(transactionManager);
-				UpdateMockInstance(transactionManager, mock);
-				// The updated values are inserted as a new row before Update, because the mock has
+				// The created values are inserted as a new row before Update, because the mock has
 				// never been saved and Update needs an existing row.
 				Assert.IsTrue(DataRepository.TbJualTiketPesawatProvider.Insert(transactionManager, mock), "Insert failed");
+				UpdateMockInstance(transactionManager, mock);
 				Assert.IsTrue(DataRepository.TbJualTiketPesawatProvider.Update(transactionManager, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbJualTiketPesawatProvider.Update(mock):");
 				Console.WriteLine(mock);
@@ -411,8 +411,8 @@ namespace DBtiketTool.UnitTests
 		public static void UpdateMockInstance_Generated(TransactionManager tm, TbJualTiketPesawat mock)
 		{
 			
-			// The booking number differs from the one set at creation, so Step_04 inserts a row
-			// with a different NoBooking from the other tests.
+			// The booking number differs from the one set at creation, so Step_04 changes the
+			// NoBooking of the row it inserted.
 			mock.NoBooking = @"HWOSBORNZDZFDZUAZXIQATBL8f2";	
 			mock.Rt = @"HWOSBORNZDZFDZUAZXIQATBL2";	
 			mock.Rw = @"HWOSBORNZDZFDZUAZXIQATBL2";	

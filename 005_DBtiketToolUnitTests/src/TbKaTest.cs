@@ -374,13 +374,13 @@ namespace DBtiketTool.UnitTests
 			{
 				mock = CreateMockInstance(tm);
 
-				// The values are changed before the insert, so the row is stored with the updated
-				// key. Update then writes the same values back, and the assertion checks that it
-				// reports success.
-				UpdateMockInstance(tm, mock);
-
 				// make sure all values have been set
 				Assert.IsTrue( DataRepository.TbKaProvider.Insert(tm, mock), "Insert failed");
+
+				// The values are changed after the insert, so the row is stored with the created
+				// key. Update then writes the changed values, and the assertion checks that it
+				// reports success.
+				UpdateMockInstance(tm, mock);
 
 				// update
 				Assert.IsTrue( DataRepository.TbKaProvider.Update(tm, mock), "Update failed.");

@@ -280,11 +280,11 @@ namespace DBtiketTool.UnitTests
 				using(TransactionManager transaction = TbKapalTest.CreateTransaction())
 				{
 					mock = CreateMockInstance(transaction);
-					// The mock is changed before it is inserted. The row is inserted with the
-					// updated values, and Update then writes those same values back.
-					UpdateMockInstance(transaction, mock);
 
 					Assert.IsTrue(DataRepository.TbKapalProvider.Insert(transaction, mock), "Insert failed");
+					// The mock is changed after it is inserted. The row is inserted with the
+					// created values, and Update then writes the changed values.
+					UpdateMockInstance(transaction, mock);
 					Assert.IsTrue(DataRepository.TbKapalProvider.Update(transaction, mock), "Update failed.");
 					System.Console.WriteLine("DataRepository.TbKapalProvider.Update(mock):");
 					System.Console.WriteLine(mock);					
@@ -474,8 +474,8 @@ namespace DBtiketTool.UnitTests
 		/// </summary>	
 		public static void UpdateMockInstance_Generated(TransactionManager tm, TbKapal mock)
 		{
-			// Update changes IdKapal as well as the other fields. Step_04 applies it before the
-			// insert, so the key never changes on a stored row.
+			// Update changes IdKapal as well as the other fields. Step_04 applies it after the
+			// insert, so the key changes on a stored row.
 			mock.IdKapal = "HWOSBORNZDZFDZUAZXIQATBL172";
 			mock.Kode = "HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.Nama = "HWOSBORNZDZFDZUAZXIQATBL2";

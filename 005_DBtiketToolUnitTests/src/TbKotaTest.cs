@@ -241,13 +241,13 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction()) 
 			{
 				mock = TbKotaTest.CreateMockInstance(tm);
-
-				// The mock is changed before it is inserted, so the row is inserted with the
-				// updated values. Update then writes those same values back.
-				TbKotaTest.UpdateMockInstance(tm, mock);
 					
 				//Test the Update Method
 				Assert.IsTrue(DataRepository.TbKotaProvider.Insert(tm, mock), "Insert failed");
+
+				// The mock is changed after it is inserted, so the row is inserted with the
+				// created values. Update then writes the changed values.
+				TbKotaTest.UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbKotaProvider.Update(tm, mock), "Update failed.");
 				
 				Console.WriteLine("DataRepository.TbKotaProvider.Update(mock):");
@@ -411,8 +411,8 @@ namespace DBtiketTool.UnitTests
 				
 		public static void UpdateMockInstance_Generated(TransactionManager tm, TbKota mock)
 		{
-			// Changes the key as well as the other fields. In Step_04 this happens before the
-			// insert, so the record is inserted under this key.
+			// Changes the key as well as the other fields. In Step_04 this happens after the
+			// insert, so Update moves the record to this key.
 			mock.Idkota = "HWOSBORNZDZFDZUAZXIQATBL062";
 			mock.Kode = "HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.Nama = "HWOSBORNZDZFDZUAZXIQATBL2";

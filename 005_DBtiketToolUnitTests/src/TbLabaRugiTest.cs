@@ -194,11 +194,11 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// The update runs before the insert, so the row is inserted already carrying the
-				// updated values. Update then writes the same values back; it checks only that the
+				Assert.IsTrue(DataRepository.TbLabaRugiProvider.Insert(tm, mock), "Insert failed");
+				// The update runs after the insert, so the row is inserted with the created
+				// values. Update then writes the changed values; it checks only that the
 				// call succeeds, not that any value changed.
 				UpdateMockInstance(tm, mock);
-				Assert.IsTrue(DataRepository.TbLabaRugiProvider.Insert(tm, mock), "Insert failed");
 				Assert.IsTrue(DataRepository.TbLabaRugiProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbLabaRugiProvider.Update(mock):");
 				Console.WriteLine(mock);				

@@ -256,10 +256,10 @@ private void	Step_04_Update_Generated()
 	{
 		// create an instance of entity
 		mock = CreateMockInstance(tm);
-		// modify the instance
-		UpdateMockInstance(tm, mock);
 		// insert a record
 		Assert.IsTrue(DataRepository.TbPaketProvider.Insert(tm, mock), "Insert failed");
+		// modify the instance
+		UpdateMockInstance(tm, mock);
 		// update the record 
 		Assert.IsTrue(DataRepository.TbPaketProvider.Update(tm, mock), "Update failed.");
 		Console.WriteLine("DataRepository.TbPaketProvider.Update(mock):");

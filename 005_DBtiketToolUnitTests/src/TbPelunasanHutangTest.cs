@@ -326,10 +326,10 @@ namespace DBtiketTool.UnitTests
 			using(TransactionManager transactionManager = CreateTransaction())
 			{
 				mock = CreateMockInstance(transactionManager);
-				UpdateMockInstance(transactionManager, mock);
-				// The record is inserted with the updated values, so those values must also be
+				// The record is inserted with the created values, so those values must also be
 				// valid for the table before Update can run.
 				Assert.IsTrue(DataRepository.TbPelunasanHutangProvider.Insert(transactionManager, mock), "Insert failed");
+				UpdateMockInstance(transactionManager, mock);
 				Assert.IsTrue(DataRepository.TbPelunasanHutangProvider.Update(transactionManager, mock), "Update failed.");
 				// Print out
 				Console.WriteLine("DataRepository.TbPelunasanHutangProvider.Update(mock):");

@@ -336,11 +336,11 @@ namespace DBtiketTool.UnitTests
 				// Create a Mock object.
 				mock = CreateMockInstance(tm);
 				
-				// Update Mock object
-				UpdateMockInstance(tm, mock);
-				
 				// Save data to the database
 				Assert.IsTrue(DataRepository.TbPelunasanPiutProvider.Insert(tm, mock), "Insert failed");
+				
+				// Update Mock object
+				UpdateMockInstance(tm, mock);
 				
 				// Update this record in the database.
 				Assert.IsTrue(DataRepository.TbPelunasanPiutProvider.Update(tm, mock), "Update failed.");

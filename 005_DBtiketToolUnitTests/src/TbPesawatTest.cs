@@ -362,11 +362,11 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager transactionManager = CreateTransaction())
 			{
 				mock = CreateMockInstance(transactionManager);
-				// The changed values are applied before the insert, so the row is inserted with
-				// them and Update then writes the same values back.
-				UpdateMockInstance(transactionManager, mock);
 
 				Assert.IsTrue(DataRepository.TbPesawatProvider.Insert(transactionManager, mock), "Insert failed");
+				// The changed values are applied after the insert, so the row is inserted with
+				// the created values and Update then writes the changed ones.
+				UpdateMockInstance(transactionManager, mock);
 				Assert.IsTrue(DataRepository.TbPesawatProvider.Update(transactionManager, mock), "Update failed.");
 			
 				Console.WriteLine("DataRepository.TbPesawatProvider.Update(mock):");

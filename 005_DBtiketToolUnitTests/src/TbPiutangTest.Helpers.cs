@@ -115,11 +115,11 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 				
-				// The mock is inserted after its fields are changed, so Update writes back the
-				// same values; the assertion only checks that Update reports success.
+				// The mock is inserted before its fields are changed, so Update writes changed
+				// values; the assertion only checks that Update reports success.
 				Assert.IsTrue(DataRepository.TbPiutangProvider.Insert(tm, mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbPiutangProvider.Update(tm, mock), "Update failed.");
 				
 				Console.WriteLine("DataRepository.TbPiutangProvider.Update(mock):");

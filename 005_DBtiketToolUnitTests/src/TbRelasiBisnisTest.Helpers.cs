@@ -128,10 +128,10 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager transaction = CreateTransaction())
 			{
 				mock = CreateMockInstance(transaction);
-				UpdateMockInstance(transaction, mock);
-				// The updated mock is inserted first so that Update has a stored row to change
+				// The mock is inserted first so that Update has a stored row to change
 				// within this transaction.
 				Assert.IsTrue(DataRepository.TbRelasiBisnisProvider.Insert(transaction, mock), "Insert failed");
+				UpdateMockInstance(transaction, mock);
 				Assert.IsTrue(DataRepository.TbRelasiBisnisProvider.Update(transaction, mock), "Update failed.");
 				System.Console.WriteLine("DataRepository.TbRelasiBisnisProvider.Update(mock):");
 

@@ -298,10 +298,10 @@ namespace DBtiketTool.UnitTests
       using(TransactionManager tm = CreateTransaction())
       {
         mock = CreateMockInstance(tm);
-        // Updated values are applied before the insert, so the inserted row already holds them,
-        // and the Update call writes the same values back to the row with the updated key.
-        UpdateMockInstance(tm, mock);
         Assert.IsTrue(DataRepository.TbTravelProvider.Insert(tm, mock), "Insert failed");
+        // Updated values are applied after the insert, so the inserted row holds the created ones,
+        // and the Update call writes the updated values, moving the row to the updated key.
+        UpdateMockInstance(tm, mock);
         Assert.IsTrue(DataRepository.TbTravelProvider.Update(tm, mock), "Update failed.");
         Console.WriteLine("DataRepository.TbTravelProvider.Update(mock):");
         Console.WriteLine(mock);

@@ -319,14 +319,13 @@ namespace DBtiketTool.UnitTests
 			using ( TransactionManager tm = CreateTransaction() )
 	        {
 				// Both the new and the updated values use NextNo 23, and only TableNama differs,
-				// so UpdateMockInstance must run before the insert or the mock would go in with
-				// the create values.
+				// so the mock goes in with the create values and Update changes only TableNama.
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 
 				// The row is inserted first so that Update has an existing record to change within
 				// the same transaction.
 				Assert.IsTrue(DataRepository.TbidGeneratorProvider.Insert(tm, mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbidGeneratorProvider.Update(tm, mock), "Update failed.");
 				
 				System.Console.WriteLine("DataRepository.TbidGeneratorProvider.Update(mock):");

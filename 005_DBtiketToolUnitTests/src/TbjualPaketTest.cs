@@ -288,12 +288,12 @@ namespace DBtiketTool.UnitTests
 			using ( TransactionManager tm = CreateTransaction() )
 			{			
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 				
 				// The instance has to be inserted before Update can find a row to change. Both
 				// calls run in the same uncommitted transaction.
 				Assert.IsTrue(DataRepository.TbjualPaketProvider.Insert(tm, mock), "Insert failed");
 				 
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TbjualPaketProvider.Update(tm, mock), "Update failed.");
 				Console.WriteLine("DataRepository.TbjualPaketProvider.Update(mock):");
 				Console.WriteLine(mock);
@@ -506,8 +506,8 @@ namespace DBtiketTool.UnitTests
 		public static void UpdateMockInstance_Generated(TransactionManager tm, TbjualPaket mock)
 		{
 			#region Test Data Init
-	        // The key is changed before the first insert, so Step_04 inserts under this key and
-	        // then updates that same row.
+	        // The key is changed after the first insert, so Step_04 inserts under the created
+	        // key and then updates that same row to this key.
 	        mock.Idtran = "HWOSBORNZDZFDZUAZXIQATBL0d2"; //System.String
             mock.Tgltran = new DateTime(2011, 9, 29, 16, 22, 35, 596); //System.DateTime
             mock.Nama = "HWOSBORNZDZFDZUAZXIQATBL2"; //System.String

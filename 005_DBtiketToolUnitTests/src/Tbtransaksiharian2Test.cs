@@ -249,12 +249,12 @@ namespace DBtiketTool.UnitTests
             using(TransactionManager tm = CreateTransaction())
             {
                 mock = CreateMockInstance(tm);
-                // The mock gets its update values before the first insert, so the update below
-                // writes the same values again and only checks that the call succeeds.
-                UpdateMockInstance(tm, mock);
-
                 // insert
                 Assert.IsTrue(DataRepository.Tbtransaksiharian2Provider.Insert(tm, mock), "Insert failed");
+
+                // The mock gets its update values after the first insert, so the update below
+                // writes changed values and only checks that the call succeeds.
+                UpdateMockInstance(tm, mock);
 
                 // update
                 Assert.IsTrue(DataRepository.Tbtransaksiharian2Provider.Update(tm, mock), "Update failed.");

@@ -449,16 +449,16 @@ namespace DBtiketTool.UnitTests
 				// create an mock record to work with
 				mock = CreateMockInstance(tm);
 
-				// The instance is updated before it is inserted. The row stored is the updated
-				// one, and the Update call below writes the same values back to it.
-				UpdateMockInstance(tm, mock);
-					 
 				// <=========== PERFORM THE ACUTAL TEST	
 				// INSERT a record since it has to exist in order to test the UPDATE
 				bool ret = DataRepository.TbtransaksilainProvider.Insert(tm, mock);
 				// Update needs an existing row, so a failed insert stops the test here.
 				Assert.IsTrue (ret, "Insert failed");
 
+				// The instance is updated after it is inserted. The row stored is the created
+				// one, and the Update call below writes the changed values to it.
+				UpdateMockInstance(tm, mock);
+					 
 				// UPDATE the updated entity instance in the datastore.
 				ret = DataRepository.TbtransaksilainProvider.Update(tm, mock);
 				// END PERFORM THE ACUTAL TEST ************>

@@ -112,10 +112,10 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				this.mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 				// The row is inserted before the update so the update has an existing row to
 				// change.
 				Assert.IsTrue(DataRepository.TransaksiagenProvider.Insert(tm, this.mock), "Insert failed");
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TransaksiagenProvider.Update(tm, this.mock), "Update failed.");
 				Console.WriteLine("DataRepository.TransaksiagenProvider.Update(mock):");
 				Console.WriteLine(this.mock);

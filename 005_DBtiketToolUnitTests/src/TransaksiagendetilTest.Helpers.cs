@@ -105,11 +105,11 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{ 
 				mock = CreateMockInstance(tm);
-				UpdateMockInstance(tm, mock);
 				
 				// The row must exist before Update can affect it, so insert comes first, using the
-				// values already changed by UpdateMockInstance.
+				// created values, before UpdateMockInstance changes them.
 				Assert.IsTrue(DataRepository.TransaksiagendetilProvider.Insert(tm, mock), "Insert failed");	
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.TransaksiagendetilProvider.Update(tm, mock), "Update failed.");
 	
 				Console.WriteLine("DataRepository.TransaksiagendetilProvider.Update(mock):");
@@ -287,8 +287,8 @@ namespace DBtiketTool.UnitTests
 		public static void UpdateMockInstance_Generated(TransactionManager tm, Transaksiagendetil mock)
 		{
 			mock.Notrans = "HWOSBORNZDZFDZUAZXIQATBL2";
-			// The key changes too, so Step_04 inserts under this new key rather than the one set
-			// on creation.
+			// The key changes too, so Step_04 updates the row inserted under the key set on
+			// creation to this new key.
 			mock.Iddetil = "HWOSBORNZDZFDZUAZXIQATBL022";
 			mock.Kapal = "HWOSBORNZDZFDZUAZXIQATBL2";
 			mock.Tujuan = "HWOSBORNZDZFDZUAZXIQATBL2";

@@ -215,14 +215,14 @@ namespace DBtiketTool.UnitTests
 			using (TransactionManager tm = CreateTransaction())
 			{
 				mock = CreateMockInstance(tm);
-				// The new values are applied before the first insert, so the Update call below
-				// writes the same values the row already holds; it checks that Update succeeds,
-				// not that values change.
-				UpdateMockInstance(tm, mock);
 				
 				// Update needs an existing row, so the mock is inserted first within the same
 				// transaction.
 				Assert.IsTrue(DataRepository.UserManagerProvider.Insert(tm, mock), "Insert failed");;
+				// The new values are applied after the first insert, so the Update call below
+				// writes values the row does not yet hold; it checks that Update succeeds,
+				// not that values change.
+				UpdateMockInstance(tm, mock);
 				Assert.IsTrue(DataRepository.UserManagerProvider.Update(tm, mock), "Update failed.");;
 				Console.WriteLine("DataRepository.UserManagerProvider.Update(mock):");
 				Console.WriteLine(mock);
